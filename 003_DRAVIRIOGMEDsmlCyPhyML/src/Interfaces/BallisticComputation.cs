@@ -1,0 +1,91 @@
+using Dravirio = DRAVIRIO.GME.Common.Interfaces;
+namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
+{
+using Classes = Dsml.CyPhyML.Classes;
+
+  /// <summary>
+  /// Model element, so unlike atoms and connections it also exposes Children and AllChildren.
+  /// </summary>
+  public interface BallisticComputation: Dravirio.Model
+  {
+    /// <summary>
+    /// Untyped list of outgoing connections; SrcConnections offers them by kind.
+    /// </summary>
+    System.Collections.Generic.IEnumerable<Dravirio.Connection> AllSrcConnections
+    {
+        get;
+    }
+    Classes.BallisticComputation.SrcConnectionsClass SrcConnections
+    {
+        get;
+    }
+    System.Collections.Generic.IEnumerable<Dravirio.Connection> AllDstConnections
+    {
+        get;
+    }
+    Classes.BallisticComputation.DstConnectionsClass DstConnections
+    {
+        get;
+    }
+    /// <summary>
+    /// Typed as BallisticComputation, so no cast is needed.
+    /// </summary>
+    BallisticComputation ArcheType
+    {
+        get;
+    }
+
+    /// <summary>
+    /// Gets the collection of defining attributes.
+    /// </summary>
+    Classes.BallisticComputation.AttributesClass Attributes
+    {
+        get;
+    }
+
+    /// <summary>
+    /// Gets the collection of children, i.e. contained objects.
+    /// </summary>
+    Classes.BallisticComputation.ChildrenClass Children
+    {
+        get;
+    }
+
+    /// <summary>
+    /// Flat list of contained objects typed as Dravirio.Base; Children gives the same contents by kind.
+    /// </summary>
+    System.Collections.Generic.IEnumerable<Dravirio.Base> AllChildren
+    {
+        get;
+    }
+
+    /// <summary>
+    /// Gets a flat list of objects referring to this object.
+    /// </summary>
+    System.Collections.Generic.IEnumerable<Dravirio.FCO> AllReferencedBy
+    {
+        get;
+    }
+
+    /// <summary>
+    /// Gets the collection of objects referring to this object.
+    /// </summary>
+    Classes.BallisticComputation.ReferencedByClass ReferencedBy
+    {
+        get;
+    }
+
+    /// <summary>
+    /// Sets containing this model, untyped; MembersOfSet is the typed view.
+    /// </summary>
+    System.Collections.Generic.IEnumerable<Dravirio.FCO> AllMembersOfSet
+    {
+        get;
+    }
+
+    Classes.BallisticComputation.MembersOfSetClass MembersOfSet
+    {
+        get;
+    }
+  }
+}

@@ -1,0 +1,93 @@
+using Dravirio = DRAVIRIO.GME.Common.Interfaces;
+namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
+{
+using Classes = Dsml.CyPhyML.Classes;
+
+  /// <summary>
+  /// Model that is also a TestBenchType and a RqtFulfillContext, so it can be used through either.
+  /// </summary>
+  public interface BallisticTestBench: Dravirio.Model,
+    TestBenchType,
+    RqtFulfillContext
+  {
+    /// <summary>
+    /// Untyped outgoing connections; SrcConnections groups them by kind.
+    /// </summary>
+    System.Collections.Generic.IEnumerable<Dravirio.Connection> AllSrcConnections
+    {
+        get;
+    }
+    Classes.BallisticTestBench.SrcConnectionsClass SrcConnections
+    {
+        get;
+    }
+    System.Collections.Generic.IEnumerable<Dravirio.Connection> AllDstConnections
+    {
+        get;
+    }
+    Classes.BallisticTestBench.DstConnectionsClass DstConnections
+    {
+        get;
+    }
+    /// <summary>
+    /// Returned as BallisticTestBench, so no cast is needed.
+    /// </summary>
+    BallisticTestBench ArcheType
+    {
+        get;
+    }
+
+    /// <summary>
+    /// Gets the collection of defining attributes.
+    /// </summary>
+    Classes.BallisticTestBench.AttributesClass Attributes
+    {
+        get;
+    }
+
+    /// <summary>
+    /// Gets the collection of children, i.e. contained objects.
+    /// </summary>
+    Classes.BallisticTestBench.ChildrenClass Children
+    {
+        get;
+    }
+
+    /// <summary>
+    /// Flat contents typed as Dravirio.Base; Children offers them by kind.
+    /// </summary>
+    System.Collections.Generic.IEnumerable<Dravirio.Base> AllChildren
+    {
+        get;
+    }
+
+    /// <summary>
+    /// Gets a flat list of objects referring to this object.
+    /// </summary>
+    System.Collections.Generic.IEnumerable<Dravirio.FCO> AllReferencedBy
+    {
+        get;
+    }
+
+    /// <summary>
+    /// Gets the collection of objects referring to this object.
+    /// </summary>
+    Classes.BallisticTestBench.ReferencedByClass ReferencedBy
+    {
+        get;
+    }
+
+    /// <summary>
+    /// Sets containing this test bench, untyped; MembersOfSet is the typed view.
+    /// </summary>
+    System.Collections.Generic.IEnumerable<Dravirio.FCO> AllMembersOfSet
+    {
+        get;
+    }
+
+    Classes.BallisticTestBench.MembersOfSetClass MembersOfSet
+    {
+        get;
+    }
+  }
+}

@@ -1,0 +1,25 @@
+namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
+{
+	using System.Collections.Generic;
+	using GME;
+	using GME.CSharp;
+	using GME.MGA;
+	using GME.MGA.Core;
+	using MGA=GME.MGA;
+	using Constants=GME.MGA.Core.Constants;
+
+	public partial interface Components : 
+		DRAVIRIO.GME.Common.Interfaces.Folder
+	{
+
+		/// <summary>
+		/// A folder has no connections, so it exposes only its children, both typed and as plain
+		/// Base items.
+		/// </summary>
+		Classes.Components.ChildrenClass Children { get; }
+
+		new IEnumerable<DRAVIRIO.GME.Common.Interfaces.Base> AllChildren { get; }
+
+
+	}
+}

@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+
+namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
+{
+  /// <summary>
+  /// Connection-kind element with only the common bases, so it is not reachable through
+  /// FEAConnection.
+  /// </summary>
+  public interface FEAComputation2Metric : DRAVIRIO.GME.Common.Interfaces.Connection, DRAVIRIO.GME.Common.Interfaces.FCO, DRAVIRIO.GME.Common.Interfaces.Base
+  {
+    #region Endpoint SrcConnections
+    /// <summary>
+    /// Connections that start at this connection itself, untyped.
+    /// </summary>
+    IEnumerable<DRAVIRIO.GME.Common.Interfaces.Connection> AllSrcConnections { get; }
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FEAComputation2Metric.SrcConnectionsClass SrcConnections { get; }
+    #endregion
+    #region Endpoint DstConnections
+    IEnumerable<DRAVIRIO.GME.Common.Interfaces.Connection> AllDstConnections { get; }
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FEAComputation2Metric.DstConnectionsClass DstConnections { get; }
+    #endregion
+    #region Endpoint SrcEnd
+    /// <summary>
+    /// Source end untyped; SrcEnds narrows it to the kinds this connection may start from.
+    /// </summary>
+    DRAVIRIO.GME.Common.Interfaces.FCO SrcEnd { get; }
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FEAComputation2Metric.SrcEndsClass SrcEnds { get; }
+    #endregion
+    #region Endpoint DstEnd
+    /// <summary>
+    /// Destination end untyped; DstEnds narrows it to the kinds this connection may end at.
+    /// </summary>
+    DRAVIRIO.GME.Common.Interfaces.FCO DstEnd { get; }
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FEAComputation2Metric.DstEndsClass DstEnds { get; }
+    #endregion
+    #region Reference Archetype
+    /// <summary>
+    /// Archetype typed as this same connection kind.
+    /// </summary>
+    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FEAComputation2Metric ArcheType { get; }
+    #endregion
+    #region Children Attributes
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FEAComputation2Metric.AttributesClass Attributes { get; }
+    #endregion
+    #region Reference ReferencedBy
+    IEnumerable<DRAVIRIO.GME.Common.Interfaces.FCO> AllReferencedBy { get; }
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FEAComputation2Metric.ReferencedByClass ReferencedBy { get; }
+    #endregion
+    #region Reference MembersOfSet
+    IEnumerable<DRAVIRIO.GME.Common.Interfaces.FCO> AllMembersOfSet { get; }
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FEAComputation2Metric.MembersOfSetClass MembersOfSet { get; }
+    #endregion
+  }
+}

@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+
+namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
+{
+  /// <summary>
+  /// Connection-kind element; same layout as FastenerDesc2Nut, differing only in the typed end
+  /// classes.
+  /// </summary>
+  public interface FastenerDesc2Fastener : DRAVIRIO.GME.Common.Interfaces.Connection, DRAVIRIO.GME.Common.Interfaces.FCO, DRAVIRIO.GME.Common.Interfaces.Base
+  {
+    #region Endpoint SrcConnections
+    /// <summary>
+    /// Connections that start at this connection itself, untyped.
+    /// </summary>
+    IEnumerable<DRAVIRIO.GME.Common.Interfaces.Connection> AllSrcConnections { get; }
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDesc2Fastener.SrcConnectionsClass SrcConnections { get; }
+    #endregion
+    #region Endpoint DstConnections
+    IEnumerable<DRAVIRIO.GME.Common.Interfaces.Connection> AllDstConnections { get; }
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDesc2Fastener.DstConnectionsClass DstConnections { get; }
+    #endregion
+    #region Endpoint SrcEnd
+    /// <summary>
+    /// Source end untyped; SrcEnds narrows it to the allowed source kinds.
+    /// </summary>
+    DRAVIRIO.GME.Common.Interfaces.FCO SrcEnd { get; }
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDesc2Fastener.SrcEndsClass SrcEnds { get; }
+    #endregion
+    #region Endpoint DstEnd
+    /// <summary>
+    /// Destination end untyped; DstEnds narrows it to the allowed destination kinds.
+    /// </summary>
+    DRAVIRIO.GME.Common.Interfaces.FCO DstEnd { get; }
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDesc2Fastener.DstEndsClass DstEnds { get; }
+    #endregion
+    #region Reference Archetype
+    /// <summary>
+    /// Archetype typed as this connection kind.
+    /// </summary>
+    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Fastener ArcheType { get; }
+    #endregion
+    #region Children Attributes
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDesc2Fastener.AttributesClass Attributes { get; }
+    #endregion
+    #region Reference ReferencedBy
+    IEnumerable<DRAVIRIO.GME.Common.Interfaces.FCO> AllReferencedBy { get; }
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDesc2Fastener.ReferencedByClass ReferencedBy { get; }
+    #endregion
+    #region Reference MembersOfSet
+    IEnumerable<DRAVIRIO.GME.Common.Interfaces.FCO> AllMembersOfSet { get; }
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDesc2Fastener.MembersOfSetClass MembersOfSet { get; }
+    #endregion
+  }
+}

@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+
+namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
+{
+  /// <summary>
+  /// Connection-kind element with only the common bases; its ends are typed through SrcEnds and
+  /// DstEnds.
+  /// </summary>
+  public interface FastenerDesc2Nut : DRAVIRIO.GME.Common.Interfaces.Connection, DRAVIRIO.GME.Common.Interfaces.FCO, DRAVIRIO.GME.Common.Interfaces.Base
+  {
+    #region Endpoint SrcConnections
+    /// <summary>
+    /// Connections that start at this connection, untyped.
+    /// </summary>
+    IEnumerable<DRAVIRIO.GME.Common.Interfaces.Connection> AllSrcConnections { get; }
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDesc2Nut.SrcConnectionsClass SrcConnections { get; }
+    #endregion
+    #region Endpoint DstConnections
+    IEnumerable<DRAVIRIO.GME.Common.Interfaces.Connection> AllDstConnections { get; }
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDesc2Nut.DstConnectionsClass DstConnections { get; }
+    #endregion
+    #region Endpoint SrcEnd
+    /// <summary>
+    /// Source end untyped; SrcEnds gives the kind-specific view.
+    /// </summary>
+    DRAVIRIO.GME.Common.Interfaces.FCO SrcEnd { get; }
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDesc2Nut.SrcEndsClass SrcEnds { get; }
+    #endregion
+    #region Endpoint DstEnd
+    /// <summary>
+    /// Destination end untyped; DstEnds gives the kind-specific view.
+    /// </summary>
+    DRAVIRIO.GME.Common.Interfaces.FCO DstEnd { get; }
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDesc2Nut.DstEndsClass DstEnds { get; }
+    #endregion
+    #region Reference Archetype
+    /// <summary>
+    /// Archetype typed as FastenerDesc2Nut.
+    /// </summary>
+    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Nut ArcheType { get; }
+    #endregion
+    #region Children Attributes
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDesc2Nut.AttributesClass Attributes { get; }
+    #endregion
+    #region Reference ReferencedBy
+    IEnumerable<DRAVIRIO.GME.Common.Interfaces.FCO> AllReferencedBy { get; }
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDesc2Nut.ReferencedByClass ReferencedBy { get; }
+    #endregion
+    #region Reference MembersOfSet
+    IEnumerable<DRAVIRIO.GME.Common.Interfaces.FCO> AllMembersOfSet { get; }
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDesc2Nut.MembersOfSetClass MembersOfSet { get; }
+    #endregion
+  }
+}

@@ -1,0 +1,78 @@
+namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
+{
+	#region Using Directives
+
+
+	using GME;
+	using GME.CSharp;
+	using GME.MGA;
+	using GME.MGA.Core;
+
+
+	#endregion
+
+	///<summary>
+	///Signature for Interface StructuralInterfaceFeature.
+	///</summary>
+	public interface StructuralInterfaceFeature : DRAVIRIO.GME.Common.Interfaces.FCO, SolidModelingFeature
+	{
+		#region Exposed Members
+
+		/// <summary>
+		/// Attributes for an FCO that is a StructuralInterfaceFeature, typed as the AttributesClass
+		/// nested in the matching class. Surface derives from this interface and declares its own
+		/// typed Attributes with the same name.
+		/// </summary>
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.StructuralInterfaceFeature.AttributesClass Attributes
+		{
+			// Only a getter is declared. Callers cannot replace the attributes object.
+			get;
+		}
+		/// <summary>
+		/// Returns collection of all srcConnections.
+		/// </summary>
+		System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Common.Interfaces.Connection> AllSrcConnections { get; }
+
+		/// <summary>
+		/// Helper property for navigating in Connections by assocadefs (StructuralInterfaceFeature).
+		/// </summary>
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.StructuralInterfaceFeature.SrcConnectionsClass SrcConnections { get; }
+
+		/// <summary>
+		/// Returns collection of all dstConnections.
+		/// </summary>
+		System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Common.Interfaces.Connection> AllDstConnections { get; }
+
+		/// <summary>
+		/// Helper property for navigating in Connections by assocadefs (StructuralInterfaceFeature).
+		/// </summary>
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.StructuralInterfaceFeature.DstConnectionsClass DstConnections { get; }
+
+		/// <summary>
+		/// Gets ArcheType object. ArcheType is set for objects imported from library and
+		/// 			for objects inherited from other objects.
+		/// </summary>
+		StructuralInterfaceFeature ArcheType { get; }
+
+		/// <summary>
+		/// Provides access to collection of objects referencing it (StructuralInterfaceFeature).
+		/// </summary>
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.StructuralInterfaceFeature.ReferencedByClass ReferencedBy { get; }
+
+		/// <summary>
+		/// Returns collection of all object references - members of sets (StructuralInterfaceFeature).
+		/// </summary>
+		System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Common.Interfaces.FCO> AllReferencedBy { get; }
+
+		/// <summary>
+		/// Returns collection of members of set containing object.
+		/// </summary>
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.StructuralInterfaceFeature.MembersOfSetClass MembersOfSet { get; }
+
+		/// <summary>
+		/// Returns collection of all member of sets (StructuralInterfaceFeature).
+		/// </summary>
+		System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Common.Interfaces.FCO> AllMembersOfSet { get; }
+		#endregion
+	}
+}

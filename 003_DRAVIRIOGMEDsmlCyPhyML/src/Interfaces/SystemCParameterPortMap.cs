@@ -1,0 +1,100 @@
+namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
+{
+	#region Using Directives
+
+
+	using GME;
+	using GME.CSharp;
+	using GME.MGA;
+	using GME.MGA.Core;
+
+
+	#endregion
+
+	///<summary>
+	///Signature for Interface SystemCParameterPortMap.
+	///</summary>
+	public interface SystemCParameterPortMap : DRAVIRIO.GME.Common.Interfaces.Connection
+	{
+		#region Exposed Members
+
+		/// <summary>
+		/// Attributes of a SystemCParameterPortMap connection, typed as the AttributesClass nested
+		/// in the matching class. The connection extends only Connection, and the ends it links are
+		/// read through SrcEnd and DstEnd.
+		/// </summary>
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.SystemCParameterPortMap.AttributesClass Attributes
+		{
+			// Only a getter is declared. Callers cannot replace the attributes object, only read
+			// it or work through it.
+			get;
+		}
+
+		/// <summary>
+		/// Returns member of src AssociationClass (ParameterPortMap).
+		/// </summary>
+		DRAVIRIO.GME.Common.Interfaces.FCO SrcEnd { get; }
+
+		/// <summary>
+		/// Returns collection of all srcConnections.
+		/// </summary>
+		System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Common.Interfaces.Connection> AllSrcConnections { get; }
+
+		/// <summary>
+		/// Helper property for navigating in Connections by assocadefs (ParameterPortMap).
+		/// </summary>
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.SystemCParameterPortMap.SrcConnectionsClass SrcConnections { get; }
+
+		/// <summary>
+		/// Helper property for navigating to ends as member of class ParameterPortMap.
+		/// </summary>
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.SystemCParameterPortMap.SrcEndsClass SrcEnds { get; }
+
+		/// <summary>
+		/// Returns member of dst AssociationClass (ParameterPortMap).
+		/// </summary>
+		DRAVIRIO.GME.Common.Interfaces.FCO DstEnd { get; }
+
+		/// <summary>
+		/// Returns collection of all dstConnections.
+		/// </summary>
+		System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Common.Interfaces.Connection> AllDstConnections { get; }
+
+		/// <summary>
+		/// Helper property for navigating in Connections by assocadefs (ParameterPortMap).
+		/// </summary>
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.SystemCParameterPortMap.DstConnectionsClass DstConnections { get; }
+
+		/// <summary>
+		/// Helper property for navigating to ends as member of class ParameterPortMap.
+		/// </summary>
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.SystemCParameterPortMap.DstEndsClass DstEnds { get; }
+
+		/// <summary>
+		/// Gets ArcheType object. ArcheType is set for objects imported from library and
+		/// 			for objects inherited from other objects.
+		/// </summary>
+		SystemCParameterPortMap ArcheType { get; }
+
+		/// <summary>
+		/// Provides access to collection of objects referencing it (ParameterPortMap).
+		/// </summary>
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.SystemCParameterPortMap.ReferencedByClass ReferencedBy { get; }
+
+		/// <summary>
+		/// Returns collection of all object references - members of sets (ParameterPortMap).
+		/// </summary>
+		System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Common.Interfaces.FCO> AllReferencedBy { get; }
+
+		/// <summary>
+		/// Returns collection of members of set containing object.
+		/// </summary>
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.SystemCParameterPortMap.MembersOfSetClass MembersOfSet { get; }
+
+		/// <summary>
+		/// Returns collection of all member of sets (ParameterPortMap).
+		/// </summary>
+		System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Common.Interfaces.FCO> AllMembersOfSet { get; }
+		#endregion
+	}
+}
