@@ -1,0 +1,35 @@
+namespace dalbezo {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.38968")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="dalbezo")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="dalbezo", IsNullable=false)]
+    public abstract class DomainModel {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.38968")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="dalbezo")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="dalbezo", IsNullable=false)]
+    public abstract class DomainModelParameter {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.38968")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="dalbezo")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="dalbezo", IsNullable=false)]
+    public class GenericDomainModelPort {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.38968")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="dalbezo")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="dalbezo", IsNullable=false)]
+    public class Value {
+    }
+}
