@@ -8,7 +8,6 @@ using DRAVIRIO.GME.Dsml.CyPhyML.Classes;
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Common.Classes;
-using DRAVIRIO.GME.Common.Attributes;
 namespace DRAVIRIO.GME.Dsml.CyPhyML
 {
 namespace Classes
@@ -80,7 +79,7 @@ public AttributesClass(IMgaObject impl)
 			public Orientation_enum Orientation
 			        {
 			           get {
-			               var enumValues = Enum.GetValues(typeof(Orientation_enum));
+			               var enumValues = System.Enum.GetValues(typeof(Orientation_enum));
 			               // The stored enum item number is used as an index into Enum.GetValues,
 			               // so the order of Orientation_enum members must match the attribute's
 			               // item order in the metamodel; reordering or inserting members silently
@@ -488,7 +487,7 @@ public AttributesClass(IMgaObject impl)
 			public ThreatShapeType_enum ThreatShapeType
 			        {
 			           get {
-			               var enumValues = Enum.GetValues(typeof(ThreatShapeType_enum));
+			               var enumValues = System.Enum.GetValues(typeof(ThreatShapeType_enum));
 			               // Same rule as other enum attributes: ThreatShapeType_enum member order
 			               // must mirror the metamodel item order, since the item number indexes
 			               // Enum.GetValues; for example, item 1 reads as Sphere.
@@ -516,7 +515,7 @@ public AttributesClass(IMgaObject impl)
 			public ThreatType_enum ThreatType
 			        {
 			           get {
-			               var enumValues = Enum.GetValues(typeof(ThreatType_enum));
+			               var enumValues = System.Enum.GetValues(typeof(ThreatType_enum));
 			               // ThreatType_enum is read by position too, so item 0 is
 			               // HemisphericalSurface and item 1 is SphericalFreeAir; adding a member
 			               // in the middle shifts every stored value after it.

@@ -556,7 +556,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
 				{
 					Impl = impl;
 				}
-				public Double X
+				public double X
 				{
 					get
 					{
@@ -570,7 +570,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
 						((global::GME.MGA.IMgaFCO) (global::GME.MGA.MgaFCO) Impl).set_FloatAttrByName("X", value);
 					}
 				}
-				public Double Y
+				public double Y
 				{
 					get
 					{
@@ -583,7 +583,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
 						((global::GME.MGA.IMgaFCO) (global::GME.MGA.MgaFCO) Impl).set_FloatAttrByName("Y", value);
 					}
 				}
-				public Double Z
+				public double Z
 				{
 					get
 					{

@@ -12,7 +12,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
   
   namespace Classes
   {
-    using classtype = DRAVIRIO.GME.Common.ClassType;
 #region ThermalEnvironment Class
     /// <summary>A container of ThermalEnvironmentItems. This can be referenced from a OperatingPointReference.A container of ThermalEnvironmentItems. This can be referenced from a OperatingPointReference.</summary>	
     public class ThermalEnvironment : DRAVIRIO.GME.Common.Classes.Model, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ThermalEnvironment
@@ -329,7 +328,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
         /// equal the metamodel attribute name; the eight generic ones carry no fixed meaning in
         /// this code.
         /// </summary>
-        public String GenericAttribute6 
+        public string GenericAttribute6 
         { 
           get
           {
@@ -345,7 +344,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
         /// <summary>
         /// Value is stored as a string, so numbers must be formatted and parsed by callers.
         /// </summary>
-        public String Value 
+        public string Value 
         { 
           get
           {
@@ -356,7 +355,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
             ((MgaFCO)this.Impl).set_StrAttrByName("Value", (value));
           }
         }
-        public String GenericAttribute4 
+        public string GenericAttribute4 
         { 
           get
           {
@@ -367,7 +366,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
             ((MgaFCO)this.Impl).set_StrAttrByName("GenericAttribute4", (value));
           }
         }
-        public String GenericAttribute2 
+        public string GenericAttribute2 
         { 
           get
           {
@@ -378,7 +377,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
             ((MgaFCO)this.Impl).set_StrAttrByName("GenericAttribute2", (value));
           }
         }
-        public String GenericAttribute1 
+        public string GenericAttribute1 
         { 
           get
           {
@@ -389,7 +388,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
             ((MgaFCO)this.Impl).set_StrAttrByName("GenericAttribute1", (value));
           }
         }
-        public String GenericAttribute3 
+        public string GenericAttribute3 
         { 
           get
           {
@@ -400,7 +399,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
             ((MgaFCO)this.Impl).set_StrAttrByName("GenericAttribute3", (value));
           }
         }
-        public String GenericAttribute0 
+        public string GenericAttribute0 
         { 
           get
           {
@@ -411,7 +410,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
             ((MgaFCO)this.Impl).set_StrAttrByName("GenericAttribute0", (value));
           }
         }
-        public String GenericAttribute7 
+        public string GenericAttribute7 
         { 
           get
           {
@@ -422,7 +421,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
             ((MgaFCO)this.Impl).set_StrAttrByName("GenericAttribute7", (value));
           }
         }
-        public String GenericAttribute5 
+        public string GenericAttribute5 
         { 
           get
           {

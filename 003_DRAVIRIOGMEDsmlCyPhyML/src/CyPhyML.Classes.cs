@@ -3,20 +3,15 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using GME;
-using GME.Attributes;
 using GME.CSharp;
 using GME.MGA;
 using GME.MGA.Core;
 using GME.MGA.Meta;
 using DRAVIRIO.GME.Common;
-using DRAVIRIO.GME.Common.Attributes;
 using DRAVIRIO.GME.Common.Classes;
 using DRAVIRIO.GME.Common.Interfaces;
-using DRAVIRIO.GME.Common.Interfaces.Utils;
-using DRAVIRIO.GME.Common.Classes.Utils;
 using DRAVIRIO.GME.Dsml.CyPhyML.Classes;
 using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
-using DRAVIRIO.GME.Dsml.CyPhyML.ComputedValues;
 
 namespace DRAVIRIO.GME.Dsml.CyPhyML
 {

@@ -11,77 +11,10 @@ using System.Runtime.CompilerServices;
 
 namespace DRAVIRIO.GME.Dsml.CyPhyML
 {
-  namespace Interfaces
-  {
-    using DRAVIRIO.GME.Common;
-    using DRAVIRIO.GME.Common.Interfaces;
-    using DRAVIRIO.GME.Common.Attributes;
-    using DRAVIRIO.GME.Common.Classes;
-    #region MotionLoad
-    [System.Reflection.DefaultMember("ArcheType")]
-    public interface MotionLoad : DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicLoadBase
-    {
-      new DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MotionLoad ArcheType { get; }
-
-      new DRAVIRIO.GME.Dsml.CyPhyML.Classes.MotionLoad.SrcConnectionsClass SrcConnections { get; }
-
-      new DRAVIRIO.GME.Dsml.CyPhyML.Classes.MotionLoad.DstConnectionsClass DstConnections { get; }
-
-      new DRAVIRIO.GME.Dsml.CyPhyML.Classes.MotionLoad.AttributesClass Attributes { get; }
-
-      new DRAVIRIO.GME.Dsml.CyPhyML.Classes.MotionLoad.ReferencedByClass ReferencedBy { get; }
-
-      new DRAVIRIO.GME.Dsml.CyPhyML.Classes.MotionLoad.MembersOfSetClass MembersOfSet { get; }
-    }
-    #endregion
-
-    #region ApplyMotionToJoint
-    [System.Reflection.DefaultMember("ArcheType")]
-    public interface ApplyMotionToJoint : DRAVIRIO.GME.Common.Interfaces.Connection
-    {
-      new DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ApplyMotionToJoint ArcheType { get; }
-
-      new DRAVIRIO.GME.Dsml.CyPhyML.Classes.ApplyMotionToJoint.SrcConnectionsClass SrcConnections { get; }
-
-      new DRAVIRIO.GME.Dsml.CyPhyML.Classes.ApplyMotionToJoint.DstConnectionsClass DstConnections { get; }
-
-      DRAVIRIO.GME.Dsml.CyPhyML.Classes.ApplyMotionToJoint.SrcEndsClass SrcEnds { get; }
-
-      DRAVIRIO.GME.Dsml.CyPhyML.Classes.ApplyMotionToJoint.DstEndsClass DstEnds { get; }
-
-      new DRAVIRIO.GME.Dsml.CyPhyML.Classes.ApplyMotionToJoint.AttributesClass Attributes { get; }
-
-      new DRAVIRIO.GME.Dsml.CyPhyML.Classes.ApplyMotionToJoint.ReferencedByClass ReferencedBy { get; }
-
-      new DRAVIRIO.GME.Dsml.CyPhyML.Classes.ApplyMotionToJoint.MembersOfSetClass MembersOfSet { get; }
-    }
-    #endregion
-
-    #region KinematicLoadBase
-    [System.Reflection.DefaultMember("ArcheType")]
-    public interface KinematicLoadBase : DRAVIRIO.GME.Common.Interfaces.FCO
-    {
-      new DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicLoadBase ArcheType { get; }
-
-      new DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicLoadBase.SrcConnectionsClass SrcConnections { get; }
-
-      new DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicLoadBase.DstConnectionsClass DstConnections { get; }
-
-      new DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicLoadBase.AttributesClass Attributes { get; }
-
-      new DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicLoadBase.ReferencedByClass ReferencedBy { get; }
-
-      new DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicLoadBase.MembersOfSetClass MembersOfSet { get; }
-    }
-    #endregion
-
-  }
-
   namespace Classes
   {
     using DRAVIRIO.GME.Common;
     using DRAVIRIO.GME.Common.Interfaces;
-    using DRAVIRIO.GME.Common.Attributes;
     using DRAVIRIO.GME.Common.Classes;
 
     #region MotionLoad
@@ -346,7 +279,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
             // number read from the model is used directly as an index into that array. An item
             // number outside 0..1 makes GetValue throw an IndexOutOfRangeException instead of
             // returning a default member.
-            var enumValues = Enum.GetValues(typeof(JointFreedomType_enum));
+            var enumValues = System.Enum.GetValues(typeof(JointFreedomType_enum));
             int val = Utils.GetEnumItemNumber(this.Impl as MgaFCO, "JointFreedomType");
             return (JointFreedomType_enum)enumValues.GetValue(val);
           }
@@ -366,7 +299,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
             // The item number indexes the members in declaration order: 0 gives Displacement, 1
             // gives Velocity and 2 gives Acceleration. A number of 3 or more throws rather than
             // falling back to a default.
-            var enumValues = Enum.GetValues(typeof(TimeDerivative_enum));
+            var enumValues = System.Enum.GetValues(typeof(TimeDerivative_enum));
             int val = Utils.GetEnumItemNumber(this.Impl as MgaFCO, "TimeDerivative");
             return (TimeDerivative_enum)enumValues.GetValue(val);
           }

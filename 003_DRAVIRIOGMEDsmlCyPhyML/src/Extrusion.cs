@@ -776,7 +776,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
         {
           get
           {
-            var array = Enum.GetValues(typeof(NormalDirection_enum));
+            var array = System.Enum.GetValues(typeof(NormalDirection_enum));
             var itemId = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as MgaFCO, "NormalDirection");
             return (NormalDirection_enum)array.GetValue(itemId);
           }
@@ -795,7 +795,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
         {
           get
           {
-            var array = Enum.GetValues(typeof(BoundaryQualifier_enum));
+            var array = System.Enum.GetValues(typeof(BoundaryQualifier_enum));
             var itemId = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as MgaFCO, "BoundaryQualifier");
             return (BoundaryQualifier_enum)array.GetValue(itemId);
           }
@@ -812,7 +812,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
         {
           get
           {
-            var array = Enum.GetValues(typeof(GeometryModifier_enum));
+            var array = System.Enum.GetValues(typeof(GeometryModifier_enum));
             var itemId = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as MgaFCO, "GeometryModifier");
             return (GeometryModifier_enum)array.GetValue(itemId);
           }
@@ -829,7 +829,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
         {
           get
           {
-            var array = Enum.GetValues(typeof(InclusionSemantics_enum));
+            var array = System.Enum.GetValues(typeof(InclusionSemantics_enum));
             var itemId = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as MgaFCO, "InclusionSemantics");
             return (InclusionSemantics_enum)array.GetValue(itemId);
           }
@@ -897,7 +897,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
           get
           {
             return DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.CADDatum, MGA.MgaObjects>(Impl.ChildObjects, "CADDatum")
-                .Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Axis, MGA.MgaObjects>(Impl.ChildObjects, "Axis"))
+                .Concat<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CADDatum>(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Axis, MGA.MgaObjects>(Impl.ChildObjects, "Axis"))
                 .Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Surface, MGA.MgaObjects>(Impl.ChildObjects, "Surface"))
                 .Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.CoordinateSystem, MGA.MgaObjects>(Impl.ChildObjects, "CoordinateSystem"))
                 .Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Point, MGA.MgaObjects>(Impl.ChildObjects, "Point"));

@@ -216,7 +216,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				Impl = impl;
 			}
 
-			public String ID
+			public string ID
 			{
 				get
 				{
@@ -230,7 +230,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				}
 			}
 
-			public String DefinitionNotes
+			public string DefinitionNotes
 			{
 				get
 				{
@@ -242,7 +242,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				}
 			}
 
-			public String InstanceNotes
+			public string InstanceNotes
 			{
 				get
 				{
@@ -254,7 +254,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				}
 			}
 
-			public String Definition
+			public string Definition
 			{
 				get
 				{

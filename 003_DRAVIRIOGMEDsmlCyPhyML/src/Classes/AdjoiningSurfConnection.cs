@@ -1,8 +1,6 @@
 using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Classes;
-using DRAVIRIO.GME.Common.Attributes;
-using Meta ;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -155,7 +155,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             // The stored item number is used as an index into the enum's declared values, so the
             // order of Type_enum must match the order of the attribute's items in the metamodel.
             // An index past the end makes GetValue throw.
-            get { var vals = Enum.GetValues(typeof(AdjoiningSurfacesTreatment.AttributesClass.Type_enum));
+            get { var vals = System.Enum.GetValues(typeof(AdjoiningSurfacesTreatment.AttributesClass.Type_enum));
                 int i = Common.Utils.GetEnumItemNumber(this.Impl as _GME.MgaFCO, "Type"); return (AdjoiningSurfacesTreatment.AttributesClass.Type_enum)vals.GetValue(i); }
 			// Writes the enum's integer value as the item number, which again relies on members
 			// being numbered 0 to 4 in declaration order.
@@ -173,7 +173,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
             // Same index-to-member mapping as Type; the order of GeometrySource_enum must match
             // the metamodel's items.
-            get { var vals = Enum.GetValues(typeof(AdjoiningSurfacesTreatment.AttributesClass.GeometrySource_enum));
+            get { var vals = System.Enum.GetValues(typeof(AdjoiningSurfacesTreatment.AttributesClass.GeometrySource_enum));
                 int i = Common.Utils.GetEnumItemNumber(this.Impl as _GME.MgaFCO, "GeometrySource"); return (AdjoiningSurfacesTreatment.AttributesClass.GeometrySource_enum)vals.GetValue(i); }
 			set { Common.Utils.SetEnumItem(this.Impl as _GME.MgaFCO, "GeometrySource", (int)value); }
 		}

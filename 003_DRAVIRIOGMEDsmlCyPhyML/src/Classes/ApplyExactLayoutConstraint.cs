@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Interfaces = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
-using ClassFactory = DRAVIRIO.GME.Dsml.CyPhyML.ClassFactory;
 using System.Linq;
 using GME.MGA;
 using DRAVIRIO.GME.Common;

@@ -179,7 +179,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			/// </summary>
 			/// <value>The value.</value>
 
-			public Double Value
+			public double Value
 			{
 				get
 				{

@@ -596,35 +596,35 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             return referenced;
             }
         }
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Array.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Array.MembersOfSet
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.Array.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Array.MembersOfSet
         {
             get
             {
                  return new MembersOfSetClass(Impl);
             }
         }
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.OrderedContainer.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.OrderedContainer.MembersOfSet
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.OrderedContainer.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.OrderedContainer.MembersOfSet
         {
             get
             {
                  return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.OrderedContainer.MembersOfSetClass(Impl);
             }
         }
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ContainerType.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ContainerType.MembersOfSet
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.ContainerType.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ContainerType.MembersOfSet
         {
             get
             {
                  return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.ContainerType.MembersOfSetClass(Impl);
             }
         }
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TypeBase.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TypeBase.MembersOfSet
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.TypeBase.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TypeBase.MembersOfSet
         {
             get
             {
                  return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.TypeBase.MembersOfSetClass(Impl);
             }
         }
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ParamPropTarget.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ParamPropTarget.MembersOfSet
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.ParamPropTarget.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ParamPropTarget.MembersOfSet
         {
             get
             {

@@ -5,10 +5,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     using System.Linq;
     using GME; 
     using DRAVIRIO.GME.Common; 
-    using DRAVIRIO.GME.Common.Attributes; 
     using DRAVIRIO.GME.Common.Classes; 
     using DRAVIRIO.GME.Common.Interfaces; 
-    using DRAVIRIO.GME.Dsml.CyPhyML.Attributes; 
     using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces; 
 
     /// <summary>

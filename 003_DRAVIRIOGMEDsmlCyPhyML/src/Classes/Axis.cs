@@ -135,7 +135,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
                     // The string passed is the connection kind name to filter by. It must match
                     // the kind's name exactly, or the collection comes back without those
                     // connections.
-                    return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis, global::GME.MGA.MgaFCO>(((global::GME.MGA.MgaFCO)(this.Impl)), "FastenerAxis");
+                    return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerAxis, global::GME.MGA.MgaFCO>(((global::GME.MGA.MgaFCO)(this.Impl)), "FastenerAxis");
                 }
             }
             
@@ -143,7 +143,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 get
                 {
-                    return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicJointDefinition, global::GME.MGA.MgaFCO>(((global::GME.MGA.MgaFCO)(this.Impl)), "KinematicJointDefinition");
+                    return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicJointDefinition, global::GME.MGA.MgaFCO>(((global::GME.MGA.MgaFCO)(this.Impl)), "KinematicJointDefinition");
                 }
             }
             
@@ -151,7 +151,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 get
                 {
-                    return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PortComposition, global::GME.MGA.MgaFCO>(((global::GME.MGA.MgaFCO)(this.Impl)), "PortComposition");
+                    return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.PortComposition, global::GME.MGA.MgaFCO>(((global::GME.MGA.MgaFCO)(this.Impl)), "PortComposition");
                 }
             }
             
@@ -159,7 +159,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 get
                 {
-                    return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FeatureMap, global::GME.MGA.MgaFCO>(((global::GME.MGA.MgaFCO)(this.Impl)), "FeatureMap");
+                    return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.FeatureMap, global::GME.MGA.MgaFCO>(((global::GME.MGA.MgaFCO)(this.Impl)), "FeatureMap");
                 }
             }
         }
@@ -263,7 +263,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
                 {
                     // The cast to MgaFCO throws InvalidCastException if Impl is not an FCO. Every
                     // accessor in these nested classes depends on that.
-                    return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis, global::GME.MGA.MgaFCO>(((global::GME.MGA.MgaFCO)(this.Impl)), "FastenerAxis");
+                    return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerAxis, global::GME.MGA.MgaFCO>(((global::GME.MGA.MgaFCO)(this.Impl)), "FastenerAxis");
                 }
             }
             
@@ -271,7 +271,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 get
                 {
-                    return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PortComposition, global::GME.MGA.MgaFCO>(((global::GME.MGA.MgaFCO)(this.Impl)), "PortComposition");
+                    return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.PortComposition, global::GME.MGA.MgaFCO>(((global::GME.MGA.MgaFCO)(this.Impl)), "PortComposition");
                 }
             }
             
@@ -279,7 +279,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 get
                 {
-                    return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FeatureMap, global::GME.MGA.MgaFCO>(((global::GME.MGA.MgaFCO)(this.Impl)), "FeatureMap");
+                    return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.FeatureMap, global::GME.MGA.MgaFCO>(((global::GME.MGA.MgaFCO)(this.Impl)), "FeatureMap");
                 }
             }
         }

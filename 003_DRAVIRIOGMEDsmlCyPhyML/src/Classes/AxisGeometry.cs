@@ -8,14 +8,14 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     using DRAVIRIO.GME.Common.Classes;
     using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
     using DRAVIRIO.GME.Dsml.CyPhyML.Classes;
-    using MGA = GME.MGA;
+    using MGA = global::GME.MGA;
 
 
     /// <summary>
     /// Wraps an MGA atom as an AxisGeometry and implements its own interface plus the
     /// GeometryFeature and SolidModelingFeature interfaces it inherits.
     /// </summary>
-    public class AxisGeometry : Atom, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.AxisGeometry
+    public class AxisGeometry : Common.Classes.Atom, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.AxisGeometry
     {
         /// <summary>
         /// The enum member names are used through ToString as role names when the object is
@@ -72,11 +72,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// Only FeatureMap connections are included, so other connection kinds touching this atom
         /// are left out.
         /// </summary>
-        public override IEnumerable<Connection> AllSrcConnections
+        public override IEnumerable<Common.Interfaces.Connection> AllSrcConnections
         {
             get
             {
-                return (this as DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.AxisGeometry).SrcConnections.FeatureMapCollection.Cast<Connection>();
+                return (this as DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.AxisGeometry).SrcConnections.FeatureMapCollection.Cast<Common.Interfaces.Connection>();
             }
         }
         /// <summary>
@@ -110,11 +110,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// This is the destination-side counterpart of AllSrcConnections and is likewise limited to
         /// FeatureMap connections.
         /// </summary>
-        public override IEnumerable<Connection> AllDstConnections
+        public override IEnumerable<Common.Interfaces.Connection> AllDstConnections
         {
             get
             {
-                return (this as DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.AxisGeometry).DstConnections.FeatureMapCollection.Cast<Connection>();
+                return (this as DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.AxisGeometry).DstConnections.FeatureMapCollection.Cast<Common.Interfaces.Connection>();
             }
         }
         AxisGeometry.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.AxisGeometry.DstConnections
@@ -339,7 +339,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             /// Reads and writes the "Datum" string attribute by name, so the name must match the
             /// attribute defined in the paradigm.
             /// </summary>
-            public String Datum
+            public string Datum
             {
                 get
                 {

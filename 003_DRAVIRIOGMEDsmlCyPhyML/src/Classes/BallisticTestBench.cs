@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DRAVIRIO.GME.Common.Interfaces;
-using DRAVIRIO.GME.Common.Attributes;
 using DRAVIRIO.GME.Common.Classes;
 using DRAVIRIO.GME.Common;
 using CP = DRAVIRIO.GME.Common.Utils;
@@ -14,7 +13,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 	///<summary>
 	/// Integrated Object Type 
 	///</summary>
-	public class BallisticTestBench : Model, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticTestBench
+	public class BallisticTestBench : Common.Classes.Model, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticTestBench
 	{
 		#region ID
 
@@ -287,7 +286,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				{
 					// Enum.GetValues returns the items in ascending value order. Here that matches
 					// declaration order, because the items have default values 0, 1 and 2.
-					Array itemValues = Enum.GetValues(typeof(Tier_enum));
+					System.Array itemValues = System.Enum.GetValues(typeof(Tier_enum));
 					Int32 itemNumber = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as MgaFCO, "Tier");
 					// The item number is used as an index into the three enum values. A number
 					// outside 0..2 makes Array.GetValue throw IndexOutOfRangeException rather than
@@ -303,7 +302,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				}
 			}
 			
-			public Boolean CopyResults
+			public bool CopyResults
 			{
 				get
 				{
@@ -438,7 +437,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					// out grouped by kind in the order written here, not in the order the children
 					// appear in the model. Each part re-reads ChildObjects lazily on enumeration.
 					return DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignEntity, MgaObjects>(this.Impl.ChildObjects, "DesignEntity")
-							.Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentRef, MgaObjects>(this.Impl.ChildObjects, "ComponentRef"))
+							.Concat<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignEntity>(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentRef, MgaObjects>(this.Impl.ChildObjects, "ComponentRef"))
 							.Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignElement, MgaObjects>(this.Impl.ChildObjects, "DesignElement"))
 							.Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentAssembly, MgaObjects>(this.Impl.ChildObjects, "ComponentAssembly"))
 							.Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentType, MgaObjects>(this.Impl.ChildObjects, "ComponentType"))
@@ -481,7 +480,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					// as a value-flow target has to be listed here. A new derived kind that is not
 					// added will be missing from the result.
 					return DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ValueFlowTarget, MgaObjects>(this.Impl.ChildObjects, "ValueFlowTarget")
-							.Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Metric, MgaObjects>(this.Impl.ChildObjects, "Metric"))
+							.Concat<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ValueFlowTarget>(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Metric, MgaObjects>(this.Impl.ChildObjects, "Metric"))
 							.Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Parameter, MgaObjects>(this.Impl.ChildObjects, "Parameter"))
 							.Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ValueFormula, MgaObjects>(this.Impl.ChildObjects, "ValueFormula"))
 							.Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.CustomFormula, MgaObjects>(this.Impl.ChildObjects, "CustomFormula"))
@@ -606,7 +605,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					// Lists the base threat kind and then its two derived kinds, grouped in that
 					// order.
 					return DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.BallisticThreat, MgaObjects>(this.Impl.ChildObjects, "BallisticThreat")
-							.Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ShapedChargeJetBallisticThreat, MgaObjects>(this.Impl.ChildObjects, "ShapedChargeJetBallisticThreat"))
+							.Concat<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticThreat>(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ShapedChargeJetBallisticThreat, MgaObjects>(this.Impl.ChildObjects, "ShapedChargeJetBallisticThreat"))
 							.Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ProjectileBallisticThreat, MgaObjects>(this.Impl.ChildObjects, "ProjectileBallisticThreat"))
 							;
 				}
@@ -668,7 +667,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					// derived kinds (TestComponent, Component) are listed directly rather than
 					// reached through ComponentType.
 					return DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignElement, MgaObjects>(this.Impl.ChildObjects, "DesignElement")
-							.Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentAssembly, MgaObjects>(this.Impl.ChildObjects, "ComponentAssembly"))
+							.Concat<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignElement>(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentAssembly, MgaObjects>(this.Impl.ChildObjects, "ComponentAssembly"))
 							.Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentType, MgaObjects>(this.Impl.ChildObjects, "ComponentType"))
 							.Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestComponent, MgaObjects>(this.Impl.ChildObjects, "TestComponent"))
 							.Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Component, MgaObjects>(this.Impl.ChildObjects, "Component"))
@@ -691,7 +690,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					// ComponentType children come first, then TestComponent, then Component,
 					// grouped by kind.
 					return DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentType, MgaObjects>(this.Impl.ChildObjects, "ComponentType")
-							.Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestComponent, MgaObjects>(this.Impl.ChildObjects, "TestComponent"))
+							.Concat<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ComponentType>(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestComponent, MgaObjects>(this.Impl.ChildObjects, "TestComponent"))
 							.Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Component, MgaObjects>(this.Impl.ChildObjects, "Component"))
 							;
 				}
@@ -735,7 +734,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				{
 					// ValueFormula is listed together with both of its derived formula kinds.
 					return DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ValueFormula, MgaObjects>(this.Impl.ChildObjects, "ValueFormula")
-							.Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.CustomFormula, MgaObjects>(this.Impl.ChildObjects, "CustomFormula"))
+							.Concat<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ValueFormula>(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.CustomFormula, MgaObjects>(this.Impl.ChildObjects, "CustomFormula"))
 							.Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.SimpleFormula, MgaObjects>(this.Impl.ChildObjects, "SimpleFormula"))
 							;
 				}
@@ -780,7 +779,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					// ComplexityMetric is listed here as well as under CalculatedProperty below,
 					// because it is included in both hierarchies.
 					return DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Property, MgaObjects>(this.Impl.ChildObjects, "Property")
-							.Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.CalculatedProperty, MgaObjects>(this.Impl.ChildObjects, "CalculatedProperty"))
+							.Concat<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Property>(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.CalculatedProperty, MgaObjects>(this.Impl.ChildObjects, "CalculatedProperty"))
 							.Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComplexityMetric, MgaObjects>(this.Impl.ChildObjects, "ComplexityMetric"))
 							;
 				}
@@ -792,7 +791,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				{
 					// Lists CalculatedProperty and its derived kind ComplexityMetric.
 					return DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.CalculatedProperty, MgaObjects>(this.Impl.ChildObjects, "CalculatedProperty")
-							.Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComplexityMetric, MgaObjects>(this.Impl.ChildObjects, "ComplexityMetric"))
+							.Concat<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CalculatedProperty>(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComplexityMetric, MgaObjects>(this.Impl.ChildObjects, "ComplexityMetric"))
 							;
 				}
 			}

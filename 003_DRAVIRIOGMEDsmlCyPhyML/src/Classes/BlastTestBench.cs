@@ -131,7 +131,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
         get
         {
-          Array map = Enum.GetValues(typeof(BlastTier_enum));
+          System.Array map = System.Enum.GetValues(typeof(BlastTier_enum));
           // The attribute's current item is read as a position, and that position indexes the
           // declared order of BlastTier_enum. Reordering, adding or removing members would shift
           // the mapping. For example, position 2 yields _3.

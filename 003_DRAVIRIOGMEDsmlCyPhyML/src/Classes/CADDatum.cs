@@ -24,7 +24,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         // The ArcheType property is read twice, once for the null test and once for the wrap. A
         // datum with no prototype yields null rather than a wrapper. The prototype is always
         // wrapped as a CADDatum, whatever interface the caller came through.
-        return (((global::GME.MGA.IMgaFCO)Impl.Impl as global::GME.MGA.MgaFCO).ArcheType != null) ? global::DRAVIRIO.GME.Common.Utils.CreateObject<global::DRAVIRIO.GME.Dsml.CyPhyML.Classes.CADDatum>((global::GME.MGA.IMgaObject)(((global::GME.MGA.IMgaFCO)Impl.Impl as global::GME.MGA.MgaFCO).ArcheType as global::GME.MGA.MgaObject)) : null;
+        return (((global::GME.MGA.IMgaFCO)Impl as global::GME.MGA.MgaFCO).ArcheType != null) ? global::DRAVIRIO.GME.Common.Utils.CreateObject<global::DRAVIRIO.GME.Dsml.CyPhyML.Classes.CADDatum>((global::GME.MGA.IMgaObject)(((global::GME.MGA.IMgaFCO)Impl as global::GME.MGA.MgaFCO).ArcheType as global::GME.MGA.MgaObject)) : null;
       }
     }
     global::DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModelPort global::DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModelPort.ArcheType
@@ -33,7 +33,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
         // Same lookup as the CADDatum view. It returns a CADDatum wrapper typed as
         // DomainModelPort, so the caller can downcast it to CADDatum.
-        return (((global::GME.MGA.IMgaFCO)Impl.Impl as global::GME.MGA.MgaFCO).ArcheType != null) ? global::DRAVIRIO.GME.Common.Utils.CreateObject<global::DRAVIRIO.GME.Dsml.CyPhyML.Classes.CADDatum>((global::GME.MGA.IMgaObject)(((global::GME.MGA.IMgaFCO)Impl.Impl as global::GME.MGA.MgaFCO).ArcheType as global::GME.MGA.MgaObject)) : null;
+        return (((global::GME.MGA.IMgaFCO)Impl as global::GME.MGA.MgaFCO).ArcheType != null) ? global::DRAVIRIO.GME.Common.Utils.CreateObject<global::DRAVIRIO.GME.Dsml.CyPhyML.Classes.CADDatum>((global::GME.MGA.IMgaObject)(((global::GME.MGA.IMgaFCO)Impl as global::GME.MGA.MgaFCO).ArcheType as global::GME.MGA.MgaObject)) : null;
       }
     }
     override public IEnumerable<DRAVIRIO.GME.Common.Interfaces.Connection> AllSrcConnections
@@ -69,7 +69,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
         // Same prototype lookup, typed for the Port interface. It is null when the element is not
         // derived from another.
-        return (((global::GME.MGA.IMgaFCO)Impl.Impl as global::GME.MGA.MgaFCO).ArcheType != null) ? global::DRAVIRIO.GME.Common.Utils.CreateObject<global::DRAVIRIO.GME.Dsml.CyPhyML.Classes.CADDatum>((global::GME.MGA.IMgaObject)(((global::GME.MGA.IMgaFCO)Impl.Impl as global::GME.MGA.MgaFCO).ArcheType as global::GME.MGA.MgaObject)) : null;
+        return (((global::GME.MGA.IMgaFCO)Impl as global::GME.MGA.MgaFCO).ArcheType != null) ? global::DRAVIRIO.GME.Common.Utils.CreateObject<global::DRAVIRIO.GME.Dsml.CyPhyML.Classes.CADDatum>((global::GME.MGA.IMgaObject)(((global::GME.MGA.IMgaFCO)Impl as global::GME.MGA.MgaFCO).ArcheType as global::GME.MGA.MgaObject)) : null;
       }
     }
     global::DRAVIRIO.GME.Dsml.CyPhyML.Classes.Port.SrcConnectionsClass global::DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Port.SrcConnections
@@ -84,7 +84,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       get
       {
         // Same prototype lookup, typed for the Feature interface.
-        return (((global::GME.MGA.IMgaFCO)Impl.Impl as global::GME.MGA.MgaFCO).ArcheType != null) ? global::DRAVIRIO.GME.Common.Utils.CreateObject<global::DRAVIRIO.GME.Dsml.CyPhyML.Classes.CADDatum>((global::GME.MGA.IMgaObject)(((global::GME.MGA.IMgaFCO)Impl.Impl as global::GME.MGA.MgaFCO).ArcheType as global::GME.MGA.MgaObject)) : null;
+        return (((global::GME.MGA.IMgaFCO)Impl as global::GME.MGA.MgaFCO).ArcheType != null) ? global::DRAVIRIO.GME.Common.Utils.CreateObject<global::DRAVIRIO.GME.Dsml.CyPhyML.Classes.CADDatum>((global::GME.MGA.IMgaObject)(((global::GME.MGA.IMgaFCO)Impl as global::GME.MGA.MgaFCO).ArcheType as global::GME.MGA.MgaObject)) : null;
       }
     }
     global::DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.SrcConnectionsClass global::DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.SrcConnections
@@ -135,7 +135,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        global::GME.MGA.MgaObject parentFolder = ((global::GME.MGA.IMgaFCO)Impl.Impl as global::GME.MGA.MgaFCO).ParentFolder as global::GME.MGA.MgaObject;
+        global::GME.MGA.MgaObject parentFolder = ((global::GME.MGA.IMgaFCO)Impl as global::GME.MGA.MgaFCO).ParentFolder as global::GME.MGA.MgaObject;
         // Candidate parents are tested in a fixed order: the folder first, then each model kind by
         // its meta reference number. The first match decides the wrapper type, and if nothing
         // matches the result is null. A new container kind in the metamodel needs its own branch
@@ -146,7 +146,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         }
         // This is reached only when the parent folder is null or is not of the folder kind tested
         // above. An element inside a model is checked against each model kind below in turn.
-        global::GME.MGA.MgaObject parentModel = ((global::GME.MGA.IMgaFCO)Impl.Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
+        global::GME.MGA.MgaObject parentModel = ((global::GME.MGA.IMgaFCO)Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
         if (parentModel != null && parentModel.MetaBase.MetaRef == 58440)
         {
           return global::DRAVIRIO.GME.Common.Utils.CreateObject<global::DRAVIRIO.GME.Dsml.CyPhyML.Classes.Connector>((global::GME.MGA.IMgaObject)parentModel);
@@ -217,7 +217,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         // The map keys are meta reference numbers and the values are the wrapper types to build.
         // Only referrers whose meta matches a key here come back typed as PortReference. It must
         // stay in step with ReferencedByClass.PortReference below.
-        return global::DRAVIRIO.GME.Common.Utils.CastReferencedBy((Impl.Impl as global::GME.MGA.MgaFCO), new Dictionary<Int32, Type>
+        return global::DRAVIRIO.GME.Common.Utils.CastReferencedBy((Impl as global::GME.MGA.MgaFCO), new Dictionary<Int32, Type>
         {
           { 57217, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.PortReference) }
         });
@@ -256,7 +256,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       get
       {
         // The type map is empty, so no meta kind is listed for wrapping here.
-        return global::DRAVIRIO.GME.Common.Utils.CastMembersOfSet((Impl.Impl as global::GME.MGA.MgaFCO), new Dictionary<Int32, Type>
+        return global::DRAVIRIO.GME.Common.Utils.CastMembersOfSet((Impl as global::GME.MGA.MgaFCO), new Dictionary<Int32, Type>
         {
         });
       }

@@ -8,9 +8,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 	using DRAVIRIO.GME.Common;
 	using DRAVIRIO.GME.Common.Interfaces;
 	using DRAVIRIO.GME.Common.Classes;
-	using GME.MGA;
-	using GME.MGA.Core;
-	using DRAVIRIO.GME.Common.Attributes;
+	using global::GME.MGA;
+	using global::GME.MGA.Core;
 	using MgaCommon = DRAVIRIO.GME.Common;
 	
 	public class CADModel : DRAVIRIO.GME.Common.Classes.Model, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CADModel
@@ -76,13 +75,13 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 		
-		public override System.Collections.Generic.IEnumerable<Connection> AllSrcConnections
+		public override System.Collections.Generic.IEnumerable<Common.Interfaces.Connection> AllSrcConnections
 		{
 			get
 			{
 				// Only UsesResource connections are counted as sources, so CAD2EDATransform links
 				// appear only in AllDstConnections.
-				return ((DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CADModel)this).SrcConnections.UsesResourceCollection.Cast<Connection>();
+				return ((DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CADModel)this).SrcConnections.UsesResourceCollection.Cast<Common.Interfaces.Connection>();
 			}
 		}
 		
@@ -114,15 +113,15 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 		
-		public override System.Collections.Generic.IEnumerable<Connection> AllDstConnections
+		public override System.Collections.Generic.IEnumerable<Common.Interfaces.Connection> AllDstConnections
 		{
 			get
 			{
 				// Destination connections come from two kinds, CAD2EDATransform first and then
 				// UsesResource. Callers that depend on order see every transform before any
 				// resource link.
-				return ((DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CADModel)this).DstConnections.CAD2EDATransformCollection.Cast<Connection>().
-							Concat(((DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CADModel)this).DstConnections.UsesResourceCollection.Cast<Connection>());
+				return ((DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CADModel)this).DstConnections.CAD2EDATransformCollection.Cast<Common.Interfaces.Connection>().
+							Concat(((DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CADModel)this).DstConnections.UsesResourceCollection.Cast<Common.Interfaces.Connection>());
 			}
 		}
 		
@@ -476,7 +475,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					// each selected by its own kind name. The result is every geometry child,
 					// grouped by kind in this order.
 					return DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.GeometryFeature, MgaObjects>(Impl.ChildObjects, "GeometryFeature").
-						Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.AxisGeometry, MgaObjects>(Impl.ChildObjects, "AxisGeometry")).
+						Concat<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryFeature>(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.AxisGeometry, MgaObjects>(Impl.ChildObjects, "AxisGeometry")).
 						Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.PointGeometry, MgaObjects>(Impl.ChildObjects, "PointGeometry")).
 						Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.SurfaceGeometry, MgaObjects>(Impl.ChildObjects, "SurfaceGeometry")).
 						Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.CoordinateSystemGeometry, MgaObjects>(Impl.ChildObjects, "CoordinateSystemGeometry"));
@@ -521,7 +520,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					// CADDatum and its four concrete datum kinds are concatenated and then cast to
 					// the CADDatum interface, so the whole sequence has one element type.
 					return DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.CADDatum, MgaObjects>(Impl.ChildObjects, "CADDatum").
-						Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Axis, MgaObjects>(Impl.ChildObjects, "Axis")).
+						Concat<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CADDatum>(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Axis, MgaObjects>(Impl.ChildObjects, "Axis")).
 						Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Surface, MgaObjects>(Impl.ChildObjects, "Surface")).
 						Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.CoordinateSystem, MgaObjects>(Impl.ChildObjects, "CoordinateSystem")).
 						Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Point, MgaObjects>(Impl.ChildObjects, "Point")).
@@ -635,7 +634,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			
 		}
 		
-		public override System.Collections.Generic.IEnumerable<Base> AllChildren
+		public override System.Collections.Generic.IEnumerable<Common.Interfaces.Base> AllChildren
 		{
 			get
 			{

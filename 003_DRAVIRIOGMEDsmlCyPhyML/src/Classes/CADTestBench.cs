@@ -185,7 +185,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			/// which is Tetra10. An item number past the last member, such as 4 here, makes
 			/// Array.GetValue throw IndexOutOfRangeException.
 			/// </summary>
-			public ElementType_enum ElementType {get { Array values = System.Enum.GetValues(typeof(ElementType_enum)); int item = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as global::GME.MGA.MgaFCO, "ElementType"); return (ElementType_enum)values.GetValue(item); } set { DRAVIRIO.GME.Common.Utils.SetEnumItem(Impl as global::GME.MGA.MgaFCO, "ElementType", (int)value); }}
+			public ElementType_enum ElementType {get { System.Array values = System.Enum.GetValues(typeof(ElementType_enum)); int item = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as global::GME.MGA.MgaFCO, "ElementType"); return (ElementType_enum)values.GetValue(item); } set { DRAVIRIO.GME.Common.Utils.SetEnumItem(Impl as global::GME.MGA.MgaFCO, "ElementType", (int)value); }}
 			/// <summary>
 			/// Two items, so only stored item numbers 0 and 1 read back without throwing.
 			/// </summary>
@@ -195,7 +195,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			/// Same position-based mapping as ElementType. Item 0 gives Auto_Detect and item 1
 			/// gives Model_Implied.
 			/// </summary>
-			public AdjoiningSource_enum AdjoiningSource {get { Array values = System.Enum.GetValues(typeof(AdjoiningSource_enum)); int item = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as global::GME.MGA.MgaFCO, "AdjoiningSource"); return (AdjoiningSource_enum)values.GetValue(item); } set { DRAVIRIO.GME.Common.Utils.SetEnumItem(Impl as global::GME.MGA.MgaFCO, "AdjoiningSource", (int)value); }}
+			public AdjoiningSource_enum AdjoiningSource {get { System.Array values = System.Enum.GetValues(typeof(AdjoiningSource_enum)); int item = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as global::GME.MGA.MgaFCO, "AdjoiningSource"); return (AdjoiningSource_enum)values.GetValue(item); } set { DRAVIRIO.GME.Common.Utils.SetEnumItem(Impl as global::GME.MGA.MgaFCO, "AdjoiningSource", (int)value); }}
 			/// <summary>
 			/// Stored as a boolean attribute and written through unchanged.
 			/// </summary>
@@ -212,7 +212,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			/// Same position-based mapping. For example, item 2 reads back as Contacted, and
 			/// setting Free stores 3.
 			/// </summary>
-			public AdjoiningTreatment_enum AdjoiningTreatment {get { Array values = System.Enum.GetValues(typeof(AdjoiningTreatment_enum)); int item = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as global::GME.MGA.MgaFCO, "AdjoiningTreatment"); return (AdjoiningTreatment_enum)values.GetValue(item); } set { DRAVIRIO.GME.Common.Utils.SetEnumItem(Impl as global::GME.MGA.MgaFCO, "AdjoiningTreatment", (int)value); }}
+			public AdjoiningTreatment_enum AdjoiningTreatment {get { System.Array values = System.Enum.GetValues(typeof(AdjoiningTreatment_enum)); int item = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as global::GME.MGA.MgaFCO, "AdjoiningTreatment"); return (AdjoiningTreatment_enum)values.GetValue(item); } set { DRAVIRIO.GME.Common.Utils.SetEnumItem(Impl as global::GME.MGA.MgaFCO, "AdjoiningTreatment", (int)value); }}
 			/// <summary>
 			/// The double underscores in the member names are part of the identifiers. The mapping
 			/// uses only the numeric values 0 to 5, never the names.
@@ -227,7 +227,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			/// Same position-based mapping. Item 3 reads back as Static__Standard_. An item number
 			/// of 6 or more throws on read.
 			/// </summary>
-			public FEAMode_enum FEAMode {get { Array values = System.Enum.GetValues(typeof(FEAMode_enum)); int item = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as global::GME.MGA.MgaFCO, "FEAMode"); return (FEAMode_enum)values.GetValue(item); } set { DRAVIRIO.GME.Common.Utils.SetEnumItem(Impl as global::GME.MGA.MgaFCO, "FEAMode", (int)value); }}
+			public FEAMode_enum FEAMode {get { System.Array values = System.Enum.GetValues(typeof(FEAMode_enum)); int item = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as global::GME.MGA.MgaFCO, "FEAMode"); return (FEAMode_enum)values.GetValue(item); } set { DRAVIRIO.GME.Common.Utils.SetEnumItem(Impl as global::GME.MGA.MgaFCO, "FEAMode", (int)value); }}
 			/// <summary>
 			/// Stored as a floating-point attribute and passed through as a double with no range
 			/// check.
@@ -242,7 +242,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			/// Same position-based mapping. For example, item 2 reads back as NASTRAN, and setting
 			/// CALCULIX stores 3.
 			/// </summary>
-			public SolverType_enum SolverType {get { Array values = System.Enum.GetValues(typeof(SolverType_enum)); int item = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as global::GME.MGA.MgaFCO, "SolverType"); return (SolverType_enum)values.GetValue(item); } set { DRAVIRIO.GME.Common.Utils.SetEnumItem(Impl as global::GME.MGA.MgaFCO, "SolverType", (int)value); }}
+			public SolverType_enum SolverType {get { System.Array values = System.Enum.GetValues(typeof(SolverType_enum)); int item = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as global::GME.MGA.MgaFCO, "SolverType"); return (SolverType_enum)values.GetValue(item); } set { DRAVIRIO.GME.Common.Utils.SetEnumItem(Impl as global::GME.MGA.MgaFCO, "SolverType", (int)value); }}
 			/// <summary>
 			/// Stored as a boolean attribute and written through unchanged.
 			/// </summary>

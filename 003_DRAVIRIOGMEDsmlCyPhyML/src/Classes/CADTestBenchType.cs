@@ -152,7 +152,7 @@ public class CADTestBenchType: DRAVIRIO.GME.Common.Classes.Model, DRAVIRIO.GME.D
       get {
         // GetValues returns members sorted by underlying value; with values 0 to 4 and no gaps,
         // position N holds the member whose value is N.
-        var __l = Enum.GetValues(typeof(SolverType_enum));
+        var __l = System.Enum.GetValues(typeof(SolverType_enum));
         var __value = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as MgaFCO, "SolverType");
         // The stored item number is used as an array index, so an item number of 2 yields NASTRAN.
         // A number outside 0 to 4 throws IndexOutOfRangeException instead of returning a default.

@@ -180,7 +180,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         Impl = impl;
       }
 
-      public String ParameterKey
+      public string ParameterKey
       {
         // The value is read from the underlying FCO on every call and nothing is cached. If Impl
         // is not an MgaFCO, the call throws.

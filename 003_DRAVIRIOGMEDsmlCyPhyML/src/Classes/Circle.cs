@@ -312,47 +312,47 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
         // The name string must match the connection kind name exactly, or no connections are found
         // for it.
-        get { return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ThermalElements2Geometry, MgaFCO>((Impl as MgaFCO), "ThermalElements2Geometry"); }
+        get { return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ThermalElements2Geometry, MgaFCO>((Impl as MgaFCO), "ThermalElements2Geometry"); }
       }
       
       virtual public IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PressureParam2Geometry> PressureParam2GeometryCollection
       {
-        get { return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PressureParam2Geometry, MgaFCO>((Impl as MgaFCO), "PressureParam2Geometry"); }
+        get { return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.PressureParam2Geometry, MgaFCO>((Impl as MgaFCO), "PressureParam2Geometry"); }
       }
       
       virtual public IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Pressure2Geometry> Pressure2GeometryCollection
       {
-        get { return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Pressure2Geometry, MgaFCO>((Impl as MgaFCO), "Pressure2Geometry"); }
+        get { return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Pressure2Geometry, MgaFCO>((Impl as MgaFCO), "Pressure2Geometry"); }
       }
       
       virtual public IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Displacement2Geometry> Displacement2GeometryCollection
       {
-        get { return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Displacement2Geometry, MgaFCO>((Impl as MgaFCO), "Displacement2Geometry"); }
+        get { return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Displacement2Geometry, MgaFCO>((Impl as MgaFCO), "Displacement2Geometry"); }
       }
       
       virtual public IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Force2Geometry> Force2GeometryCollection
       {
-        get { return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Force2Geometry, MgaFCO>((Impl as MgaFCO), "Force2Geometry"); }
+        get { return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Force2Geometry, MgaFCO>((Impl as MgaFCO), "Force2Geometry"); }
       }
       
       virtual public IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ForceLoadParam2Geometry> ForceLoadParam2GeometryCollection
       {
-        get { return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ForceLoadParam2Geometry, MgaFCO>((Impl as MgaFCO), "ForceLoadParam2Geometry"); }
+        get { return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ForceLoadParam2Geometry, MgaFCO>((Impl as MgaFCO), "ForceLoadParam2Geometry"); }
       }
       
       virtual public IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InterfaceGeometry> InterfaceGeometryCollection
       {
-        get { return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InterfaceGeometry, MgaFCO>((Impl as MgaFCO), "InterfaceGeometry"); }
+        get { return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.InterfaceGeometry, MgaFCO>((Impl as MgaFCO), "InterfaceGeometry"); }
       }
       
       virtual public IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ApplyGeometryOperator> ApplyGeometryOperatorCollection
       {
-        get { return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ApplyGeometryOperator, MgaFCO>((Impl as MgaFCO), "ApplyGeometryOperator"); }
+        get { return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ApplyGeometryOperator, MgaFCO>((Impl as MgaFCO), "ApplyGeometryOperator"); }
       }
       
       virtual public IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry2Forwarder> Geometry2ForwarderCollection
       {
-        get { return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry2Forwarder, MgaFCO>((Impl as MgaFCO), "Geometry2Forwarder"); }
+        get { return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Geometry2Forwarder, MgaFCO>((Impl as MgaFCO), "Geometry2Forwarder"); }
       }
     }
 
@@ -371,22 +371,22 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       
       virtual public IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CircleSurface2Component> CircleSurface2ComponentCollection
       {
-        get { return Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CircleSurface2Component, MgaFCO>((Impl as MgaFCO), "CircleSurface2Component"); }
+        get { return Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.CircleSurface2Component, MgaFCO>((Impl as MgaFCO), "CircleSurface2Component"); }
       }
       
       virtual public IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InterfaceGeometry> InterfaceGeometryCollection
       {
-        get { return Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InterfaceGeometry, MgaFCO>((Impl as MgaFCO), "InterfaceGeometry"); }
+        get { return Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.InterfaceGeometry, MgaFCO>((Impl as MgaFCO), "InterfaceGeometry"); }
       }
       
       virtual public IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ApplyGeometryOperator> ApplyGeometryOperatorCollection
       {
-        get { return Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ApplyGeometryOperator, MgaFCO>((Impl as MgaFCO), "ApplyGeometryOperator"); }
+        get { return Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ApplyGeometryOperator, MgaFCO>((Impl as MgaFCO), "ApplyGeometryOperator"); }
       }
       
       virtual public IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry2Forwarder> Geometry2ForwarderCollection
       {
-        get { return Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry2Forwarder, MgaFCO>((Impl as MgaFCO), "Geometry2Forwarder"); }
+        get { return Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Geometry2Forwarder, MgaFCO>((Impl as MgaFCO), "Geometry2Forwarder"); }
       }
     }
 
@@ -409,7 +409,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         // The attribute's item number is used as an index into this enum's declared values, so the
         // members must stay in the same order as the attribute's items; an item number past the
         // last member makes GetValue throw instead of returning a value.
-        get { var enums = Enum.GetValues(typeof(BoundaryQualifier_enum)); return (BoundaryQualifier_enum) enums.GetValue(Utils.GetEnumItemNumber((Impl as MgaFCO), "BoundaryQualifier")); }
+        get { var enums = System.Enum.GetValues(typeof(BoundaryQualifier_enum)); return (BoundaryQualifier_enum) enums.GetValue(Utils.GetEnumItemNumber((Impl as MgaFCO), "BoundaryQualifier")); }
         // The value is written as its declared position (Interior_Only 0, Boundary_Only 1,
         // Interior_And_Boundary 2), so reordering the members or giving them explicit numbers
         // changes what gets stored.
@@ -421,7 +421,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
         // Same index rule as BoundaryQualifier: for example, item number 2 reads back as
         // Intersection_With_Any_Parts.
-        get { var enums = Enum.GetValues(typeof(GeometryModifier_enum)); return (GeometryModifier_enum) enums.GetValue(Utils.GetEnumItemNumber((Impl as MgaFCO), "GeometryModifier")); }
+        get { var enums = System.Enum.GetValues(typeof(GeometryModifier_enum)); return (GeometryModifier_enum) enums.GetValue(Utils.GetEnumItemNumber((Impl as MgaFCO), "GeometryModifier")); }
         // Writes 0 for None, 1 for Intersection_With_Referenced_Parts and 2 for
         // Intersection_With_Any_Parts.
         set { Utils.SetEnumItem((Impl as MgaFCO), "GeometryModifier", (Int32) value); }
@@ -431,7 +431,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       public InclusionSemantics_enum InclusionSemantics
       {
         // Same index rule: for example, item number 1 reads back as Subtractive.
-        get { var enums = Enum.GetValues(typeof(InclusionSemantics_enum)); return (InclusionSemantics_enum) enums.GetValue(Utils.GetEnumItemNumber((Impl as MgaFCO), "InclusionSemantics")); }
+        get { var enums = System.Enum.GetValues(typeof(InclusionSemantics_enum)); return (InclusionSemantics_enum) enums.GetValue(Utils.GetEnumItemNumber((Impl as MgaFCO), "InclusionSemantics")); }
         // Writes 0 for Additive, 1 for Subtractive and 2 for Intersection.
         set { Utils.SetEnumItem((Impl as MgaFCO), "InclusionSemantics", (Int32) value); }
       }
@@ -465,7 +465,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       public IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Point> PointCollection
       {
         // Returns children of the Point kind only.
-        get { return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Point, MgaObjects>(Impl.ChildObjects, "Point"); }
+        get { return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Point, MgaObjects>(Impl.ChildObjects, "Point"); }
       }
     }
 

@@ -1,5 +1,4 @@
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
-	using Functions = DRAVIRIO.GME.Dsml.CyPhyML.Functions;
 	using Interfaces = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 	using Classes = DRAVIRIO.GME.Dsml.CyPhyML.Classes;
 	using System;

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Collections.Generic;
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
-using GME.MGA;
+using global::GME.MGA;
 using Interfaces = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 using Classes = DRAVIRIO.GME.Dsml.CyPhyML.Classes;
 public class CADBypass : DRAVIRIO.GME.Common.Classes.Atom, Interfaces.CADBypass

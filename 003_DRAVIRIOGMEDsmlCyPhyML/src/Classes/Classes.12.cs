@@ -217,7 +217,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
             {
                 // The stored item number is used as a position in the array of enum values, not
                 // converted directly. With one member, only position 0 is valid.
-                var values = Enum.GetValues(typeof(Constraint_enum));
+                var values = System.Enum.GetValues(typeof(Constraint_enum));
                 int valueNumber = Utils.GetEnumItemNumber(Impl as MgaFCO, "Constraint");
                 // Array.GetValue throws IndexOutOfRangeException if the stored number is outside
                 // the enum's range.
@@ -321,7 +321,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
   			// LayoutConstraintTarget is tried first and already falls through the more specific
   			// kinds, the later entries only matter when it is null. Returns null if no end
   			// matches.
-  			return ((FCO[]) new FCO[] {((CyPhyML.Interfaces.RelativeRangeLayoutConstraintOrigin) this).SrcEnds.LayoutConstraintTarget, ((CyPhyML.Interfaces.RelativeRangeLayoutConstraintOrigin) this).SrcEnds.DesignEntity, ((CyPhyML.Interfaces.RelativeRangeLayoutConstraintOrigin) this).SrcEnds.ComponentRef, ((CyPhyML.Interfaces.RelativeRangeLayoutConstraintOrigin) this).SrcEnds.DesignElement, ((CyPhyML.Interfaces.RelativeRangeLayoutConstraintOrigin) this).SrcEnds.ComponentAssembly, ((CyPhyML.Interfaces.RelativeRangeLayoutConstraintOrigin) this).SrcEnds.ComponentType, ((CyPhyML.Interfaces.RelativeRangeLayoutConstraintOrigin) this).SrcEnds.TestComponent, ((CyPhyML.Interfaces.RelativeRangeLayoutConstraintOrigin) this).SrcEnds.Component, ((CyPhyML.Interfaces.RelativeRangeLayoutConstraintOrigin) this).SrcEnds.DesignContainer}
+  			return ((FCO) new FCO[] {((CyPhyML.Interfaces.RelativeRangeLayoutConstraintOrigin) this).SrcEnds.LayoutConstraintTarget, ((CyPhyML.Interfaces.RelativeRangeLayoutConstraintOrigin) this).SrcEnds.DesignEntity, ((CyPhyML.Interfaces.RelativeRangeLayoutConstraintOrigin) this).SrcEnds.ComponentRef, ((CyPhyML.Interfaces.RelativeRangeLayoutConstraintOrigin) this).SrcEnds.DesignElement, ((CyPhyML.Interfaces.RelativeRangeLayoutConstraintOrigin) this).SrcEnds.ComponentAssembly, ((CyPhyML.Interfaces.RelativeRangeLayoutConstraintOrigin) this).SrcEnds.ComponentType, ((CyPhyML.Interfaces.RelativeRangeLayoutConstraintOrigin) this).SrcEnds.TestComponent, ((CyPhyML.Interfaces.RelativeRangeLayoutConstraintOrigin) this).SrcEnds.Component, ((CyPhyML.Interfaces.RelativeRangeLayoutConstraintOrigin) this).SrcEnds.DesignContainer}
 						                       .Where(x => null != x)
 					                           .FirstOrDefault());
 	  }
@@ -338,7 +338,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
   	  get 
       {
   			// There is only one destination kind, so this returns that end or null.
-  			return ((FCO[]) new FCO[] {((CyPhyML.Interfaces.RelativeRangeLayoutConstraintOrigin) this).DstEnds.RelativeRangeConstraint}
+  			return ((FCO) new FCO[] {((CyPhyML.Interfaces.RelativeRangeLayoutConstraintOrigin) this).DstEnds.RelativeRangeConstraint}
 						                       .Where(x => null != x)
 					                           .FirstOrDefault());
 	  }

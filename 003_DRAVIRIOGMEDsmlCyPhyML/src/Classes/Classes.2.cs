@@ -1,6 +1,5 @@
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
-using Attribute = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Attribute;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -7,7 +7,6 @@ using GME.MGA;
 using GME.MGA.Meta;
 using DRAVIRIO.GME.Common;
 
-using DRAVIRIO.GME.Common.Attributes;
 using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Common.Classes;
 

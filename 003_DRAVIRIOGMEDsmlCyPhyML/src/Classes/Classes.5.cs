@@ -149,7 +149,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			MgaGateway.IMgaObject Impl;
 			public AttributesClass(MgaGateway.IMgaObject impl) { Impl = impl; }
 
-    		public Boolean IsJointInferred {
+    		public bool IsJointInferred {
     			// Reads and writes the stored attribute by name, so the string must match the
     			// paradigm attribute exactly.
     			get { return (Impl as MgaGateway.MgaFCO).BoolAttrByName["IsJointInferred"]; }
@@ -163,7 +163,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     		public enum JointCheckStatus_enum { Unchecked, Match, Different, };
     		public JointCheckStatus_enum JointCheckStatus {
                 get {
-    					var enumValues = Enum.GetValues(typeof(JointCheckStatus_enum));
+    					var enumValues = System.Enum.GetValues(typeof(JointCheckStatus_enum));
     					int num = Utils.GetEnumItemNumber(Impl as MgaGateway.MgaFCO, "JointCheckStatus");
     					// The stored enum item number is used as an index into the declaration
     					// order of JointCheckStatus_enum, so Unchecked, Match, Different must stay
@@ -306,7 +306,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			MgaGateway.IMgaObject Impl;
 			public AttributesClass(MgaGateway.IMgaObject impl) { Impl = impl; }
 
-    		public Boolean IsJointInferred {
+    		public bool IsJointInferred {
     			get { return (Impl as MgaGateway.MgaFCO).BoolAttrByName["IsJointInferred"]; }
                 set { (Impl as MgaGateway.MgaFCO).BoolAttrByName["IsJointInferred"] = value; }
             }
@@ -317,7 +317,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     		public enum JointCheckStatus_enum { Unchecked, Match, Different, };
     		public JointCheckStatus_enum JointCheckStatus {
                 get {
-    					var enumValues = Enum.GetValues(typeof(JointCheckStatus_enum));
+    					var enumValues = System.Enum.GetValues(typeof(JointCheckStatus_enum));
     					int num = Utils.GetEnumItemNumber(Impl as MgaGateway.MgaFCO, "JointCheckStatus");
     					// Same index-by-declaration-order rule as the sliding joint: keep the
     					// members in paradigm order, or a stored value reads back as a different

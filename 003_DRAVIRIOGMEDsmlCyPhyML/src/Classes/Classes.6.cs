@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
-using DRAVIRIO.GME.Common.Attributes;
 using DRAVIRIO.GME.Common.Classes;
 using GME.MGA;
 

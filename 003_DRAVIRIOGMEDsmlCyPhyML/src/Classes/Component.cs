@@ -274,49 +274,49 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     /// <summary>
     /// A new wrapper is returned on every access; no state is shared between calls.
     /// </summary>
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Component.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Component.SrcConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.Component.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Component.SrcConnections
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.Component.SrcConnectionsClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ComponentType.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ComponentType.SrcConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentType.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ComponentType.SrcConnections
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentType.SrcConnectionsClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignElement.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignElement.SrcConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignElement.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignElement.SrcConnections
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignElement.SrcConnectionsClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasDescriptionAndGUID.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasDescriptionAndGUID.SrcConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.HasDescriptionAndGUID.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasDescriptionAndGUID.SrcConnections
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.HasDescriptionAndGUID.SrcConnectionsClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignEntity.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignEntity.SrcConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignEntity.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignEntity.SrcConnections
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignEntity.SrcConnectionsClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TIPRefBase.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TIPRefBase.SrcConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.TIPRefBase.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TIPRefBase.SrcConnections
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.TIPRefBase.SrcConnectionsClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.LayoutConstraintTarget.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.LayoutConstraintTarget.SrcConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.LayoutConstraintTarget.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.LayoutConstraintTarget.SrcConnections
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.LayoutConstraintTarget.SrcConnectionsClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FormalRequirementContainer.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FormalRequirementContainer.SrcConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FormalRequirementContainer.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FormalRequirementContainer.SrcConnections
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.FormalRequirementContainer.SrcConnectionsClass(this.Impl);
@@ -408,49 +408,49 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     /// <summary>
     /// A new wrapper is returned on every access.
     /// </summary>
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Component.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Component.DstConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.Component.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Component.DstConnections
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.Component.DstConnectionsClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ComponentType.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ComponentType.DstConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentType.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ComponentType.DstConnections
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentType.DstConnectionsClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignElement.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignElement.DstConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignElement.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignElement.DstConnections
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignElement.DstConnectionsClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasDescriptionAndGUID.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasDescriptionAndGUID.DstConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.HasDescriptionAndGUID.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasDescriptionAndGUID.DstConnections
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.HasDescriptionAndGUID.DstConnectionsClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignEntity.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignEntity.DstConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignEntity.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignEntity.DstConnections
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignEntity.DstConnectionsClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TIPRefBase.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TIPRefBase.DstConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.TIPRefBase.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TIPRefBase.DstConnections
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.TIPRefBase.DstConnectionsClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.LayoutConstraintTarget.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.LayoutConstraintTarget.DstConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.LayoutConstraintTarget.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.LayoutConstraintTarget.DstConnections
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.LayoutConstraintTarget.DstConnectionsClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FormalRequirementContainer.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FormalRequirementContainer.DstConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FormalRequirementContainer.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FormalRequirementContainer.DstConnections
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.FormalRequirementContainer.DstConnectionsClass(this.Impl);
@@ -698,49 +698,49 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     /// <summary>
     /// A new AttributesClass is returned on every access and holds no values of its own.
     /// </summary>
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Component.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Component.Attributes
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.Component.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Component.Attributes
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.Component.AttributesClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ComponentType.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ComponentType.Attributes
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentType.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ComponentType.Attributes
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentType.AttributesClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignElement.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignElement.Attributes
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignElement.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignElement.Attributes
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignElement.AttributesClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasDescriptionAndGUID.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasDescriptionAndGUID.Attributes
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.HasDescriptionAndGUID.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasDescriptionAndGUID.Attributes
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.HasDescriptionAndGUID.AttributesClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignEntity.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignEntity.Attributes
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignEntity.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignEntity.Attributes
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignEntity.AttributesClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TIPRefBase.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TIPRefBase.Attributes
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.TIPRefBase.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TIPRefBase.Attributes
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.TIPRefBase.AttributesClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.LayoutConstraintTarget.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.LayoutConstraintTarget.Attributes
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.LayoutConstraintTarget.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.LayoutConstraintTarget.Attributes
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.LayoutConstraintTarget.AttributesClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FormalRequirementContainer.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FormalRequirementContainer.Attributes
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FormalRequirementContainer.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FormalRequirementContainer.Attributes
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.FormalRequirementContainer.AttributesClass(this.Impl);
@@ -1748,7 +1748,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Component.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Component.Children
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.Component.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Component.Children
     {
       get {
         // Children assumes the component is a model; the direct cast throws InvalidCastException
@@ -1756,19 +1756,19 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.Component.ChildrenClass((global::GME.MGA.MgaModel)this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ComponentType.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ComponentType.Children
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentType.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ComponentType.Children
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentType.ChildrenClass((global::GME.MGA.MgaModel)this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignElement.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignElement.Children
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignElement.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignElement.Children
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignElement.ChildrenClass((global::GME.MGA.MgaModel)this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FormalRequirementContainer.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FormalRequirementContainer.Children
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FormalRequirementContainer.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FormalRequirementContainer.Children
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.FormalRequirementContainer.ChildrenClass((global::GME.MGA.MgaModel)this.Impl);
@@ -2035,98 +2035,98 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Component.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Component.ReferencedBy
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.Component.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Component.ReferencedBy
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.Component.ReferencedByClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ComponentType.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ComponentType.ReferencedBy
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentType.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ComponentType.ReferencedBy
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentType.ReferencedByClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignElement.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignElement.ReferencedBy
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignElement.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignElement.ReferencedBy
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignElement.ReferencedByClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasDescriptionAndGUID.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasDescriptionAndGUID.ReferencedBy
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.HasDescriptionAndGUID.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasDescriptionAndGUID.ReferencedBy
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.HasDescriptionAndGUID.ReferencedByClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignEntity.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignEntity.ReferencedBy
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignEntity.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignEntity.ReferencedBy
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignEntity.ReferencedByClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TIPRefBase.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TIPRefBase.ReferencedBy
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.TIPRefBase.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TIPRefBase.ReferencedBy
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.TIPRefBase.ReferencedByClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.LayoutConstraintTarget.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.LayoutConstraintTarget.ReferencedBy
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.LayoutConstraintTarget.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.LayoutConstraintTarget.ReferencedBy
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.LayoutConstraintTarget.ReferencedByClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FormalRequirementContainer.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FormalRequirementContainer.ReferencedBy
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FormalRequirementContainer.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FormalRequirementContainer.ReferencedBy
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.FormalRequirementContainer.ReferencedByClass(this.Impl);
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Component.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Component.MembersOfSet
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.Component.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Component.MembersOfSet
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.Component.MembersOfSetClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ComponentType.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ComponentType.MembersOfSet
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentType.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ComponentType.MembersOfSet
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentType.MembersOfSetClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignElement.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignElement.MembersOfSet
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignElement.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignElement.MembersOfSet
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignElement.MembersOfSetClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasDescriptionAndGUID.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasDescriptionAndGUID.MembersOfSet
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.HasDescriptionAndGUID.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasDescriptionAndGUID.MembersOfSet
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.HasDescriptionAndGUID.MembersOfSetClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignEntity.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignEntity.MembersOfSet
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignEntity.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignEntity.MembersOfSet
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignEntity.MembersOfSetClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TIPRefBase.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TIPRefBase.MembersOfSet
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.TIPRefBase.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TIPRefBase.MembersOfSet
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.TIPRefBase.MembersOfSetClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.LayoutConstraintTarget.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.LayoutConstraintTarget.MembersOfSet
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.LayoutConstraintTarget.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.LayoutConstraintTarget.MembersOfSet
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.LayoutConstraintTarget.MembersOfSetClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FormalRequirementContainer.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FormalRequirementContainer.MembersOfSet
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FormalRequirementContainer.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FormalRequirementContainer.MembersOfSet
     {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.FormalRequirementContainer.MembersOfSetClass(this.Impl);

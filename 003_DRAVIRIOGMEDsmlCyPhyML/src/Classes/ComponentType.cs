@@ -5,7 +5,6 @@ using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Common.Classes;
 using GME.MGA;
-using Attr = DRAVIRIO.GME.Common.Attributes;
 using MGA=GME.MGA;
 
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes

@@ -32,7 +32,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
     
     #region Connection Point: SrcConnections
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Condition.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Condition.SrcConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.Condition.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Condition.SrcConnections
     {
       get
       {
@@ -64,7 +64,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     #endregion
   
     #region Connection Point: DstConnections
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Condition.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Condition.DstConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.Condition.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Condition.DstConnections
     {
       get
       {
@@ -122,7 +122,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     
     
     #region Attribute: Attributes
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Condition.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Condition.Attributes
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.Condition.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Condition.Attributes
     {
       get
       {
@@ -159,7 +159,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 
     #region Attribute: ReferencedBy
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Condition.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Condition.ReferencedBy
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.Condition.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Condition.ReferencedBy
     {
       get
       {
@@ -194,7 +194,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
   //FCO.MembersOfSet
     #region Attribute: MembersOfSet
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Condition.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Condition.MembersOfSet
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.Condition.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Condition.MembersOfSet
     {
       get
       {

@@ -8,7 +8,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 	using Uml = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 	using Interfaces = DRAVIRIO.GME.Common.Interfaces;
 	using Classes = DRAVIRIO.GME.Common.Classes;
-	using ComponentSelector = DRAVIRIO.GME.Common.Interfaces.ComponentSelector;
 
 	#endregion
 

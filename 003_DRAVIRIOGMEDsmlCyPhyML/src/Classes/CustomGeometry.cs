@@ -9,8 +9,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     using DRAVIRIO.GME.Common.Interfaces;
     using DRAVIRIO.GME.Common;
     using DRAVIRIO.GME.Common.Classes;
-    using DRAVIRIO.GME.Common.Attributes;
-    using DRAVIRIO.GME.Common.Exceptions;
     
     using DRAVIRIO.GME.Dsml.CyPhyML.Classes;
     using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
@@ -521,63 +519,63 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
                 get
                 {
                     // Uses "as", so an Impl that is not an MgaFCO is passed on as null.
-                    return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ThermalElements2Geometry, MgaFCO>(this.Impl as MgaFCO, "ThermalElements2Geometry");
+                    return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ThermalElements2Geometry, MgaFCO>(this.Impl as MgaFCO, "ThermalElements2Geometry");
                 }
             }
             public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PressureParam2Geometry> PressureParam2GeometryCollection
             {
                 get
                 {
-                    return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PressureParam2Geometry, MgaFCO>(this.Impl as MgaFCO, "PressureParam2Geometry");
+                    return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.PressureParam2Geometry, MgaFCO>(this.Impl as MgaFCO, "PressureParam2Geometry");
                 }
             }
             public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Pressure2Geometry> Pressure2GeometryCollection
             {
                 get
                 {
-                    return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Pressure2Geometry, MgaFCO>(this.Impl as MgaFCO, "Pressure2Geometry");
+                    return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Pressure2Geometry, MgaFCO>(this.Impl as MgaFCO, "Pressure2Geometry");
                 }
             }
             public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Displacement2Geometry> Displacement2GeometryCollection
             {
                 get
                 {
-                    return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Displacement2Geometry, MgaFCO>(this.Impl as MgaFCO, "Displacement2Geometry");
+                    return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Displacement2Geometry, MgaFCO>(this.Impl as MgaFCO, "Displacement2Geometry");
                 }
             }
             public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Force2Geometry> Force2GeometryCollection
             {
                 get
                 {
-                    return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Force2Geometry, MgaFCO>(this.Impl as MgaFCO, "Force2Geometry");
+                    return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Force2Geometry, MgaFCO>(this.Impl as MgaFCO, "Force2Geometry");
                 }
             }
             public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ForceLoadParam2Geometry> ForceLoadParam2GeometryCollection
             {
                 get
                 {
-                    return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ForceLoadParam2Geometry, MgaFCO>(this.Impl as MgaFCO, "ForceLoadParam2Geometry");
+                    return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ForceLoadParam2Geometry, MgaFCO>(this.Impl as MgaFCO, "ForceLoadParam2Geometry");
                 }
             }
             public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InterfaceGeometry> InterfaceGeometryCollection
             {
                 get
                 {
-                    return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InterfaceGeometry, MgaFCO>(this.Impl as MgaFCO, "InterfaceGeometry");
+                    return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.InterfaceGeometry, MgaFCO>(this.Impl as MgaFCO, "InterfaceGeometry");
                 }
             }
             public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ApplyGeometryOperator> ApplyGeometryOperatorCollection
             {
                 get
                 {
-                    return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ApplyGeometryOperator, MgaFCO>(this.Impl as MgaFCO, "ApplyGeometryOperator");
+                    return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ApplyGeometryOperator, MgaFCO>(this.Impl as MgaFCO, "ApplyGeometryOperator");
                 }
             }
             public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry2Forwarder> Geometry2ForwarderCollection
             {
                 get
                 {
-                    return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry2Forwarder, MgaFCO>(this.Impl as MgaFCO, "Geometry2Forwarder");
+                    return Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Geometry2Forwarder, MgaFCO>(this.Impl as MgaFCO, "Geometry2Forwarder");
                 }
             }
         }
@@ -601,21 +599,21 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 get
                 {
-                    return Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InterfaceGeometry, MgaFCO>(this.Impl as MgaFCO, "InterfaceGeometry");
+                    return Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.InterfaceGeometry, MgaFCO>(this.Impl as MgaFCO, "InterfaceGeometry");
                 }
             }
             public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ApplyGeometryOperator> ApplyGeometryOperatorCollection
             {
                 get
                 {
-                    return Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ApplyGeometryOperator, MgaFCO>(this.Impl as MgaFCO, "ApplyGeometryOperator");
+                    return Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ApplyGeometryOperator, MgaFCO>(this.Impl as MgaFCO, "ApplyGeometryOperator");
                 }
             }
             public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry2Forwarder> Geometry2ForwarderCollection
             {
                 get
                 {
-                    return Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry2Forwarder, MgaFCO>(this.Impl as MgaFCO, "Geometry2Forwarder");
+                    return Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Geometry2Forwarder, MgaFCO>(this.Impl as MgaFCO, "Geometry2Forwarder");
                 }
             }
         }
@@ -656,25 +654,25 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
                     // Merges the results of querying by the base kind name and by each derived
                     // kind name. The order is fixed: GeometryTypes first, then the 2D kinds, then
                     // the 3D kinds. Every Concat step reads ChildObjects again.
-                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryTypes, MgaObjects>
+                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.GeometryTypes, MgaObjects>
                         (this.Impl.ChildObjects, "GeometryTypes")
-                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry2D, MgaObjects>
+                        .Concat<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryTypes>(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Geometry2D, MgaObjects>
                         (this.Impl.ChildObjects, "Geometry2D"))
-                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Polygon, MgaObjects>
+                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Polygon, MgaObjects>
                         (this.Impl.ChildObjects, "Polygon"))
-                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Circle, MgaObjects>
+                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Circle, MgaObjects>
                         (this.Impl.ChildObjects, "Circle"))
-                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Face, MgaObjects>
+                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Face, MgaObjects>
                         (this.Impl.ChildObjects, "Face"))
-                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CustomGeometry, MgaObjects>
+                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.CustomGeometry, MgaObjects>
                         (this.Impl.ChildObjects, "CustomGeometry"))
-                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry3D, MgaObjects>
+                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Geometry3D, MgaObjects>
                         (this.Impl.ChildObjects, "Geometry3D"))
-                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Sphere, MgaObjects>
+                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Sphere, MgaObjects>
                         (this.Impl.ChildObjects, "Sphere"))
-                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Extrusion, MgaObjects>
+                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Extrusion, MgaObjects>
                         (this.Impl.ChildObjects, "Extrusion"))
-                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Cylinder, MgaObjects>
+                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Cylinder, MgaObjects>
                         (this.Impl.ChildObjects, "Cylinder"));
                 }
             }
@@ -684,15 +682,15 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
                 {
                     // Merges the base CADDatum query with the four datum kinds, in the order
                     // shown.
-                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CADDatum, MgaObjects>
+                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.CADDatum, MgaObjects>
                         (this.Impl.ChildObjects, "CADDatum")
-                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Axis, MgaObjects>
+                        .Concat<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CADDatum>(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Axis, MgaObjects>
                         (this.Impl.ChildObjects, "Axis"))
-                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Surface, MgaObjects>
+                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Surface, MgaObjects>
                         (this.Impl.ChildObjects, "Surface"))
-                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CoordinateSystem, MgaObjects>
+                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.CoordinateSystem, MgaObjects>
                         (this.Impl.ChildObjects, "CoordinateSystem"))
-                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Point, MgaObjects>
+                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Point, MgaObjects>
                         (this.Impl.ChildObjects, "Point"));
                 }
             }
@@ -700,7 +698,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 get
                 {
-                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PortComposition, MgaObjects>
+                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.PortComposition, MgaObjects>
                         (this.Impl.ChildObjects, "PortComposition");
                 }
             }
@@ -709,13 +707,13 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
                 get
                 {
                     // Merges Geometry2D with its three derived kinds.
-                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry2D, MgaObjects>
+                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Geometry2D, MgaObjects>
                         (this.Impl.ChildObjects, "Geometry2D")
-                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Polygon, MgaObjects>
+                        .Concat<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry2D>(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Polygon, MgaObjects>
                         (this.Impl.ChildObjects, "Polygon"))
-                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Circle, MgaObjects>
+                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Circle, MgaObjects>
                         (this.Impl.ChildObjects, "Circle"))
-                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Face, MgaObjects>
+                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Face, MgaObjects>
                         (this.Impl.ChildObjects, "Face"));
                 }
             }
@@ -723,7 +721,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 get
                 {
-                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Polygon, MgaObjects>
+                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Polygon, MgaObjects>
                         (this.Impl.ChildObjects, "Polygon");
                 }
             }
@@ -731,7 +729,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 get
                 {
-                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Circle, MgaObjects>
+                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Circle, MgaObjects>
                         (this.Impl.ChildObjects, "Circle");
                 }
             }
@@ -739,7 +737,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 get
                 {
-                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Face, MgaObjects>
+                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Face, MgaObjects>
                         (this.Impl.ChildObjects, "Face");
                 }
             }
@@ -747,7 +745,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 get
                 {
-                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CustomGeometry, MgaObjects>
+                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.CustomGeometry, MgaObjects>
                         (this.Impl.ChildObjects, "CustomGeometry");
                 }
             }
@@ -756,13 +754,13 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
                 get
                 {
                     // Merges Geometry3D with its three derived kinds.
-                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry3D, MgaObjects>
+                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Geometry3D, MgaObjects>
                         (this.Impl.ChildObjects, "Geometry3D")
-                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Sphere, MgaObjects>
+                        .Concat<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry3D>(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Sphere, MgaObjects>
                         (this.Impl.ChildObjects, "Sphere"))
-                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Extrusion, MgaObjects>
+                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Extrusion, MgaObjects>
                         (this.Impl.ChildObjects, "Extrusion"))
-                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Cylinder, MgaObjects>
+                        .Concat(Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Cylinder, MgaObjects>
                         (this.Impl.ChildObjects, "Cylinder"));
                 }
             }
@@ -770,7 +768,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 get
                 {
-                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Sphere, MgaObjects>
+                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Sphere, MgaObjects>
 						(this.Impl.ChildObjects, "Sphere");
                 }
             }
@@ -778,7 +776,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 get
                 {
-                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Extrusion, MgaObjects>
+                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Extrusion, MgaObjects>
 						(this.Impl.ChildObjects, "Extrusion");
                 }
             }
@@ -786,7 +784,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 get
                 {
-                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Cylinder, MgaObjects>
+                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Cylinder, MgaObjects>
 						(this.Impl.ChildObjects, "Cylinder");
                 }
             }
@@ -794,7 +792,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 get
                 {
-                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Axis, MgaObjects>
+                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Axis, MgaObjects>
 						(this.Impl.ChildObjects, "Axis");
                 }
             }
@@ -802,7 +800,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 get
                 {
-                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Surface, MgaObjects>
+                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Surface, MgaObjects>
 						(this.Impl.ChildObjects, "Surface");
                 }
             }
@@ -810,7 +808,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 get
                 {
-                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CoordinateSystem, MgaObjects>
+                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.CoordinateSystem, MgaObjects>
 						(this.Impl.ChildObjects, "CoordinateSystem");
                 }
             }
@@ -818,7 +816,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 get
                 {
-                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Point, MgaObjects>
+                    return Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Point, MgaObjects>
 						(this.Impl.ChildObjects, "Point");
                 }
             }

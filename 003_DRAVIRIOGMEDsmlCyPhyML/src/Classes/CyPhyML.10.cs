@@ -13,6 +13,7 @@ using CyPhyMLClasses = DRAVIRIO.GME.Dsml.CyPhyML.Classes;
 
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 {
+    using CyPhyML = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
     #region Class InputRangeGuarantee_BusPortMap_Container
     
     /// <summary>

@@ -6,18 +6,16 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 	using System.Linq;
 
 	using DRAVIRIO.GME.Common.Interfaces;
-	using DRAVIRIO.GME.Common.Attributes;
 	using DRAVIRIO.GME.Common.Classes;
 	using DRAVIRIO.GME.Common;
-	using GME.MGA;
-	using GME.MGA.Core;
+	using global::GME.MGA;
+	using global::GME.MGA.Core;
 
-	using MGA = GME.MGA;
-	using GmeCommon = GME.CSharp.GmeCommon;
+	using MGA = global::GME.MGA;
 	using System;
 
 	[System.Reflection.ObfuscationAttribute(Exclude=true, ApplyToMembers=false)]
-	public class FEAComputation2Metric : Connection, Interfaces.FEAComputation2Metric
+	public class FEAComputation2Metric : Common.Classes.Connection, Interfaces.FEAComputation2Metric
 	{
 		#region Archetype
 
@@ -595,7 +593,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		#endregion Dependency
 	}
 	[System.Reflection.ObfuscationAttribute(Exclude=true, ApplyToMembers=false)]
-	public class FEAMetrics : FCO, Interfaces.FEAMetrics
+	public class FEAMetrics : Common.Classes.FCO, Interfaces.FEAMetrics
 	{
 		#region Archetype
 

@@ -502,70 +502,70 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				// Impl as MgaFCO yields null when the wrapped object is not an FCO. That null is
 				// passed on to the helper unchanged.
-				return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ThermalElements2Geometry, MGA.MgaFCO>(Impl as MGA.MgaFCO, "ThermalElements2Geometry");
+				return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ThermalElements2Geometry, MGA.MgaFCO>(Impl as MGA.MgaFCO, "ThermalElements2Geometry");
 			}
 		}
 		public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PressureParam2Geometry> PressureParam2GeometryCollection
 		{
 			get
 			{
-				return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PressureParam2Geometry, MGA.MgaFCO>(Impl as MGA.MgaFCO, "PressureParam2Geometry");
+				return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.PressureParam2Geometry, MGA.MgaFCO>(Impl as MGA.MgaFCO, "PressureParam2Geometry");
 			}
 		}
 		public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Pressure2Geometry> Pressure2GeometryCollection
 		{
 			get
 			{
-				return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Pressure2Geometry, MGA.MgaFCO>(Impl as MGA.MgaFCO, "Pressure2Geometry");
+				return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Pressure2Geometry, MGA.MgaFCO>(Impl as MGA.MgaFCO, "Pressure2Geometry");
 			}
 		}
 		public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Displacement2Geometry> Displacement2GeometryCollection
 		{
 			get
 			{
-				return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Displacement2Geometry, MGA.MgaFCO>(Impl as MGA.MgaFCO, "Displacement2Geometry");
+				return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Displacement2Geometry, MGA.MgaFCO>(Impl as MGA.MgaFCO, "Displacement2Geometry");
 			}
 		}
 		public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Force2Geometry> Force2GeometryCollection
 		{
 			get
 			{
-				return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Force2Geometry, MGA.MgaFCO>(Impl as MGA.MgaFCO, "Force2Geometry");
+				return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Force2Geometry, MGA.MgaFCO>(Impl as MGA.MgaFCO, "Force2Geometry");
 			}
 		}
 		public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ForceLoadParam2Geometry> ForceLoadParam2GeometryCollection
 		{
 			get
 			{
-				return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ForceLoadParam2Geometry, MGA.MgaFCO>(Impl as MGA.MgaFCO, "ForceLoadParam2Geometry");
+				return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ForceLoadParam2Geometry, MGA.MgaFCO>(Impl as MGA.MgaFCO, "ForceLoadParam2Geometry");
 			}
 		}
 		public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InterfaceGeometry> InterfaceGeometryCollection
 		{
 			get
 			{
-				return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InterfaceGeometry, MGA.MgaFCO>(Impl as MGA.MgaFCO, "InterfaceGeometry");
+				return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.InterfaceGeometry, MGA.MgaFCO>(Impl as MGA.MgaFCO, "InterfaceGeometry");
 			}
 		}
 		public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ContentsToGeometry> ContentsToGeometryCollection
 		{
 			get
 			{
-				return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ContentsToGeometry, MGA.MgaFCO>(Impl as MGA.MgaFCO, "ContentsToGeometry");
+				return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ContentsToGeometry, MGA.MgaFCO>(Impl as MGA.MgaFCO, "ContentsToGeometry");
 			}
 		}
 		public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ApplyGeometryOperator> ApplyGeometryOperatorCollection
 		{
 			get
 			{
-				return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ApplyGeometryOperator, MGA.MgaFCO>(Impl as MGA.MgaFCO, "ApplyGeometryOperator");
+				return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ApplyGeometryOperator, MGA.MgaFCO>(Impl as MGA.MgaFCO, "ApplyGeometryOperator");
 			}
 		}
 		public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry2Forwarder> Geometry2ForwarderCollection
 		{
 			get
 			{
-				return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry2Forwarder, MGA.MgaFCO>(Impl as MGA.MgaFCO, "Geometry2Forwarder");
+				return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Geometry2Forwarder, MGA.MgaFCO>(Impl as MGA.MgaFCO, "Geometry2Forwarder");
 			}
 		}
 			}
@@ -580,28 +580,28 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Polygon2Component, MGA.MgaFCO>(Impl as MGA.MgaFCO, "Polygon2Component");
+				return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Polygon2Component, MGA.MgaFCO>(Impl as MGA.MgaFCO, "Polygon2Component");
 			}
 		}
 		public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InterfaceGeometry> InterfaceGeometryCollection
 		{
 			get
 			{
-				return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InterfaceGeometry, MGA.MgaFCO>(Impl as MGA.MgaFCO, "InterfaceGeometry");
+				return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.InterfaceGeometry, MGA.MgaFCO>(Impl as MGA.MgaFCO, "InterfaceGeometry");
 			}
 		}
 		public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ApplyGeometryOperator> ApplyGeometryOperatorCollection
 		{
 			get
 			{
-				return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ApplyGeometryOperator, MGA.MgaFCO>(Impl as MGA.MgaFCO, "ApplyGeometryOperator");
+				return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ApplyGeometryOperator, MGA.MgaFCO>(Impl as MGA.MgaFCO, "ApplyGeometryOperator");
 			}
 		}
 		public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry2Forwarder> Geometry2ForwarderCollection
 		{
 			get
 			{
-				return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry2Forwarder, MGA.MgaFCO>(Impl as MGA.MgaFCO, "Geometry2Forwarder");
+				return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Geometry2Forwarder, MGA.MgaFCO>(Impl as MGA.MgaFCO, "Geometry2Forwarder");
 			}
 		}
 			}
@@ -633,7 +633,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				// members stay numbered 0, 1, 2 with no gaps. Reordering, renumbering or inserting
 				// a member would change what a stored number reads back as. A number past the last
 				// member makes GetValue throw IndexOutOfRangeException.
-				Array enumValues = Enum.GetValues(typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.Polygon.AttributesClass.NormalDirection_enum));
+				System.Array enumValues = System.Enum.GetValues(typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.Polygon.AttributesClass.NormalDirection_enum));
 				return (DRAVIRIO.GME.Dsml.CyPhyML.Classes.Polygon.AttributesClass.NormalDirection_enum) enumValues.GetValue(DRAVIRIO.GME.Common.Utils.GetEnumItemNumber((Impl as MGA.MgaFCO), "NormalDirection"));
 			}
 			set
@@ -657,7 +657,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				Array enumValues = Enum.GetValues(typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.Polygon.AttributesClass.BoundaryQualifier_enum));
+				System.Array enumValues = System.Enum.GetValues(typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.Polygon.AttributesClass.BoundaryQualifier_enum));
 				return (DRAVIRIO.GME.Dsml.CyPhyML.Classes.Polygon.AttributesClass.BoundaryQualifier_enum) enumValues.GetValue(DRAVIRIO.GME.Common.Utils.GetEnumItemNumber((Impl as MGA.MgaFCO), "BoundaryQualifier"));
 			}
 			set
@@ -678,7 +678,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				Array enumValues = Enum.GetValues(typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.Polygon.AttributesClass.GeometryModifier_enum));
+				System.Array enumValues = System.Enum.GetValues(typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.Polygon.AttributesClass.GeometryModifier_enum));
 				return (DRAVIRIO.GME.Dsml.CyPhyML.Classes.Polygon.AttributesClass.GeometryModifier_enum) enumValues.GetValue(DRAVIRIO.GME.Common.Utils.GetEnumItemNumber((Impl as MGA.MgaFCO), "GeometryModifier"));
 			}
 			set
@@ -699,7 +699,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				Array enumValues = Enum.GetValues(typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.Polygon.AttributesClass.InclusionSemantics_enum));
+				System.Array enumValues = System.Enum.GetValues(typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.Polygon.AttributesClass.InclusionSemantics_enum));
 				return (DRAVIRIO.GME.Dsml.CyPhyML.Classes.Polygon.AttributesClass.InclusionSemantics_enum) enumValues.GetValue(DRAVIRIO.GME.Common.Utils.GetEnumItemNumber((Impl as MGA.MgaFCO), "InclusionSemantics"));
 			}
 			set
@@ -727,14 +727,14 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				// This filters the children by the kind name Point. That name has to match the
 				// metamodel for the result to be non-empty.
-				return DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Point, MGA.MgaObjects>(Impl.ChildObjects, "Point");
+				return DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Point, MGA.MgaObjects>(Impl.ChildObjects, "Point");
 			}
 		}
 		public IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.OrdinalPoint> OrdinalPointCollection
 		{
 			get
 			{
-				return DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.OrdinalPoint, MGA.MgaObjects>(Impl.ChildObjects, "OrdinalPoint");
+				return DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.OrdinalPoint, MGA.MgaObjects>(Impl.ChildObjects, "OrdinalPoint");
 			}
 		}
 			}

@@ -7,7 +7,6 @@ using MGA = GME.MGA;
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
-using DRAVIRIO.GME.Common.Attributes;
 
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
   #region WeldedJoin
@@ -78,7 +77,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
     private MGA.IMgaObject Impl;
 		public DstConnectionsClass(MGA.IMgaObject impl) { this.Impl = impl; }
       public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.AssignJoinData> AssignJoinDataCollection { get {
-          return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.AssignJoinData,MGA.MgaFCO>(Impl as MGA.MgaFCO,"AssignJoinData") ;
+          return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.AssignJoinData,MGA.MgaFCO>(Impl as MGA.MgaFCO,"AssignJoinData") ;
         } }
     }
 
@@ -164,7 +163,7 @@ public override Container ParentContainer { get {
     public JointType_enum JointType
     {
       get {
-        Array enums = Enum.GetValues(typeof(JointType_enum));
+        System.Array enums = System.Enum.GetValues(typeof(JointType_enum));
         // GetEnumItemNumber gives the position of the stored item, and Enum.GetValues returns the
         // members in value order, so the member order here must match the item order of the
         // attribute in the meta model. Reordering or inserting members silently maps stored values
@@ -179,12 +178,12 @@ public override Container ParentContainer { get {
     public InspectionRequirement_enum InspectionRequirement
     {
       get {
-        Array enums = Enum.GetValues(typeof(InspectionRequirement_enum));
+        System.Array enums = System.Enum.GetValues(typeof(InspectionRequirement_enum));
         return (InspectionRequirement_enum)enums.GetValue(DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(this.Impl as MGA.MgaFCO, "InspectionRequirement"));
       }
       set { DRAVIRIO.GME.Common.Utils.SetEnumItem(this.Impl as MGA.MgaFCO, "InspectionRequirement", (Int32)value); }
     }
-    public Boolean TwoSided
+    public bool TwoSided
     {
       // This reads and writes the model attribute directly, with no caching, so every access goes
       // to the object database. Most databases only allow that inside an open transaction.
@@ -194,7 +193,7 @@ public override Container ParentContainer { get {
     public WeldPenetration_enum WeldPenetration
     {
       get {
-        Array enums = Enum.GetValues(typeof(WeldPenetration_enum));
+        System.Array enums = System.Enum.GetValues(typeof(WeldPenetration_enum));
         return (WeldPenetration_enum)enums.GetValue(DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(this.Impl as MGA.MgaFCO, "WeldPenetration"));
       }
       set { DRAVIRIO.GME.Common.Utils.SetEnumItem(this.Impl as MGA.MgaFCO, "WeldPenetration", (Int32)value); }
@@ -207,7 +206,7 @@ public override Container ParentContainer { get {
     public LengthUnit_enum LengthUnit
     {
       get {
-        Array enums = Enum.GetValues(typeof(LengthUnit_enum));
+        System.Array enums = System.Enum.GetValues(typeof(LengthUnit_enum));
         return (LengthUnit_enum)enums.GetValue(DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(this.Impl as MGA.MgaFCO, "LengthUnit"));
       }
       set { DRAVIRIO.GME.Common.Utils.SetEnumItem(this.Impl as MGA.MgaFCO, "LengthUnit", (Int32)value); }
@@ -215,7 +214,7 @@ public override Container ParentContainer { get {
     public WeldType_enum WeldType
     {
       get {
-        Array enums = Enum.GetValues(typeof(WeldType_enum));
+        System.Array enums = System.Enum.GetValues(typeof(WeldType_enum));
         return (WeldType_enum)enums.GetValue(DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(this.Impl as MGA.MgaFCO, "WeldType"));
       }
       set { DRAVIRIO.GME.Common.Utils.SetEnumItem(this.Impl as MGA.MgaFCO, "WeldType", (Int32)value); }
@@ -223,12 +222,12 @@ public override Container ParentContainer { get {
     public OverrideSemantics_enum OverrideSemantics
     {
       get {
-        Array enums = Enum.GetValues(typeof(OverrideSemantics_enum));
+        System.Array enums = System.Enum.GetValues(typeof(OverrideSemantics_enum));
         return (OverrideSemantics_enum)enums.GetValue(DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(this.Impl as MGA.MgaFCO, "OverrideSemantics"));
       }
       set { DRAVIRIO.GME.Common.Utils.SetEnumItem(this.Impl as MGA.MgaFCO, "OverrideSemantics", (Int32)value); }
     }
-    public String Description
+    public string Description
     {
       get { return ((IMgaFCO)(MgaFCO)this.Impl).StrAttrByName["Description"]; }
       set { ((IMgaFCO)(MgaFCO)this.Impl).StrAttrByName["Description"] = value; }
@@ -429,7 +428,7 @@ public override Container ParentContainer { get {
     public ReferencePlaneType_enum ReferencePlaneType
     {
       get {
-        Array enums = Enum.GetValues(typeof(ReferencePlaneType_enum));
+        System.Array enums = System.Enum.GetValues(typeof(ReferencePlaneType_enum));
         return (ReferencePlaneType_enum)enums.GetValue(DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(this.Impl as MGA.MgaFCO, "ReferencePlaneType"));
       }
       set { DRAVIRIO.GME.Common.Utils.SetEnumItem(this.Impl as MGA.MgaFCO, "ReferencePlaneType", (Int32)value); }

@@ -53,7 +53,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 						    };}
 					}
 					
-				DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ShotlineTarget.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ShotlineTarget.SrcConnections {
+				DRAVIRIO.GME.Dsml.CyPhyML.Classes.ShotlineTarget.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ShotlineTarget.SrcConnections {
 					get {
 						return new @SrcConnectionsClass(Impl);
 					}
@@ -85,7 +85,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 						    };}
 					}
 					
-				DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ShotlineTarget.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ShotlineTarget.DstConnections {
+				DRAVIRIO.GME.Dsml.CyPhyML.Classes.ShotlineTarget.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ShotlineTarget.DstConnections {
 					get {
 						return new @DstConnectionsClass(Impl);
 					}
@@ -117,7 +117,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					}
 				}
 				
-				DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ShotlineTarget.SrcEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ShotlineTarget.SrcEnds {
+				DRAVIRIO.GME.Dsml.CyPhyML.Classes.ShotlineTarget.SrcEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ShotlineTarget.SrcEnds {
 					get {
 						return new @SrcEndsClass(Impl);
 					}
@@ -156,7 +156,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					}
 				}
 				
-				DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ShotlineTarget.DstEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ShotlineTarget.DstEnds {
+				DRAVIRIO.GME.Dsml.CyPhyML.Classes.ShotlineTarget.DstEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ShotlineTarget.DstEnds {
 					get {
 						return new @DstEndsClass(Impl);
 					}
@@ -212,7 +212,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		
 		#region Attributes
 		
-				DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ShotlineTarget.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ShotlineTarget.Attributes {
+				DRAVIRIO.GME.Dsml.CyPhyML.Classes.ShotlineTarget.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ShotlineTarget.Attributes {
 					get {
 						return new AttributesClass(Impl);
 					}
@@ -251,7 +251,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 		
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ShotlineTarget.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ShotlineTarget.ReferencedBy {
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.ShotlineTarget.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ShotlineTarget.ReferencedBy {
 			get {
 				return new ReferencedByClass(Impl);
 			}
@@ -279,7 +279,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 		
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ShotlineTarget.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ShotlineTarget.MembersOfSet {
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.ShotlineTarget.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ShotlineTarget.MembersOfSet {
 			get {
 				return new MembersOfSetClass(Impl);
 			}
@@ -352,7 +352,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 						    };}
 					}
 					
-				DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputationType.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputationType.SrcConnections {
+				DRAVIRIO.GME.Dsml.CyPhyML.Classes.BallisticComputationType.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputationType.SrcConnections {
 					get {
 						return new @SrcConnectionsClass(Impl);
 					}
@@ -382,7 +382,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					}
 				}
 				
-				DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputationType.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputationType.DstConnections {
+				DRAVIRIO.GME.Dsml.CyPhyML.Classes.BallisticComputationType.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputationType.DstConnections {
 					get {
 						return new @DstConnectionsClass(Impl);
 					}
@@ -432,7 +432,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		
 		#region Attributes
 		
-				DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputationType.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputationType.Attributes {
+				DRAVIRIO.GME.Dsml.CyPhyML.Classes.BallisticComputationType.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputationType.Attributes {
 					get {
 						return new AttributesClass(Impl);
 					}
@@ -471,7 +471,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 		
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputationType.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputationType.ReferencedBy {
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.BallisticComputationType.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputationType.ReferencedBy {
 			get {
 				return new ReferencedByClass(Impl);
 			}
@@ -499,7 +499,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 		
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputationType.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputationType.MembersOfSet {
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.BallisticComputationType.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputationType.MembersOfSet {
 			get {
 				return new MembersOfSetClass(Impl);
 			}
@@ -584,7 +584,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 						    };}
 					}
 					
-				DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputation.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputation.SrcConnections {
+				DRAVIRIO.GME.Dsml.CyPhyML.Classes.BallisticComputation.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputation.SrcConnections {
 					get {
 						return new @SrcConnectionsClass(Impl);
 					}
@@ -617,7 +617,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 						    };}
 					}
 					
-				DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputation.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputation.DstConnections {
+				DRAVIRIO.GME.Dsml.CyPhyML.Classes.BallisticComputation.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputation.DstConnections {
 					get {
 						return new @DstConnectionsClass(Impl);
 					}
@@ -659,7 +659,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		
 		#region Attributes
 		
-				DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputation.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputation.Attributes {
+				DRAVIRIO.GME.Dsml.CyPhyML.Classes.BallisticComputation.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputation.Attributes {
 					get {
 						return new AttributesClass(Impl);
 					}
@@ -680,7 +680,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		
 		#region
 
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputation.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputation.Children {
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.BallisticComputation.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputation.Children {
 			get {
 				// The direct cast throws InvalidCastException if Impl is not an MgaModel. A
 				// BallisticComputation is a Model, so its Impl is expected to be one.
@@ -779,7 +779,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 		
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputation.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputation.ReferencedBy {
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.BallisticComputation.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputation.ReferencedBy {
 			get {
 				return new ReferencedByClass(Impl);
 			}
@@ -807,7 +807,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 		
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputation.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputation.MembersOfSet {
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.BallisticComputation.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.BallisticComputation.MembersOfSet {
 			get {
 				return new MembersOfSetClass(Impl);
 			}

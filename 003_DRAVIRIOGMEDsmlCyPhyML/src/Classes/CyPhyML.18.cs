@@ -1,8 +1,6 @@
 using DRAVIRIO.GME.Common;
-using DRAVIRIO.GME.Common.Attributes;
 using DRAVIRIO.GME.Common.Classes;
 using DRAVIRIO.GME.Common.Interfaces;
-using DRAVIRIO.GME.Common.Interfaces.Attributes;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -111,7 +109,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         // the items. For example, item number 1 gives values[1], which is Away_Reference_Point.
         // Reordering or renumbering the members would silently change the mapping. An item number
         // outside 0..1 makes GetValue throw.
-        get { Array values = Enum.GetValues(typeof(NormalDirection_enum)); return (NormalDirection_enum)values.GetValue((Impl as global::GME.MGA.MgaFCO).GetEnumItemNumber("NormalDirection")); }
+        get { System.Array values = System.Enum.GetValues(typeof(NormalDirection_enum)); return (NormalDirection_enum)values.GetValue((Impl as global::GME.MGA.MgaFCO).GetEnumItemNumber("NormalDirection")); }
         // Writes the member's numeric value as the item number. This stays consistent with the
         // getter only while the declared values equal their positions.
         set { (Impl as global::GME.MGA.MgaFCO).SetEnumItem("NormalDirection", (int)value); }
@@ -587,7 +585,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
         Impl = impl;
       }
-      public String LayerMaterial
+      public string LayerMaterial
       {
         // Reads and writes the "LayerMaterial" attribute of this layer by name. A rename in the
         // metamodel breaks this only at run time.
@@ -595,7 +593,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         set { ((global::GME.MGA.MgaFCO)Impl).set_StrAttrByName("LayerMaterial", value); }
       }
 
-      public Double LayerThickness
+      public double LayerThickness
       {
         // A float attribute mapped to a double. No range is checked on either read or write.
         get { return ((global::GME.MGA.MgaFCO)Impl).get_FloatAttrByName("LayerThickness"); }
@@ -617,7 +615,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         set { ((global::GME.MGA.MgaFCO)Impl).set_IntAttrByName("DropOrder", value); }
       }
 
-      public Double LayerOrientation
+      public double LayerOrientation
       {
         // A float attribute, stored as given, with no normalisation of the angle or value.
         get { return ((global::GME.MGA.MgaFCO)Impl).get_FloatAttrByName("LayerOrientation"); }

@@ -50,8 +50,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		public new class SrcConnectionsClass
 		{
-			private GME.MGA.IMgaObject Impl;
-			public SrcConnectionsClass(GME.MGA.IMgaObject impl) { this.Impl = impl; }
+			private global::GME.MGA.IMgaObject Impl;
+			public SrcConnectionsClass(global::GME.MGA.IMgaObject impl) { this.Impl = impl; }
 
 
 			/// <summary>
@@ -64,7 +64,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					return  DRAVIRIO.GME.Common.Utils.CastSrcConnections<DesignVariableConstraintMapping, GME.MGA.MgaFCO>(Impl as GME.MGA.MgaFCO, "DesignVariableConstraintMapping");
+					return  DRAVIRIO.GME.Common.Utils.CastSrcConnections<DesignVariableConstraintMapping, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "DesignVariableConstraintMapping");
 				}
 			}
 
@@ -78,7 +78,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					return  DRAVIRIO.GME.Common.Utils.CastSrcConnections<ConstraintMapping, GME.MGA.MgaFCO>(Impl as GME.MGA.MgaFCO, "ConstraintMapping");
+					return  DRAVIRIO.GME.Common.Utils.CastSrcConnections<ConstraintMapping, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "ConstraintMapping");
 				}
 			}
 
@@ -92,7 +92,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					return  DRAVIRIO.GME.Common.Utils.CastSrcConnections<ProblemInputFlowTargetConnection, GME.MGA.MgaFCO>(Impl as GME.MGA.MgaFCO, "ProblemInputFlowTargetConnection");
+					return  DRAVIRIO.GME.Common.Utils.CastSrcConnections<ProblemInputFlowTargetConnection, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "ProblemInputFlowTargetConnection");
 				}
 			}
 		}
@@ -124,8 +124,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		public new class DstConnectionsClass
 		{
-			private GME.MGA.IMgaObject Impl;
-			public DstConnectionsClass(GME.MGA.IMgaObject impl) { this.Impl = impl; }
+			private global::GME.MGA.IMgaObject Impl;
+			public DstConnectionsClass(global::GME.MGA.IMgaObject impl) { this.Impl = impl; }
 
 
 			/// <summary>
@@ -138,7 +138,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					return  DRAVIRIO.GME.Common.Utils.CastDstConnections<ProblemOutputFlowSourceConnection, GME.MGA.MgaFCO>(Impl as GME.MGA.MgaFCO, "ProblemOutputFlowSourceConnection");
+					return  DRAVIRIO.GME.Common.Utils.CastDstConnections<ProblemOutputFlowSourceConnection, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "ProblemOutputFlowSourceConnection");
 				}
 			}
 		}
@@ -160,8 +160,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			get
 			{ 
 				// ParentFolder is read but never used; only the parent model decides the result.
-				var parent = (Impl as GME.MGA.MgaFCO).ParentFolder;
-				var parentModel = (Impl as GME.MGA.MgaFCO).ParentModel as GME.MGA.MgaObject;
+				var parent = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
+				var parentModel = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
 				// Only a parent model whose meta reference is 59211 yields an Optimizer; any other
 				// parent kind, or no parent model at all, such as an object placed directly in a
 				// folder, gives null.
@@ -241,7 +241,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{ 
-				GME.MGA.MgaReference referenceImpl = Impl as GME.MGA.MgaReference;
+				global::GME.MGA.MgaReference referenceImpl = Impl as global::GME.MGA.MgaReference;
 				// Maps meta references to wrapper types so the referred object is wrapped by its
 				// own kind; a target whose meta reference is absent from this table is not wrapped
 				// as any of these unit types.
@@ -259,8 +259,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		public new class ReferredClass
 		{
-			private GME.MGA.IMgaObject Impl;
-			public ReferredClass(GME.MGA.IMgaObject impl) { this.Impl = impl; }
+			private global::GME.MGA.IMgaObject Impl;
+			public ReferredClass(global::GME.MGA.IMgaObject impl) { this.Impl = impl; }
 
 
 			/// <summary>
@@ -277,7 +277,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					GME.MGA.MgaReference referenceImpl = Impl as GME.MGA.MgaReference;
+					global::GME.MGA.MgaReference referenceImpl = Impl as global::GME.MGA.MgaReference;
 					Dictionary<int, Type> kindDict = new Dictionary<int, Type>
 					{
 						{ 59888, typeof(Classes.derived_unit)},
@@ -295,7 +295,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				// derived_unit, named_unit or any other property retargets the same single
 				// reference.
 				set
-				{		DRAVIRIO.GME.Common.Utils.SetReferred(Impl as GME.MGA.MgaReference, value);
+				{		DRAVIRIO.GME.Common.Utils.SetReferred(Impl as global::GME.MGA.MgaReference, value);
 				}
 			}
 
@@ -310,7 +310,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					GME.MGA.MgaReference referenceImpl = Impl as GME.MGA.MgaReference;
+					global::GME.MGA.MgaReference referenceImpl = Impl as global::GME.MGA.MgaReference;
 					// Narrowed to the single derived_unit kind, so a reference to an SI or
 					// conversion-based unit is not returned as a derived_unit.
 					Dictionary<int, Type> kindDict = new Dictionary<int, Type>
@@ -322,7 +322,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				return  results as DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.derived_unit;
 				}
 				set
-				{		DRAVIRIO.GME.Common.Utils.SetReferred(Impl as GME.MGA.MgaReference, value);
+				{		DRAVIRIO.GME.Common.Utils.SetReferred(Impl as global::GME.MGA.MgaReference, value);
 				}
 			}
 
@@ -338,7 +338,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					GME.MGA.MgaReference referenceImpl = Impl as GME.MGA.MgaReference;
+					global::GME.MGA.MgaReference referenceImpl = Impl as global::GME.MGA.MgaReference;
 					// Only the two named kinds are listed; a reference to a derived_unit is
 					// therefore not matched by this property.
 					Dictionary<int, Type> kindDict = new Dictionary<int, Type>
@@ -351,7 +351,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				return  results as DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.named_unit;
 				}
 				set
-				{		DRAVIRIO.GME.Common.Utils.SetReferred(Impl as GME.MGA.MgaReference, value);
+				{		DRAVIRIO.GME.Common.Utils.SetReferred(Impl as global::GME.MGA.MgaReference, value);
 				}
 			}
 
@@ -366,7 +366,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					GME.MGA.MgaReference referenceImpl = Impl as GME.MGA.MgaReference;
+					global::GME.MGA.MgaReference referenceImpl = Impl as global::GME.MGA.MgaReference;
 					// Narrowed to si_unit only, even though named_unit also accepts
 					// conversion-based units.
 					Dictionary<int, Type> kindDict = new Dictionary<int, Type>
@@ -378,7 +378,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				return  results as DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.si_unit;
 				}
 				set
-				{		DRAVIRIO.GME.Common.Utils.SetReferred(Impl as GME.MGA.MgaReference, value);
+				{		DRAVIRIO.GME.Common.Utils.SetReferred(Impl as global::GME.MGA.MgaReference, value);
 				}
 			}
 
@@ -393,7 +393,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					GME.MGA.MgaReference referenceImpl = Impl as GME.MGA.MgaReference;
+					global::GME.MGA.MgaReference referenceImpl = Impl as global::GME.MGA.MgaReference;
 					// Narrowed to conversion_based_unit only.
 					Dictionary<int, Type> kindDict = new Dictionary<int, Type>
 					{
@@ -404,7 +404,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				return  results as DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.conversion_based_unit;
 				}
 				set
-				{		DRAVIRIO.GME.Common.Utils.SetReferred(Impl as GME.MGA.MgaReference, value);
+				{		DRAVIRIO.GME.Common.Utils.SetReferred(Impl as global::GME.MGA.MgaReference, value);
 				}
 			}
 		}
@@ -423,7 +423,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			get
 			{ 
 				// The kind table is empty, so no referrer kind is registered for this element.
-				var results = DRAVIRIO.GME.Common.Utils.CastReferencedBy(Impl as GME.MGA.MgaFCO, new Dictionary<int, Type>
+				var results = DRAVIRIO.GME.Common.Utils.CastReferencedBy(Impl as global::GME.MGA.MgaFCO, new Dictionary<int, Type>
 				{
 				});
 				return results;
@@ -432,8 +432,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		public new class ReferencedByClass
 		{
-			private GME.MGA.IMgaObject Impl;
-			public ReferencedByClass(GME.MGA.IMgaObject impl) { this.Impl = impl; }
+			private global::GME.MGA.IMgaObject Impl;
+			public ReferencedByClass(global::GME.MGA.IMgaObject impl) { this.Impl = impl; }
 		}
 
 		ProblemInputFlowTarget.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ProblemInputFlowTarget.ReferencedBy
@@ -461,7 +461,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{ 
 				// The kind table is empty, so no set kind is registered as containing this
 				// element.
-				var results = DRAVIRIO.GME.Common.Utils.CastMembersOfSet(Impl as GME.MGA.MgaFCO, new Dictionary<int, Type>
+				var results = DRAVIRIO.GME.Common.Utils.CastMembersOfSet(Impl as global::GME.MGA.MgaFCO, new Dictionary<int, Type>
 				{
 				});
 				return results;
@@ -470,8 +470,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		public new class MembersOfSetClass
 		{
-			private GME.MGA.IMgaObject Impl;
-			public MembersOfSetClass(GME.MGA.IMgaObject impl) { this.Impl = impl; }
+			private global::GME.MGA.IMgaObject Impl;
+			public MembersOfSetClass(global::GME.MGA.IMgaObject impl) { this.Impl = impl; }
 		}
 
 		ProblemInputFlowTarget.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ProblemInputFlowTarget.MembersOfSet
@@ -515,15 +515,15 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			// the metamodel exactly.
 			return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.OptimizerConstraint>(parent, roleStr.ToString());
 		}
-		public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.OptimizerConstraint Cast(GME.MGA.IMgaObject subject)
+		public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.OptimizerConstraint Cast(global::GME.MGA.IMgaObject subject)
 		{
 			return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.OptimizerConstraint>(subject);
 		}
 
 		public new class AttributesClass
 		{
-			private GME.MGA.IMgaObject Impl;
-			public AttributesClass(GME.MGA.IMgaObject impl) { this.Impl = impl; }
+			private global::GME.MGA.IMgaObject Impl;
+			public AttributesClass(global::GME.MGA.IMgaObject impl) { this.Impl = impl; }
 
 			/// <summary>
 			/// Wraps the method                
@@ -533,8 +533,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				// Bounds are stored as strings and are not parsed here; callers must convert them
 				// and handle text that is not a number or is empty.
-				get { return (Impl as GME.MGA.MgaFCO).StrAttrByName["MaxValue"]; }
-				set { (Impl as GME.MGA.MgaFCO).StrAttrByName["MaxValue"] = value; }
+				get { return (Impl as global::GME.MGA.MgaFCO).StrAttrByName["MaxValue"]; }
+				set { (Impl as global::GME.MGA.MgaFCO).StrAttrByName["MaxValue"] = value; }
 			}
 
 			/// <summary>
@@ -545,8 +545,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				// No check ties MinValue to MaxValue, so a minimum above the maximum is stored as
 				// given.
-				get { return (Impl as GME.MGA.MgaFCO).StrAttrByName["MinValue"]; }
-				set { (Impl as GME.MGA.MgaFCO).StrAttrByName["MinValue"] = value; }
+				get { return (Impl as global::GME.MGA.MgaFCO).StrAttrByName["MinValue"]; }
+				set { (Impl as global::GME.MGA.MgaFCO).StrAttrByName["MinValue"] = value; }
 			}
 		}
 
@@ -599,8 +599,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		public new class SrcConnectionsClass
 		{
-			private GME.MGA.IMgaObject Impl;
-			public SrcConnectionsClass(GME.MGA.IMgaObject impl) { this.Impl = impl; }
+			private global::GME.MGA.IMgaObject Impl;
+			public SrcConnectionsClass(global::GME.MGA.IMgaObject impl) { this.Impl = impl; }
 		}
 
 		ObjectiveMapping.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ObjectiveMapping.SrcConnections
@@ -626,8 +626,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		public new class DstConnectionsClass
 		{
-			private GME.MGA.IMgaObject Impl;
-			public DstConnectionsClass(GME.MGA.IMgaObject impl) { this.Impl = impl; }
+			private global::GME.MGA.IMgaObject Impl;
+			public DstConnectionsClass(global::GME.MGA.IMgaObject impl) { this.Impl = impl; }
 		}
 
 		ObjectiveMapping.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ObjectiveMapping.DstConnections
@@ -657,8 +657,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		public new class SrcEndsClass
 		{
-			private GME.MGA.IMgaObject Impl;
-			public SrcEndsClass(GME.MGA.IMgaObject impl) { this.Impl = impl; }
+			private global::GME.MGA.IMgaObject Impl;
+			public SrcEndsClass(global::GME.MGA.IMgaObject impl) { this.Impl = impl; }
 
 
 			/// <summary>
@@ -673,7 +673,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				{
 					DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Metric retVal = null;
 					// Gives null when the source end is not a Metric.
-					retVal = DRAVIRIO.GME.Common.Utils.CastSrcEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Metric, GME.MGA.MgaFCO>(Impl as GME.MGA.MgaFCO,"Metric");
+					retVal = DRAVIRIO.GME.Common.Utils.CastSrcEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Metric, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO,"Metric");
 					return retVal;
 				}
 			}
@@ -705,8 +705,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		public new class DstEndsClass
 		{
-			private GME.MGA.IMgaObject Impl;
-			public DstEndsClass(GME.MGA.IMgaObject impl) { this.Impl = impl; }
+			private global::GME.MGA.IMgaObject Impl;
+			public DstEndsClass(global::GME.MGA.IMgaObject impl) { this.Impl = impl; }
 
 
 			/// <summary>
@@ -720,7 +720,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				get
 				{
 					DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Objective retVal = null;
-					retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Objective, GME.MGA.MgaFCO>(Impl as GME.MGA.MgaFCO,"Objective");
+					retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Objective, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO,"Objective");
 					return retVal;
 				}
 			}
@@ -742,8 +742,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{ 
-				var parent = (Impl as GME.MGA.MgaFCO).ParentFolder;
-				var parentModel = (Impl as GME.MGA.MgaFCO).ParentModel as GME.MGA.MgaObject;
+				var parent = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
+				var parentModel = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
 				// Only a parent model with meta reference 59252 yields a ParametricExploration; a
 				// connection in any other container gives null.
 				if (parentModel != null && parentModel.MetaBase.MetaRef == 59252)
@@ -765,7 +765,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{ 
-				var results = DRAVIRIO.GME.Common.Utils.CastReferencedBy(Impl as GME.MGA.MgaFCO, new Dictionary<int, Type>
+				var results = DRAVIRIO.GME.Common.Utils.CastReferencedBy(Impl as global::GME.MGA.MgaFCO, new Dictionary<int, Type>
 				{
 				});
 				return results;
@@ -774,8 +774,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		public new class ReferencedByClass
 		{
-			private GME.MGA.IMgaObject Impl;
-			public ReferencedByClass(GME.MGA.IMgaObject impl) { this.Impl = impl; }
+			private global::GME.MGA.IMgaObject Impl;
+			public ReferencedByClass(global::GME.MGA.IMgaObject impl) { this.Impl = impl; }
 		}
 
 		ObjectiveMapping.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ObjectiveMapping.ReferencedBy
@@ -791,7 +791,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{ 
-				var results = DRAVIRIO.GME.Common.Utils.CastMembersOfSet(Impl as GME.MGA.MgaFCO, new Dictionary<int, Type>
+				var results = DRAVIRIO.GME.Common.Utils.CastMembersOfSet(Impl as global::GME.MGA.MgaFCO, new Dictionary<int, Type>
 				{
 				});
 				return results;
@@ -800,8 +800,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		public new class MembersOfSetClass
 		{
-			private GME.MGA.IMgaObject Impl;
-			public MembersOfSetClass(GME.MGA.IMgaObject impl) { this.Impl = impl; }
+			private global::GME.MGA.IMgaObject Impl;
+			public MembersOfSetClass(global::GME.MGA.IMgaObject impl) { this.Impl = impl; }
 		}
 
 		ObjectiveMapping.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ObjectiveMapping.MembersOfSet
@@ -841,15 +841,15 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			// ends.
 			return DRAVIRIO.GME.Common.Utils.MakeConnection<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ObjectiveMapping>(src, dst, srcRef, dstRef, parent, role.ToString());
 		}
-		public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ObjectiveMapping Cast(GME.MGA.IMgaObject subject)
+		public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ObjectiveMapping Cast(global::GME.MGA.IMgaObject subject)
 		{
 			return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ObjectiveMapping>(subject);
 		}
 
 		public new class AttributesClass
 		{
-			private GME.MGA.IMgaObject Impl;
-			public AttributesClass(GME.MGA.IMgaObject impl) { this.Impl = impl; }
+			private global::GME.MGA.IMgaObject Impl;
+			public AttributesClass(global::GME.MGA.IMgaObject impl) { this.Impl = impl; }
 
 		}
 	};

@@ -6,10 +6,7 @@ using System.Collections;
 using GME.MGA;
 using DRAVIRIO.GME.Common;
 using MGA = GME.MGA;
-using DataObject = DRAVIRIO.GME.Common.DataObject;
 using Ut = DRAVIRIO.GME.Common.Utils;
-using Convert = DRAVIRIO.GME.Common.Convert;
-using DRAVIRIO.GME.Common.Attributes;
 using DRAVIRIO.GME.Common.Classes;
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 {
@@ -47,7 +44,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				return new DRAVIRIO.GME.Common.Interfaces.Connection[] {};
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Configurations.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Configurations.SrcConnections
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Configurations.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Configurations.SrcConnections
 		{
 			get
 			{
@@ -72,7 +69,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				return new DRAVIRIO.GME.Common.Interfaces.Connection[] {};
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Configurations.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Configurations.DstConnections
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Configurations.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Configurations.DstConnections
 		{
 			get
 			{
@@ -113,7 +110,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 		
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Configurations.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Configurations.Attributes
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Configurations.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Configurations.Attributes
 		{
 		    get
 		    {
@@ -193,7 +190,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     		}
 		}
 		
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Configurations.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Configurations.Children
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Configurations.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Configurations.Children
 		{
 			get
 			{
@@ -294,7 +291,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					});
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Configurations.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Configurations.ReferencedBy {
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Configurations.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Configurations.ReferencedBy {
 			get {
 				return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.Configurations.ReferencedByClass(Impl);
 			}
@@ -330,7 +327,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					});
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Configurations.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Configurations.MembersOfSet {
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Configurations.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Configurations.MembersOfSet {
 			get {
 				return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.Configurations.MembersOfSetClass(this.Impl);
 			}
@@ -408,7 +405,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				return new DRAVIRIO.GME.Common.Interfaces.Connection[] {};
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CWC.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CWC.SrcConnections
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.CWC.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CWC.SrcConnections
 		{
 			get
 			{
@@ -435,7 +432,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				return ((DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CWC)this).DstConnections.Config2CACollection;
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CWC.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CWC.DstConnections
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.CWC.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CWC.DstConnections
 		{
 			get
 			{
@@ -481,7 +478,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 		
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CWC.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CWC.Attributes
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.CWC.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CWC.Attributes
 		{
 		    get
 		    {
@@ -524,7 +521,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     		}
 		}
 		
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CWC.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CWC.Children
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.CWC.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CWC.Children
 		{
 			get
 			{
@@ -617,7 +614,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					});
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CWC.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CWC.ReferencedBy {
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.CWC.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CWC.ReferencedBy {
 			get {
 				return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.CWC.ReferencedByClass(Impl);
 			}
@@ -641,7 +638,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					});
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CWC.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CWC.MembersOfSet {
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.CWC.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CWC.MembersOfSet {
 			get {
 				return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.CWC.MembersOfSetClass(this.Impl);
 			}
@@ -710,7 +707,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				return new DRAVIRIO.GME.Common.Interfaces.Connection[] {};
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Config2CA.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Config2CA.SrcConnections
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Config2CA.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Config2CA.SrcConnections
 		{
 			get
 			{
@@ -735,7 +732,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				return new DRAVIRIO.GME.Common.Interfaces.Connection[] {};
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Config2CA.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Config2CA.DstConnections
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Config2CA.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Config2CA.DstConnections
 		{
 			get
 			{
@@ -763,7 +760,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				return (new DRAVIRIO.GME.Common.Interfaces.FCO[]{ ((DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Config2CA)this).SrcEnds.CWC}).FirstOrDefault(x => x != null);
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Config2CA.SrcEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Config2CA.SrcEnds
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Config2CA.SrcEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Config2CA.SrcEnds
 		{
 			get
 			{
@@ -798,7 +795,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				return (new DRAVIRIO.GME.Common.Interfaces.FCO[]{ ((DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Config2CA)this).DstEnds.ComponentAssemblyRef}).FirstOrDefault(x => x != null);
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Config2CA.DstEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Config2CA.DstEnds
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Config2CA.DstEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Config2CA.DstEnds
 		{
 			get
 			{
@@ -842,7 +839,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 		
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Config2CA.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Config2CA.Attributes
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Config2CA.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Config2CA.Attributes
 		{
 		    get
 		    {
@@ -869,7 +866,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					});
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Config2CA.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Config2CA.ReferencedBy {
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Config2CA.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Config2CA.ReferencedBy {
 			get {
 				return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.Config2CA.ReferencedByClass(Impl);
 			}
@@ -893,7 +890,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					});
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Config2CA.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Config2CA.MembersOfSet {
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Config2CA.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Config2CA.MembersOfSet {
 			get {
 				return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.Config2CA.MembersOfSetClass(this.Impl);
 			}

@@ -54,7 +54,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
       }
     }
     
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicTranslationallLimit.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicTranslationallLimit.SrcConnections {
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicTranslationallLimit.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicTranslationallLimit.SrcConnections {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicTranslationallLimit.SrcConnectionsClass(Impl);
       }
@@ -70,7 +70,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
       }
     }
     
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicTranslationallLimit.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicTranslationallLimit.DstConnections {
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicTranslationallLimit.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicTranslationallLimit.DstConnections {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicTranslationallLimit.DstConnectionsClass(Impl);
       }
@@ -89,7 +89,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
       }
     }
     
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicTranslationallLimit.SrcEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicTranslationallLimit.SrcEnds {
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicTranslationallLimit.SrcEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicTranslationallLimit.SrcEnds {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicTranslationallLimit.SrcEndsClass(Impl);
       }
@@ -107,7 +107,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
       }
     }
     
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicTranslationallLimit.DstEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicTranslationallLimit.DstEnds {
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicTranslationallLimit.DstEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicTranslationallLimit.DstEnds {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicTranslationallLimit.DstEndsClass(Impl);
       }
@@ -222,7 +222,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
           // The stored item number is used as an index into the declared enum values, so the order
           // of LimitType_enum members must match the attribute's item order in the metamodel; an
           // index beyond the three members throws.
-          Array enumValues = Enum.GetValues(typeof(LimitType_enum));
+          System.Array enumValues = System.Enum.GetValues(typeof(LimitType_enum));
           int index = Utils.GetEnumItemNumber(Impl as MgaFCO, "LimitType");
           return (LimitType_enum)enumValues.GetValue(index);
         }
@@ -249,13 +249,13 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
       }
     }
     
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicTranslationallLimit.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicTranslationallLimit.ReferencedBy {
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicTranslationallLimit.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicTranslationallLimit.ReferencedBy {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicTranslationallLimit.ReferencedByClass(Impl);
       }
     }
     
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicTranslationallLimit.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicTranslationallLimit.Attributes {
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicTranslationallLimit.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicTranslationallLimit.Attributes {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicTranslationallLimit.AttributesClass(Impl);
       }
@@ -276,7 +276,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
       }
     }
     
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicTranslationallLimit.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicTranslationallLimit.MembersOfSet {
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicTranslationallLimit.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicTranslationallLimit.MembersOfSet {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicTranslationallLimit.MembersOfSetClass(Impl);
       }
@@ -325,7 +325,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
       }
     }
     
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicJoint.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicJoint.SrcConnections {
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicJoint.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicJoint.SrcConnections {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicJoint.SrcConnectionsClass(Impl);
       }
@@ -341,7 +341,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
       }
     }
     
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicJoint.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicJoint.DstConnections {
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicJoint.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicJoint.DstConnections {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicJoint.DstConnectionsClass(Impl);
       }
@@ -410,7 +410,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
         get {
           // The item number indexes the declared values in order, so JointCheckStatus_enum must
           // keep the same order and count as the metamodel items; an index out of range throws.
-          Array enumValues = Enum.GetValues(typeof(JointCheckStatus_enum));
+          System.Array enumValues = System.Enum.GetValues(typeof(JointCheckStatus_enum));
           int index = Utils.GetEnumItemNumber(Impl as MgaFCO, "JointCheckStatus");
           return (JointCheckStatus_enum)enumValues.GetValue(index);
         }
@@ -434,13 +434,13 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
       }
     }
     
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicJoint.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicJoint.ReferencedBy {
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicJoint.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicJoint.ReferencedBy {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicJoint.ReferencedByClass(Impl);
       }
     }
     
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicJoint.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicJoint.Attributes {
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicJoint.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicJoint.Attributes {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicJoint.AttributesClass(Impl);
       }
@@ -460,7 +460,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
       }
     }
     
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicJoint.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicJoint.MembersOfSet {
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicJoint.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicJoint.MembersOfSet {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicJoint.MembersOfSetClass(Impl);
       }

@@ -10,14 +10,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 	using System;
 	using DRAVIRIO.GME.Common;
 	using DRAVIRIO.GME.Common.Interfaces;
-	using DRAVIRIO.GME.Common.Attributes;
 	using DRAVIRIO.GME.Common.Classes;
 	using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 	using System.Collections.Generic;
 	using global::GME.MGA;
 
 	using DRAVIRIO.GME.Dsml.CyPhyML;
-	using DRAVIRIO.GME.Dsml.CyPhyML.Attributes;
 	
     
 	/// <summary>
@@ -188,7 +186,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{			
-					Array entries = Enum.GetValues(typeof(Scope_Title_enum));
+					System.Array entries = System.Enum.GetValues(typeof(Scope_Title_enum));
 					int select = Common.Utils.GetEnumItemNumber(this.Impl as MgaFCO, "Scope_Title");
 					return (Scope_Title_enum)entries.GetValue(select);
 				}

@@ -197,7 +197,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
                 // enum's values in declaration order. The members of
                 // CADComputationRequestedValue_enum must therefore stay in the same order as the
                 // attribute's items. An index outside 0 to 3 makes GetValue throw.
-                Array enumValues = Enum.GetValues(typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.BoundingBox.AttributesClass.CADComputationRequestedValue_enum));
+                System.Array enumValues = System.Enum.GetValues(typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.BoundingBox.AttributesClass.CADComputationRequestedValue_enum));
                 int enumIndex = Utils.GetEnumItemNumber(Impl as MgaFCO, @"CADComputationRequestedValue");
                 return (DRAVIRIO.GME.Dsml.CyPhyML.Classes.BoundingBox.AttributesClass.CADComputationRequestedValue_enum) enumValues.GetValue(enumIndex);
             }

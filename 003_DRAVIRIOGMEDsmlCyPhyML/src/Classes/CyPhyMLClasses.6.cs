@@ -1,7 +1,6 @@
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Common.Classes;
-using DRAVIRIO.GME.Common.Attributes;
 using GME;
 using GME.MGA;
 using System.Linq;
@@ -50,11 +49,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         Impl = impl;
       }
     }
-    GR.ManufacturingParameterPortMap.SrcConnectionsClass GR.ManufacturingParameterPortMap.SrcConnections
+    Classes.ManufacturingParameterPortMap.SrcConnectionsClass GR.ManufacturingParameterPortMap.SrcConnections
     {
       get
       {
-        return new GR.ManufacturingParameterPortMap.SrcConnectionsClass(this.Impl);
+        return new Classes.ManufacturingParameterPortMap.SrcConnectionsClass(this.Impl);
       }
     }
     #endregion
@@ -75,11 +74,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         Impl = impl;
       }
     }
-    GR.ManufacturingParameterPortMap.DstConnectionsClass GR.ManufacturingParameterPortMap.DstConnections
+    Classes.ManufacturingParameterPortMap.DstConnectionsClass GR.ManufacturingParameterPortMap.DstConnections
     {
       get
       {
-        return new GR.ManufacturingParameterPortMap.DstConnectionsClass(this.Impl);
+        return new Classes.ManufacturingParameterPortMap.DstConnectionsClass(this.Impl);
       }
     }
     #endregion
@@ -252,11 +251,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         return new DRAVIRIO.GME.Common.Interfaces.FCO[]{((GR.ManufacturingParameterPortMap)this).SrcEnds.ValueFlowTarget, ((GR.ManufacturingParameterPortMap)this).SrcEnds.Metric, ((GR.ManufacturingParameterPortMap)this).SrcEnds.Parameter, ((GR.ManufacturingParameterPortMap)this).SrcEnds.ValueFormula, ((GR.ManufacturingParameterPortMap)this).SrcEnds.CustomFormula, ((GR.ManufacturingParameterPortMap)this).SrcEnds.SimpleFormula, ((GR.ManufacturingParameterPortMap)this).SrcEnds.Constant, ((GR.ManufacturingParameterPortMap)this).SrcEnds.ValueFlowTypeSpecification, ((GR.ManufacturingParameterPortMap)this).SrcEnds.Property, ((GR.ManufacturingParameterPortMap)this).SrcEnds.CalculatedProperty, ((GR.ManufacturingParameterPortMap)this).SrcEnds.ComplexityMetric}.FirstOrDefault(x => x != null);
       }
     }
-    GR.ManufacturingParameterPortMap.SrcEndsClass GR.ManufacturingParameterPortMap.SrcEnds
+    Classes.ManufacturingParameterPortMap.SrcEndsClass GR.ManufacturingParameterPortMap.SrcEnds
     {
       get
       {
-        return new GR.ManufacturingParameterPortMap.SrcEndsClass(this.Impl);
+        return new Classes.ManufacturingParameterPortMap.SrcEndsClass(this.Impl);
       }
     }
     #endregion
@@ -287,11 +286,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         return new DRAVIRIO.GME.Common.Interfaces.FCO[]{((GR.ManufacturingParameterPortMap)this).DstEnds.ManufacturingModelParameter}.FirstOrDefault(x => x != null);
       }
     }
-    GR.ManufacturingParameterPortMap.DstEndsClass GR.ManufacturingParameterPortMap.DstEnds
+    Classes.ManufacturingParameterPortMap.DstEndsClass GR.ManufacturingParameterPortMap.DstEnds
     {
       get
       {
-        return new GR.ManufacturingParameterPortMap.DstEndsClass(this.Impl);
+        return new Classes.ManufacturingParameterPortMap.DstEndsClass(this.Impl);
       }
     }
     #endregion
@@ -326,11 +325,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         Impl = impl;
       }
     }
-    GR.ManufacturingParameterPortMap.AttributesClass GR.ManufacturingParameterPortMap.Attributes
+    Classes.ManufacturingParameterPortMap.AttributesClass GR.ManufacturingParameterPortMap.Attributes
     {
       get
       {
-        return new GR.ManufacturingParameterPortMap.AttributesClass(this.Impl);
+        return new Classes.ManufacturingParameterPortMap.AttributesClass(this.Impl);
       }
     }
     #endregion
@@ -353,11 +352,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         Impl = impl;
       }
     }
-    GR.ManufacturingParameterPortMap.ReferencedByClass GR.ManufacturingParameterPortMap.ReferencedBy
+    Classes.ManufacturingParameterPortMap.ReferencedByClass GR.ManufacturingParameterPortMap.ReferencedBy
     {
       get
       {
-        return new GR.ManufacturingParameterPortMap.ReferencedByClass(this.Impl);
+        return new Classes.ManufacturingParameterPortMap.ReferencedByClass(this.Impl);
       }
     }
     #endregion
@@ -380,11 +379,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         Impl = impl;
       }
     }
-    GR.ManufacturingParameterPortMap.MembersOfSetClass GR.ManufacturingParameterPortMap.MembersOfSet
+    Classes.ManufacturingParameterPortMap.MembersOfSetClass GR.ManufacturingParameterPortMap.MembersOfSet
     {
       get
       {
-        return new GR.ManufacturingParameterPortMap.MembersOfSetClass(this.Impl);
+        return new Classes.ManufacturingParameterPortMap.MembersOfSetClass(this.Impl);
       }
     }
     #endregion
@@ -461,11 +460,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         Impl = impl;
       }
     }
-    GR.ManufacturingModelMetric.SrcConnectionsClass GR.ManufacturingModelMetric.SrcConnections
+    Classes.ManufacturingModelMetric.SrcConnectionsClass GR.ManufacturingModelMetric.SrcConnections
     {
       get
       {
-        return new GR.ManufacturingModelMetric.SrcConnectionsClass(this.Impl);
+        return new Classes.ManufacturingModelMetric.SrcConnectionsClass(this.Impl);
       }
     }
     #endregion
@@ -487,11 +486,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         Impl = impl;
       }
     }
-    GR.ManufacturingModelMetric.DstConnectionsClass GR.ManufacturingModelMetric.DstConnections
+    Classes.ManufacturingModelMetric.DstConnectionsClass GR.ManufacturingModelMetric.DstConnections
     {
       get
       {
-        return new GR.ManufacturingModelMetric.DstConnectionsClass(this.Impl);
+        return new Classes.ManufacturingModelMetric.DstConnectionsClass(this.Impl);
       }
     }
     #endregion
@@ -546,11 +545,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         }
       }
     }
-    GR.ManufacturingModelMetric.AttributesClass GR.ManufacturingModelMetric.Attributes
+    Classes.ManufacturingModelMetric.AttributesClass GR.ManufacturingModelMetric.Attributes
     {
       get
       {
-        return new GR.ManufacturingModelMetric.AttributesClass(this.Impl);
+        return new Classes.ManufacturingModelMetric.AttributesClass(this.Impl);
       }
     }
     #endregion
@@ -571,11 +570,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         Impl = impl;
       }
     }
-    GR.ManufacturingModelMetric.ReferencedByClass GR.ManufacturingModelMetric.ReferencedBy
+    Classes.ManufacturingModelMetric.ReferencedByClass GR.ManufacturingModelMetric.ReferencedBy
     {
       get
       {
-        return new GR.ManufacturingModelMetric.ReferencedByClass(this.Impl);
+        return new Classes.ManufacturingModelMetric.ReferencedByClass(this.Impl);
       }
     }
     #endregion
@@ -596,11 +595,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         Impl = impl;
       }
     }
-    GR.ManufacturingModelMetric.MembersOfSetClass GR.ManufacturingModelMetric.MembersOfSet
+    Classes.ManufacturingModelMetric.MembersOfSetClass GR.ManufacturingModelMetric.MembersOfSet
     {
       get
       {
-        return new GR.ManufacturingModelMetric.MembersOfSetClass(this.Impl);
+        return new Classes.ManufacturingModelMetric.MembersOfSetClass(this.Impl);
       }
     }
     #endregion

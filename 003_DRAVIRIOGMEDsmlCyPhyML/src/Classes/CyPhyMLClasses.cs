@@ -4,7 +4,6 @@ using GME.MGA;
 using GME.MGA.Meta;
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
-using DRAVIRIO.GME.Common.Attributes;
 using AttributeType = System.String;
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 {

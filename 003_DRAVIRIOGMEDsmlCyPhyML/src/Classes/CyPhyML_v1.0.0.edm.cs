@@ -11,8 +11,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 	using DRAVIRIO.GME.Common;
 	using DRAVIRIO.GME.Common.Interfaces;
-	using DRAVIRIO.GME.Common.Attributes;
-	using DRAVIRIO.GME.Common.Interfaces.Events;
 	using DRAVIRIO.GME.Common.Classes;
 	using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 	using DRAVIRIO.GME.Dsml.CyPhyML.Classes;
@@ -401,7 +399,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					// in ascending order starting at 0 with no gaps. For example, item 2 maps to
 					// Interior_And_Boundary. An index outside 0 to 2 makes GetValue throw
 					// IndexOutOfRangeException.
-					Array Ary = Enum.GetValues(typeof(BoundaryQualifier_enum));
+					System.Array Ary = System.Enum.GetValues(typeof(BoundaryQualifier_enum));
 					int idx = Common.Utils.GetEnumItemNumber(impl as MgaFCO, "BoundaryQualifier");
 					return (BoundaryQualifier_enum)Ary.GetValue(idx);
 				}
@@ -420,7 +418,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				{
 					// The value is resolved by position in the declared order, as for
 					// BoundaryQualifier; item 1 maps to Intersection_With_Referenced_Parts.
-					Array Ary = Enum.GetValues(typeof(GeometryModifier_enum));
+					System.Array Ary = System.Enum.GetValues(typeof(GeometryModifier_enum));
 					int idx = Common.Utils.GetEnumItemNumber(impl as MgaFCO, "GeometryModifier");
 					return (GeometryModifier_enum)Ary.GetValue(idx);
 				}
@@ -437,7 +435,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				{
 					// The value is resolved by position in the declared order, as for
 					// BoundaryQualifier; item 1 maps to Subtractive.
-					Array Ary = Enum.GetValues(typeof(InclusionSemantics_enum));
+					System.Array Ary = System.Enum.GetValues(typeof(InclusionSemantics_enum));
 					int idx = Common.Utils.GetEnumItemNumber(impl as MgaFCO, "InclusionSemantics");
 					return (InclusionSemantics_enum)Ary.GetValue(idx);
 				}

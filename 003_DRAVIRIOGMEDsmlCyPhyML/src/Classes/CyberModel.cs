@@ -89,35 +89,35 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     /// A new wrapper is built on every access, so callers should not rely on reference equality
     /// between results.
     /// </summary>
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CyberModel.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CyberModel.SrcConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.CyberModel.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CyberModel.SrcConnections
     {
       get
       {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.CyberModel.SrcConnectionsClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModel.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModel.SrcConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.ModelicaModel.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModel.SrcConnections
     {
       get
       {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.ModelicaModel.SrcConnectionsClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModelType.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModelType.SrcConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.ModelicaModelType.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModelType.SrcConnections
     {
       get
       {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.ModelicaModelType.SrcConnectionsClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.SrcConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.SrcConnections
     {
       get
       {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.SrcConnectionsClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.SrcConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.SrcConnections
     {
       get
       {
@@ -137,35 +137,35 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     }
     
     #region DstConnections collection
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CyberModel.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CyberModel.DstConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.CyberModel.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CyberModel.DstConnections
     {
       get
       {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.CyberModel.DstConnectionsClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModel.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModel.DstConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.ModelicaModel.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModel.DstConnections
     {
       get
       {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.ModelicaModel.DstConnectionsClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModelType.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModelType.DstConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.ModelicaModelType.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModelType.DstConnections
     {
       get
       {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.ModelicaModelType.DstConnectionsClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.DstConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.DstConnections
     {
       get
       {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.DstConnectionsClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.DstConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.DstConnections
     {
       get
       {
@@ -211,35 +211,35 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     /// <summary>
     /// A new wrapper is built on every access, over the same underlying object.
     /// </summary>
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CyberModel.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CyberModel.Attributes    
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.CyberModel.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CyberModel.Attributes    
     {
       get
       {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.CyberModel.AttributesClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModel.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModel.Attributes    
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.ModelicaModel.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModel.Attributes    
     {
       get
       {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.ModelicaModel.AttributesClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModelType.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModelType.Attributes    
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.ModelicaModelType.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModelType.Attributes    
     {
       get
       {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.ModelicaModelType.AttributesClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.Attributes    
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.Attributes    
     {
       get
       {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.AttributesClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.Attributes    
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.Attributes    
     {
       get
       {
@@ -249,7 +249,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     #endregion
     
     #region Children
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CyberModel.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CyberModel.Children    
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.CyberModel.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CyberModel.Children    
     {
       get
       {
@@ -258,14 +258,14 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.CyberModel.ChildrenClass((MGA.MgaModel)this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModel.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModel.Children    
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.ModelicaModel.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModel.Children    
     {
       get
       {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.ModelicaModel.ChildrenClass((MGA.MgaModel)this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModelType.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModelType.Children    
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.ModelicaModelType.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModelType.Children    
     {
       get
       {
@@ -298,35 +298,35 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         return Utils.CastReferencedBy(this.Impl as MGA.MgaFCO, kindMap);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CyberModel.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CyberModel.ReferencedBy
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.CyberModel.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CyberModel.ReferencedBy
     {
       get
       {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.CyberModel.ReferencedByClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModel.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModel.ReferencedBy
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.ModelicaModel.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModel.ReferencedBy
     {
       get
       {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.ModelicaModel.ReferencedByClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModelType.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModelType.ReferencedBy
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.ModelicaModelType.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModelType.ReferencedBy
     {
       get
       {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.ModelicaModelType.ReferencedByClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.ReferencedBy
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.ReferencedBy
     {
       get
       {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.ReferencedByClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.ReferencedBy
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.ReferencedBy
     {
       get
       {
@@ -344,35 +344,35 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         return Utils.CastMembersOfSet(this.Impl as MGA.MgaFCO, kindMap);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CyberModel.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CyberModel.MembersOfSet
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.CyberModel.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CyberModel.MembersOfSet
     {
       get
       {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.CyberModel.MembersOfSetClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModel.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModel.MembersOfSet
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.ModelicaModel.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModel.MembersOfSet
     {
       get
       {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.ModelicaModel.MembersOfSetClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModelType.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModelType.MembersOfSet
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.ModelicaModelType.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaModelType.MembersOfSet
     {
       get
       {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.ModelicaModelType.MembersOfSetClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.MembersOfSet
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.MembersOfSet
     {
       get
       {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.MembersOfSetClass(this.Impl);
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.MembersOfSet
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.MembersOfSet
     {
       get
       {

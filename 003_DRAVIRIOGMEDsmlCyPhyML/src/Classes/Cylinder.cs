@@ -1,8 +1,8 @@
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 {
   using Interfaces = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
-  using MGA = GME.MGA;
-  using MGAMETA = GME.MGA.Meta;
+  using MGA = global::GME.MGA;
+  using MGAMETA = global::GME.MGA.Meta;
   
   using System.Linq; // for Cast<>()
   using System.Collections.Generic; // for IEnumerable<>

@@ -51,7 +51,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         #region SrcConnectionsClass
 
         /// <summary>Holds the source side connections of the instance.</summary>
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CylinderGeometryType.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CylinderGeometryType.SrcConnections
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.CylinderGeometryType.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CylinderGeometryType.SrcConnections
         {
             get
             {
@@ -79,7 +79,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         #region DstConnectionsClass
 
         /// <summary>Holds the destination side connections of the instance.</summary>
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CylinderGeometryType.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CylinderGeometryType.DstConnections
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.CylinderGeometryType.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CylinderGeometryType.DstConnections
         {
             get
             {
@@ -110,7 +110,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// </summary>
         #region AttributesClass
         /// <summary>Collects all attributes of the instance.</summary>
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CylinderGeometryType.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CylinderGeometryType.Attributes
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.CylinderGeometryType.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CylinderGeometryType.Attributes
         {
             get
             {
@@ -137,7 +137,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         #region ReferencedByClass
 
         /// <summary>Holds the ReferencedBy objects of the instance.</summary>
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CylinderGeometryType.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CylinderGeometryType.ReferencedBy
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.CylinderGeometryType.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CylinderGeometryType.ReferencedBy
         {
             get
             {
@@ -164,7 +164,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         #region MembersOfSetClass
 
         /// <summary>Holds the members of sets in the instance.</summary>
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CylinderGeometryType.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CylinderGeometryType.MembersOfSet
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.CylinderGeometryType.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CylinderGeometryType.MembersOfSet
         {
             get
             {

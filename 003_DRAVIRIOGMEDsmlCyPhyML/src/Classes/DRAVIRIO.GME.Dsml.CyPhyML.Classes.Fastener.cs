@@ -4,11 +4,9 @@ using System;
 using System.Collections.Generic;
 
 using DRAVIRIO.GME.Common;
-using DRAVIRIO.GME.Common.Attributes;
 using DRAVIRIO.GME.Common.Classes;
 using DRAVIRIO.GME.Common.Interfaces;
 
-using DRAVIRIO.GME.Dsml.CyPhyML.Attributes;
 using DRAVIRIO.GME.Dsml.CyPhyML.Classes;
 using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 

@@ -15,7 +15,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
   /// DistributionRestriction, and each explicit interface member returns the matching nested view
   /// over the same object.
   /// </summary>
-  public  class DoDDistributionStatement : Atom, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DoDDistributionStatement
+  public  class DoDDistributionStatement : Common.Classes.Atom, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DoDDistributionStatement
    , DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DistributionRestriction
   {
     DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DoDDistributionStatement DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DoDDistributionStatement.ArcheType
@@ -139,7 +139,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
         get
         {
-          Array factoryEnums = Enum.GetValues(typeof(DoDDistributionStatement.AttributesClass.DoDDistributionStatementEnum_enum));
+          System.Array factoryEnums = System.Enum.GetValues(typeof(DoDDistributionStatement.AttributesClass.DoDDistributionStatementEnum_enum));
           int selected = Utils.GetEnumItemNumber((IMgaFCO)(Impl as MgaFCO), "DoDDistributionStatementEnum");
           // The stored item number is used as an index into the declared values, so it works only
           // while the members stay in the same order as the meta's enum items; an index outside 0
@@ -277,7 +277,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
   /// Typed wrapper for a proprietary notice atom in a Component, also exposed as a
   /// DistributionRestriction.
   /// </summary>
-  public  class Proprietary : Atom, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Proprietary
+  public  class Proprietary : Common.Classes.Atom, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Proprietary
    , DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DistributionRestriction
   {
     DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Proprietary DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Proprietary.ArcheType
@@ -512,7 +512,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
   /// Typed wrapper for a security classification atom in a Component, also exposed as a
   /// DistributionRestriction.
   /// </summary>
-  public  class SecurityClassification : Atom, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SecurityClassification
+  public  class SecurityClassification : Common.Classes.Atom, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SecurityClassification
    , DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DistributionRestriction
   {
     DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SecurityClassification DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SecurityClassification.ArcheType

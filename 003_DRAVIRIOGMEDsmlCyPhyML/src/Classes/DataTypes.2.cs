@@ -23,8 +23,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 // The archetype is wrapped only when the underlying FCO has one. A non-derived
                 // element returns null.
-                if ((this.Impl as GME.MGA.MgaFCO).ArcheType != null)
-                    return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.TIP2StructuralMetric>((this.Impl as GME.MGA.MgaFCO).ArcheType as GME.MGA.MgaObject);
+                if ((this.Impl as global::GME.MGA.MgaFCO).ArcheType != null)
+                    return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.TIP2StructuralMetric>((this.Impl as global::GME.MGA.MgaFCO).ArcheType as global::GME.MGA.MgaObject);
                 return null;
             }
         }
@@ -46,9 +46,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         public class SrcConnectionsClass
         {
             
-            private GME.MGA.IMgaObject Impl;
+            private global::GME.MGA.IMgaObject Impl;
             
-            public SrcConnectionsClass(GME.MGA.IMgaObject impl)
+            public SrcConnectionsClass(global::GME.MGA.IMgaObject impl)
             {
                 this.Impl = impl;
             }
@@ -66,9 +66,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         public class DstConnectionsClass
         {
             
-            private GME.MGA.IMgaObject Impl;
+            private global::GME.MGA.IMgaObject Impl;
             
-            public DstConnectionsClass(GME.MGA.IMgaObject impl)
+            public DstConnectionsClass(global::GME.MGA.IMgaObject impl)
             {
                 this.Impl = impl;
             }
@@ -88,9 +88,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         public class SrcEndsClass
         {
             
-            private GME.MGA.IMgaObject Impl;
+            private global::GME.MGA.IMgaObject Impl;
             
-            public SrcEndsClass(GME.MGA.IMgaObject impl)
+            public SrcEndsClass(global::GME.MGA.IMgaObject impl)
             {
                 this.Impl = impl;
             }
@@ -102,7 +102,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
                     DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestInjectionPoint retVal = default(DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestInjectionPoint);
                     // The kind name "TestInjectionPoint" filters the source end by kind. An end of
                     // another kind does not come back as this type.
-                    retVal = DRAVIRIO.GME.Common.Utils.CastSrcEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestInjectionPoint, GME.MGA.MgaFCO>(this.Impl as GME.MGA.MgaFCO, "TestInjectionPoint");
+                    retVal = DRAVIRIO.GME.Common.Utils.CastSrcEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestInjectionPoint, global::GME.MGA.MgaFCO>(this.Impl as global::GME.MGA.MgaFCO, "TestInjectionPoint");
                     return retVal;
                 }
             }
@@ -122,9 +122,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         public class DstEndsClass
         {
             
-            private GME.MGA.IMgaObject Impl;
+            private global::GME.MGA.IMgaObject Impl;
             
-            public DstEndsClass(GME.MGA.IMgaObject impl)
+            public DstEndsClass(global::GME.MGA.IMgaObject impl)
             {
                 this.Impl = impl;
             }
@@ -136,7 +136,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
                     DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.StructuralFEAComputation retVal = default(DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.StructuralFEAComputation);
                     // The kind name filters the destination end the same way, so only a
                     // StructuralFEAComputation end is returned.
-                    retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.StructuralFEAComputation, GME.MGA.MgaFCO>(this.Impl as GME.MGA.MgaFCO, "StructuralFEAComputation");
+                    retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.StructuralFEAComputation, global::GME.MGA.MgaFCO>(this.Impl as global::GME.MGA.MgaFCO, "StructuralFEAComputation");
                     return retVal;
                 }
             }
@@ -146,8 +146,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                var parent = (this.Impl as GME.MGA.MgaFCO).ParentFolder;
-                var model = (this.Impl as GME.MGA.MgaFCO).ParentModel as GME.MGA.MgaObject;
+                var parent = (this.Impl as global::GME.MGA.MgaFCO).ParentFolder;
+                var model = (this.Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
                 // Only a parent model whose meta reference equals this exact value is wrapped as a
                 // CADTestBench. A connection at folder level, or inside any other model kind,
                 // reports a null ParentContainer.
@@ -160,9 +160,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         public class AttributesClass
         {
             
-            private GME.MGA.IMgaObject Impl;
+            private global::GME.MGA.IMgaObject Impl;
             
-            public AttributesClass(GME.MGA.IMgaObject impl)
+            public AttributesClass(global::GME.MGA.IMgaObject impl)
             {
                 this.Impl = impl;
             }
@@ -174,16 +174,16 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 // The type map passed in is empty and is built anew on every read, so no
                 // referencing kind is mapped to a specific wrapper type here.
-                return DRAVIRIO.GME.Common.Utils.CastReferencedBy(this.Impl as GME.MGA.MgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>());
+                return DRAVIRIO.GME.Common.Utils.CastReferencedBy(this.Impl as global::GME.MGA.MgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>());
             }
         }
         
         public class ReferencedByClass
         {
             
-            private GME.MGA.IMgaObject Impl;
+            private global::GME.MGA.IMgaObject Impl;
             
-            public ReferencedByClass(GME.MGA.IMgaObject impl)
+            public ReferencedByClass(global::GME.MGA.IMgaObject impl)
             {
                 this.Impl = impl;
             }
@@ -194,16 +194,16 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             get
             {
                 // The set-membership lookup gets an empty type map in the same way.
-                return DRAVIRIO.GME.Common.Utils.CastMembersOfSet(this.Impl as GME.MGA.MgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>());
+                return DRAVIRIO.GME.Common.Utils.CastMembersOfSet(this.Impl as global::GME.MGA.MgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>());
             }
         }
         
         public class MembersOfSetClass
         {
             
-            private GME.MGA.IMgaObject Impl;
+            private global::GME.MGA.IMgaObject Impl;
             
-            public MembersOfSetClass(GME.MGA.IMgaObject impl)
+            public MembersOfSetClass(global::GME.MGA.IMgaObject impl)
             {
                 this.Impl = impl;
             }
@@ -298,7 +298,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// This wraps any MGA object as this connection type. The subject's kind is not checked
         /// here.
         /// </summary>
-        public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TIP2StructuralMetric Cast(GME.MGA.IMgaObject subject)
+        public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TIP2StructuralMetric Cast(global::GME.MGA.IMgaObject subject)
         {
             return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.TIP2StructuralMetric>(subject);
         }
@@ -318,8 +318,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 // A ThermalAnalysisMetrics that is not derived from an archetype returns null
                 // here.
-                if ((this.Impl as GME.MGA.MgaFCO).ArcheType != null)
-                    return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ThermalAnalysisMetrics>((this.Impl as GME.MGA.MgaFCO).ArcheType as GME.MGA.MgaObject);
+                if ((this.Impl as global::GME.MGA.MgaFCO).ArcheType != null)
+                    return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ThermalAnalysisMetrics>((this.Impl as global::GME.MGA.MgaFCO).ArcheType as global::GME.MGA.MgaObject);
                 return null;
             }
         }
@@ -335,9 +335,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         public class SrcConnectionsClass
         {
             
-            private GME.MGA.IMgaObject Impl;
+            private global::GME.MGA.IMgaObject Impl;
             
-            public SrcConnectionsClass(GME.MGA.IMgaObject impl)
+            public SrcConnectionsClass(global::GME.MGA.IMgaObject impl)
             {
                 this.Impl = impl;
             }
@@ -357,9 +357,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         public class DstConnectionsClass
         {
             
-            private GME.MGA.IMgaObject Impl;
+            private global::GME.MGA.IMgaObject Impl;
             
-            public DstConnectionsClass(GME.MGA.IMgaObject impl)
+            public DstConnectionsClass(global::GME.MGA.IMgaObject impl)
             {
                 this.Impl = impl;
             }
@@ -370,7 +370,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
                 {
                     // The role-kind name passed here must match the connection kind's name in the
                     // metamodel. A mismatch silently leaves out those connections.
-                    return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.FEAComputation2Metric, GME.MGA.MgaFCO>(this.Impl as GME.MGA.MgaFCO, "FEAComputation2Metric");
+                    return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.FEAComputation2Metric, global::GME.MGA.MgaFCO>(this.Impl as global::GME.MGA.MgaFCO, "FEAComputation2Metric");
                 }
             }
         }
@@ -379,8 +379,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                var parent = (this.Impl as GME.MGA.MgaFCO).ParentFolder;
-                var model = (this.Impl as GME.MGA.MgaFCO).ParentModel as GME.MGA.MgaObject;
+                var parent = (this.Impl as global::GME.MGA.MgaFCO).ParentFolder;
+                var model = (this.Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
                 // Only a parent model with this exact meta reference is wrapped as a
                 // ThermalFEAComputation. Any other parent, or none, yields null, so callers must
                 // check before navigating upward.
@@ -393,9 +393,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         public class AttributesClass
         {
             
-            private GME.MGA.IMgaObject Impl;
+            private global::GME.MGA.IMgaObject Impl;
             
-            public AttributesClass(GME.MGA.IMgaObject impl)
+            public AttributesClass(global::GME.MGA.IMgaObject impl)
             {
                 this.Impl = impl;
             }
@@ -405,16 +405,16 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                return DRAVIRIO.GME.Common.Utils.CastReferencedBy(this.Impl as GME.MGA.MgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>());
+                return DRAVIRIO.GME.Common.Utils.CastReferencedBy(this.Impl as global::GME.MGA.MgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>());
             }
         }
         
         public class ReferencedByClass
         {
             
-            private GME.MGA.IMgaObject Impl;
+            private global::GME.MGA.IMgaObject Impl;
             
-            public ReferencedByClass(GME.MGA.IMgaObject impl)
+            public ReferencedByClass(global::GME.MGA.IMgaObject impl)
             {
                 this.Impl = impl;
             }
@@ -424,16 +424,16 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                return DRAVIRIO.GME.Common.Utils.CastMembersOfSet(this.Impl as GME.MGA.MgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>());
+                return DRAVIRIO.GME.Common.Utils.CastMembersOfSet(this.Impl as global::GME.MGA.MgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>());
             }
         }
         
         public class MembersOfSetClass
         {
             
-            private GME.MGA.IMgaObject Impl;
+            private global::GME.MGA.IMgaObject Impl;
             
-            public MembersOfSetClass(GME.MGA.IMgaObject impl)
+            public MembersOfSetClass(global::GME.MGA.IMgaObject impl)
             {
                 this.Impl = impl;
             }
@@ -483,7 +483,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// "new" hides the base Cast so that this version returns the ThermalAnalysisMetrics
         /// interface. Calling through the base type gives the base result instead.
         /// </summary>
-        public static new DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ThermalAnalysisMetrics Cast(GME.MGA.IMgaObject subject)
+        public static new DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ThermalAnalysisMetrics Cast(global::GME.MGA.IMgaObject subject)
         {
             return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ThermalAnalysisMetrics>(subject);
         }
@@ -495,8 +495,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
                 // Through the FEAMetrics interface, the archetype is still wrapped as a
                 // ThermalAnalysisMetrics, the concrete class of this element. Callers that cast it
                 // back to ThermalAnalysisMetrics get the same kind.
-                if ((this.Impl as GME.MGA.MgaFCO).ArcheType != null)
-                    return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ThermalAnalysisMetrics>((this.Impl as GME.MGA.MgaFCO).ArcheType as GME.MGA.MgaObject);
+                if ((this.Impl as global::GME.MGA.MgaFCO).ArcheType != null)
+                    return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ThermalAnalysisMetrics>((this.Impl as global::GME.MGA.MgaFCO).ArcheType as global::GME.MGA.MgaObject);
                 return null;
             }
         }

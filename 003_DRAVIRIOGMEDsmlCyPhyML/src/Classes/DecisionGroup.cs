@@ -474,7 +474,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
         get
         {
-          Array values = System.Enum.GetValues(typeof(DecisionCriteria_enum));
+          System.Array values = System.Enum.GetValues(typeof(DecisionCriteria_enum));
           // An index other than 0 or 1 makes GetValue throw.
           int i = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(this.Impl as MgaFCO, "DecisionCriteria");
           return (DecisionCriteria_enum)values.GetValue(i);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Classes;
 using DRAVIRIO.GME.Common.Interfaces;
-using DRAVIRIO.GME.Common.Attributes;
 using GME.MGA;
 using GME.MGA.Meta;
 using System.Linq;
@@ -335,7 +334,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
           // Enum.GetValues returns the members sorted by their numeric value. With values 0 and 1,
           // the array is exactly [Normal, Retain_as_Component_Assembly].
-          var enumValues = Enum.GetValues(typeof(AttributesClass.GenerationSemantics_enum));
+          var enumValues = System.Enum.GetValues(typeof(AttributesClass.GenerationSemantics_enum));
           int index = Common.Utils.GetEnumItemNumber((IMgaFCO) Impl as MgaFCO, "GenerationSemantics");
           // An index outside the array makes GetValue throw IndexOutOfRangeException. This
           // happens, for example, when the metamodel has more items than this enum.
@@ -358,7 +357,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       /// MgaFCO. This differs from the enum properties, which use "as". The value is stored and
       /// returned as plain text, with no parsing.
       /// </summary>
-      public String DecisionGroup
+      public string DecisionGroup
       {
         get
         {
@@ -382,7 +381,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
         get
         {
-          var enumValues = Enum.GetValues(typeof(AttributesClass.ContainerType_enum));
+          var enumValues = System.Enum.GetValues(typeof(AttributesClass.ContainerType_enum));
           // For example, when the model holds item 1, this returns 1, and GetValue(1) gives
           // Alternative.
           int index = Common.Utils.GetEnumItemNumber((IMgaFCO) Impl as MgaFCO, "ContainerType");
@@ -425,7 +424,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       /// The value is kept as a string. Nothing in this wrapper checks that it reads as a number or
       /// a range, so any text round-trips unchanged.
       /// </summary>
-      public String Cardinality
+      public string Cardinality
       {
         get
         {
@@ -445,7 +444,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       /// The value is stored as a string even though the name suggests a count. Callers that need a
       /// number must parse it themselves and handle text that does not parse.
       /// </summary>
-      public String NumAssociatedConfigs
+      public string NumAssociatedConfigs
       {
         get
         {

@@ -7,7 +7,6 @@ using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Common.Classes;
 
-using DRAVIRIO.GME.Common.Attributes;
 using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes

@@ -7,13 +7,10 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     using GME;
     using global::GME.MGA;
     using DRAVIRIO.GME.Common;
-    using DRAVIRIO.GME.Common.Attributes;
     using DRAVIRIO.GME.Common.Interfaces;
     using DRAVIRIO.GME.Common.Classes;
-    using DRAVIRIO.GME.Common.Interfaces.Core;
     using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
     using DRAVIRIO.GME.Dsml.CyPhyML.Classes;
-    using DRAVIRIO.GME.Dsml.CyPhyML.Attributes;
     public class DesignVariable : DRAVIRIO.GME.Common.Classes.Reference, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignVariable
     {
         public enum DefaultRole { DesignVariable, };

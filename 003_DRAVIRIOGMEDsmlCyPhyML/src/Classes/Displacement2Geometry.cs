@@ -371,7 +371,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         get
         {
           Interfaces.DisplacementConstraint retVal = null;
-          retVal = DRAVIRIO.GME.Common.Utils.CastSrcEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DisplacementConstraint, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "DisplacementConstraint");
+          retVal = DRAVIRIO.GME.Common.Utils.CastSrcEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.DisplacementConstraint, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "DisplacementConstraint");
           return retVal;
         }
       }
@@ -395,53 +395,53 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
           // each derived kind in turn and returns the first match. Adding a new geometry kind
           // means adding its cast here, and also under every intermediate property it derives
           // from, or lookups through the wider properties will miss it.
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryBase, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "GeometryBase");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.GeometryBase, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "GeometryBase");
           if (retVal != null)
             return retVal;
 
           // Each cast passes the kind name as a string, and that string must match the kind name
           // in the model; a mismatch makes the cast return null instead of failing.
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarder, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "GeometryForwarder");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.GeometryForwarder, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "GeometryForwarder");
           if (retVal != null)
             return retVal;
 
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryTypes, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "GeometryTypes");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.GeometryTypes, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "GeometryTypes");
           if (retVal != null)
             return retVal;
 
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry2D, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Geometry2D");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Geometry2D, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Geometry2D");
           if (retVal != null)
             return retVal;
 
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Polygon, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Polygon");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Polygon, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Polygon");
           if (retVal != null)
             return retVal;
 
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Circle, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Circle");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Circle, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Circle");
           if (retVal != null)
             return retVal;
 
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Face, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Face");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Face, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Face");
           if (retVal != null)
             return retVal;
 
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CustomGeometry, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "CustomGeometry");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.CustomGeometry, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "CustomGeometry");
           if (retVal != null)
             return retVal;
 
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry3D, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Geometry3D");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Geometry3D, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Geometry3D");
           if (retVal != null)
             return retVal;
 
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Sphere, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Sphere");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Sphere, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Sphere");
           if (retVal != null)
             return retVal;
 
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Extrusion, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Extrusion");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Extrusion, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Extrusion");
           if (retVal != null)
             return retVal;
 
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Cylinder, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Cylinder");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Cylinder, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Cylinder");
           return retVal;
         }
       }
@@ -453,7 +453,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
           Interfaces.GeometryForwarder retVal = null;
           // Leaf kinds make a single cast with no fallback, so they are non-null only when the end
           // is exactly this kind.
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarder, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "GeometryForwarder");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.GeometryForwarder, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "GeometryForwarder");
           return retVal;
         }
       }
@@ -465,43 +465,43 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
           Interfaces.GeometryTypes retVal = null;
           // GeometryTypes covers the 2D and 3D branches, so it falls back through the same chain
           // that GeometryBase uses, minus the base and forwarder kinds.
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryTypes, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "GeometryTypes");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.GeometryTypes, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "GeometryTypes");
           if (retVal != null)
             return retVal;
 
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry2D, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Geometry2D");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Geometry2D, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Geometry2D");
           if (retVal != null)
             return retVal;
 
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Polygon, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Polygon");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Polygon, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Polygon");
           if (retVal != null)
             return retVal;
 
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Circle, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Circle");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Circle, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Circle");
           if (retVal != null)
             return retVal;
 
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Face, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Face");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Face, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Face");
           if (retVal != null)
             return retVal;
 
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CustomGeometry, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "CustomGeometry");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.CustomGeometry, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "CustomGeometry");
           if (retVal != null)
             return retVal;
 
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry3D, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Geometry3D");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Geometry3D, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Geometry3D");
           if (retVal != null)
             return retVal;
 
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Sphere, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Sphere");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Sphere, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Sphere");
           if (retVal != null)
             return retVal;
 
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Extrusion, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Extrusion");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Extrusion, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Extrusion");
           if (retVal != null)
             return retVal;
 
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Cylinder, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Cylinder");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Cylinder, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Cylinder");
           return retVal;
         }
       }
@@ -513,19 +513,19 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
           Interfaces.Geometry2D retVal = null;
           // Geometry2D covers only its own kind, Polygon, Circle and Face; a 3D end gives null
           // here.
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry2D, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Geometry2D");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Geometry2D, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Geometry2D");
           if (retVal != null)
             return retVal;
 
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Polygon, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Polygon");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Polygon, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Polygon");
           if (retVal != null)
             return retVal;
 
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Circle, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Circle");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Circle, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Circle");
           if (retVal != null)
             return retVal;
 
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Face, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Face");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Face, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Face");
           return retVal;
         }
       }
@@ -535,7 +535,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         get
         {
           Interfaces.Polygon retVal = null;
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Polygon, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Polygon");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Polygon, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Polygon");
           return retVal;
         }
       }
@@ -545,7 +545,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         get
         {
           Interfaces.Circle retVal = null;
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Circle, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Circle");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Circle, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Circle");
           return retVal;
         }
       }
@@ -555,7 +555,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         get
         {
           Interfaces.Face retVal = null;
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Face, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Face");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Face, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Face");
           return retVal;
         }
       }
@@ -565,7 +565,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         get
         {
           Interfaces.CustomGeometry retVal = null;
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CustomGeometry, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "CustomGeometry");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.CustomGeometry, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "CustomGeometry");
           return retVal;
         }
       }
@@ -577,19 +577,19 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
           Interfaces.Geometry3D retVal = null;
           // Geometry3D covers only its own kind, Sphere, Extrusion and Cylinder; a 2D end gives
           // null here.
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry3D, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Geometry3D");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Geometry3D, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Geometry3D");
           if (retVal != null)
             return retVal;
 
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Sphere, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Sphere");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Sphere, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Sphere");
           if (retVal != null)
             return retVal;
 
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Extrusion, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Extrusion");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Extrusion, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Extrusion");
           if (retVal != null)
             return retVal;
 
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Cylinder, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Cylinder");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Cylinder, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Cylinder");
           return retVal;
         }
       }
@@ -599,7 +599,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         get
         {
           Interfaces.Sphere retVal = null;
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Sphere, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Sphere");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Sphere, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Sphere");
           return retVal;
         }
       }
@@ -609,7 +609,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         get
         {
           Interfaces.Extrusion retVal = null;
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Extrusion, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Extrusion");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Extrusion, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Extrusion");
           return retVal;
         }
       }
@@ -619,7 +619,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         get
         {
           Interfaces.Cylinder retVal = null;
-          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Cylinder, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Cylinder");
+          retVal = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Cylinder, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Cylinder");
           return retVal;
         }
       }

@@ -57,7 +57,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		}
 
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.EDAModel.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.EDAModel.SrcConnections
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.EDAModel.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.EDAModel.SrcConnections
 		{
 			get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.EDAModel.SrcConnectionsClass(Impl); }
 		}
@@ -65,15 +65,15 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// The inherited views use their own base wrappers over the same object. Through them only
 		/// the connection kinds those bases declare are visible.
 		/// </summary>
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SchematicModel.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SchematicModel.SrcConnections
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.SchematicModel.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SchematicModel.SrcConnections
 		{
 			get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.SchematicModel.SrcConnectionsClass(Impl); }
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.SrcConnections
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.SrcConnections
 		{
 			get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.SrcConnectionsClass(Impl); }
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.SrcConnections
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.SrcConnections
 		{
 			get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.SrcConnectionsClass(Impl); }
 		}
@@ -96,19 +96,19 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		}
 
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.EDAModel.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.EDAModel.DstConnections
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.EDAModel.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.EDAModel.DstConnections
 		{
 			get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.EDAModel.DstConnectionsClass(Impl); }
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SchematicModel.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SchematicModel.DstConnections
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.SchematicModel.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SchematicModel.DstConnections
 		{
 			get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.SchematicModel.DstConnectionsClass(Impl); }
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.DstConnections
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.DstConnections
 		{
 			get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.DstConnectionsClass(Impl); }
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.DstConnections
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.DstConnections
 		{
 			get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.DstConnectionsClass(Impl); }
 		}
@@ -164,7 +164,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 			#region Attribute 'DeviceSet'
 
-			public String DeviceSet
+			public string DeviceSet
 			{
 				get { return ((MgaFCO)Impl).get_StrAttrByName("DeviceSet"); }
 				set { ((MgaFCO)Impl).set_StrAttrByName("DeviceSet", value); }
@@ -174,7 +174,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 			#region Attribute 'Device'
 
-			public String Device
+			public string Device
 			{
 				get { return ((MgaFCO)Impl).get_StrAttrByName("Device"); }
 				set { ((MgaFCO)Impl).set_StrAttrByName("Device", value); }
@@ -184,7 +184,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 			#region Attribute 'Library'
 
-			public String Library
+			public string Library
 			{
 				get { return ((MgaFCO)Impl).get_StrAttrByName("Library"); }
 				set { ((MgaFCO)Impl).set_StrAttrByName("Library", value); }
@@ -194,7 +194,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 			#region Attribute 'Package'
 
-			public String Package
+			public string Package
 			{
 				get { return ((MgaFCO)Impl).get_StrAttrByName("Package"); }
 				set { ((MgaFCO)Impl).set_StrAttrByName("Package", value); }
@@ -208,7 +208,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			/// This is the only non-string attribute here and goes through the bool accessors.
 			/// Using the string accessors on it would not match its type.
 			/// </summary>
-			public Boolean HasMultiLayerFootprint
+			public bool HasMultiLayerFootprint
 			{
 				get { return ((MgaFCO)Impl).get_BoolAttrByName("HasMultiLayerFootprint"); }
 				set { ((MgaFCO)Impl).set_BoolAttrByName("HasMultiLayerFootprint", value); }
@@ -218,7 +218,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 			#region Attribute 'FilePathWithinResource'
 
-			public String FilePathWithinResource
+			public string FilePathWithinResource
 			{
 				get { return ((MgaFCO)Impl).get_StrAttrByName("FilePathWithinResource"); }
 				set { ((MgaFCO)Impl).set_StrAttrByName("FilePathWithinResource", value); }
@@ -230,7 +230,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 			#region Attribute 'Notes'
 
-			public String Notes
+			public string Notes
 			{
 				get { return ((MgaFCO)Impl).get_StrAttrByName("Notes"); }
 				set { ((MgaFCO)Impl).set_StrAttrByName("Notes", value); }
@@ -241,7 +241,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 			#region Attribute 'Author'
 
-			public String Author
+			public string Author
 			{
 				get { return ((MgaFCO)Impl).get_StrAttrByName("Author"); }
 				set { ((MgaFCO)Impl).set_StrAttrByName("Author", value); }
@@ -250,19 +250,19 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			#endregion
 		}
 
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.EDAModel.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.EDAModel.Attributes
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.EDAModel.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.EDAModel.Attributes
 		{
 			get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.EDAModel.AttributesClass(Impl); }
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SchematicModel.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SchematicModel.Attributes
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.SchematicModel.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SchematicModel.Attributes
 		{
 			get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.SchematicModel.AttributesClass(Impl); }
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.Attributes
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.Attributes
 		{
 			get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.AttributesClass(Impl); }
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.Attributes
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.Attributes
 		{
 			get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.AttributesClass(Impl); }
 		}
@@ -301,12 +301,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		}
 
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.EDAModel.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.EDAModel.Children
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.EDAModel.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.EDAModel.Children
 		{
 			// The cast throws InvalidCastException if the wrapped object is not a model.
 			get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.EDAModel.ChildrenClass((MgaModel)Impl); }
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SchematicModel.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SchematicModel.Children
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.SchematicModel.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SchematicModel.Children
 		{
 			get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.SchematicModel.ChildrenClass((MgaModel)Impl); }
 		}
@@ -340,19 +340,19 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.EDAModel.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.EDAModel.ReferencedBy
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.EDAModel.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.EDAModel.ReferencedBy
 		{
 			get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.EDAModel.ReferencedByClass(Impl); }
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SchematicModel.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SchematicModel.ReferencedBy
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.SchematicModel.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SchematicModel.ReferencedBy
 		{
 			get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.SchematicModel.ReferencedByClass(Impl); }
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.ReferencedBy
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.ReferencedBy
 		{
 			get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.ReferencedByClass(Impl); }
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.ReferencedBy
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.ReferencedBy
 		{
 			get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.ReferencedByClass(Impl); }
 		}
@@ -372,19 +372,19 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.EDAModel.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.EDAModel.MembersOfSet
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.EDAModel.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.EDAModel.MembersOfSet
 		{
 			get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.EDAModel.MembersOfSetClass(Impl); }
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SchematicModel.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SchematicModel.MembersOfSet
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.SchematicModel.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SchematicModel.MembersOfSet
 		{
 			get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.SchematicModel.MembersOfSetClass(Impl); }
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.MembersOfSet
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.MembersOfSet
 		{
 			get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.MembersOfSetClass(Impl); }
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.MembersOfSet
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.MembersOfSet
 		{
 			get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.MembersOfSetClass(Impl); }
 		}

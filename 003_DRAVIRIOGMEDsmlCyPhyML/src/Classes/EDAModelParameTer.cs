@@ -6,7 +6,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
    using System.Linq;
    using DRAVIRIO.GME.Common.Interfaces;
    using DRAVIRIO.GME.Common;
-   using DRAVIRIO.GME.Common.Attributes;
    using global::GME.MGA;
    using System.ComponentModel;
 

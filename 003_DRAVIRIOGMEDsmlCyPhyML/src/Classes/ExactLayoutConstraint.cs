@@ -8,7 +8,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     using DRAVIRIO.GME.Common.Interfaces;
     using DRAVIRIO.GME.Dsml.CyPhyML.Classes;
     using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
-    using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Classes;
 
     
 

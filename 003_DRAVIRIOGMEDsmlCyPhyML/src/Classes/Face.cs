@@ -1,7 +1,6 @@
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 {
     using System.Linq;
-    using DRAVIRIO.GME.Common.Exceptions;
     using DRAVIRIO.GME.Common.Classes;
     using DRAVIRIO.GME.Common.Interfaces;
     

@@ -121,7 +121,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Fastened.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Fastened.Attributes
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.Fastened.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Fastened.Attributes
     {
       get
       {
@@ -147,7 +147,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
         return DRAVIRIO.GME.Common.Utils.CastReferred((Impl as global::GME.MGA.MgaReference), new Dictionary<int, Type>{{58962, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDescription)}});
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Fastened.ReferredClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Fastened.Referred
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.Fastened.ReferredClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Fastened.Referred
     {
       get
       {
@@ -186,7 +186,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
         return DRAVIRIO.GME.Common.Utils.CastReferencedBy((Impl as global::GME.MGA.MgaFCO), new Dictionary<int, Type>());
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Fastened.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Fastened.ReferencedBy
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.Fastened.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Fastened.ReferencedBy
     {
       get
       {
@@ -210,7 +210,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
         return DRAVIRIO.GME.Common.Utils.CastMembersOfSet((Impl as global::GME.MGA.MgaFCO), new Dictionary<int, Type>());
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Fastened.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Fastened.MembersOfSet
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.Fastened.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Fastened.MembersOfSet
     {
       get
       {

@@ -89,14 +89,14 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
       {
         // FastenerInterface is checked before Axis. The first non-null one becomes the source end.
         // If the source is neither kind, the result is null.
-        return new []{(this as DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis).SrcEnds.FastenerInterface, (this as DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis).SrcEnds.Axis}.FirstOrDefault(x => x != null); ;
+        return new DRAVIRIO.GME.Common.Interfaces.FCO[]{(this as DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis).SrcEnds.FastenerInterface, (this as DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis).SrcEnds.Axis}.FirstOrDefault(x => x != null); ;
       }
     }
 
     /// <summary>
     /// Used to access use of outgoing connections from FastenerInterface
     /// </summary>
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis.SrcEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis.SrcEnds
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerAxis.SrcEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis.SrcEnds
     {
       get
       {
@@ -146,14 +146,14 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
       {
         // This uses the same ordering as SrcEnd: FastenerInterface first, then Axis, otherwise
         // null.
-        return new []{(this as DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis).DstEnds.FastenerInterface, (this as DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis).DstEnds.Axis}.FirstOrDefault(x => x != null); ;
+        return new DRAVIRIO.GME.Common.Interfaces.FCO[]{(this as DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis).DstEnds.FastenerInterface, (this as DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis).DstEnds.Axis}.FirstOrDefault(x => x != null); ;
       }
     }
 
     /// <summary>
     /// Used to access use of incoming connections from FastenerInterface
     /// </summary>
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis.DstEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis.DstEnds
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerAxis.DstEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis.DstEnds
     {
       get
       {
@@ -209,7 +209,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis.Attributes
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerAxis.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis.Attributes
     {
       get
       {
@@ -233,7 +233,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
         return DRAVIRIO.GME.Common.Utils.CastReferencedBy((Impl as global::GME.MGA.MgaFCO), new Dictionary<int, Type>());
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis.ReferencedBy
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerAxis.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis.ReferencedBy
     {
       get
       {
@@ -257,7 +257,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
         return DRAVIRIO.GME.Common.Utils.CastMembersOfSet((Impl as global::GME.MGA.MgaFCO), new Dictionary<int, Type>());
       }
     }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis.MembersOfSet
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerAxis.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis.MembersOfSet
     {
       get
       {

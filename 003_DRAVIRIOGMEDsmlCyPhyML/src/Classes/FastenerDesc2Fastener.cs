@@ -1,5 +1,4 @@
 using DRAVIRIO.GME.Common;
-using DRAVIRIO.GME.Common.Attributes;
 using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Common.Classes;
 using System;
@@ -66,7 +65,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 		/// Each call makes a new wrapper around the same Impl. The wrapper holds no per-kind
 		/// members, because no connection kind can attach to this link.
 		/// </summary>
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Fastener.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Fastener.SrcConnections
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDesc2Fastener.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Fastener.SrcConnections
 		{
 			get
 			{
@@ -92,7 +91,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 				return new DRAVIRIO.GME.Common.Interfaces.Connection[]{ };
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Fastener.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Fastener.DstConnections
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDesc2Fastener.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Fastener.DstConnections
 		{
 			get
 			{
@@ -132,7 +131,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 						}).FirstOrDefault(x => x != null);
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Fastener.SrcEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Fastener.SrcEnds
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDesc2Fastener.SrcEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Fastener.SrcEnds
 		{
 			get
 			{
@@ -298,7 +297,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 						}).FirstOrDefault(x => x != null);
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Fastener.DstEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Fastener.DstEnds
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDesc2Fastener.DstEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Fastener.DstEnds
 		{
 			get
 			{
@@ -456,7 +455,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 		/// Returns a new wrapper on each call. This link kind declares no attributes, so
 		/// AttributesClass exposes nothing beyond Impl.
 		/// </summary>
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Fastener.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Fastener.Attributes
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDesc2Fastener.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Fastener.Attributes
 		{
 			get
 			{
@@ -481,7 +480,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 				 return Utils.CastReferencedBy(Impl as MgaFCO, new Dictionary<int, Type>());
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Fastener.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Fastener.ReferencedBy
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDesc2Fastener.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Fastener.ReferencedBy
 		{
 			get
 			{
@@ -506,7 +505,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 				 return Utils.CastMembersOfSet(Impl as MgaFCO, new Dictionary<int, Type>());
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Fastener.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Fastener.MembersOfSet
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDesc2Fastener.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Fastener.MembersOfSet
 		{
 			get
 			{

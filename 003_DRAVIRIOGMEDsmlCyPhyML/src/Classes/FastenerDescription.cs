@@ -46,8 +46,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// </summary>
 		public class SrcConnectionsClass
         {
-            GME.MGA.IMgaObject Impl;
-            public SrcConnectionsClass(GME.MGA.IMgaObject impl)
+            global::GME.MGA.IMgaObject Impl;
+            public SrcConnectionsClass(global::GME.MGA.IMgaObject impl)
             {
                 this.Impl = impl;
             }
@@ -56,11 +56,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 // The kind name string must match the connection kind in the metamodel exactly; a
                 // mismatch yields no connections rather than an error.
-                get { return  DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Nut, MgaFCO>(Impl as MgaFCO, ("FastenerDesc2Nut")); }
+                get { return  DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDesc2Nut, MgaFCO>(Impl as MgaFCO, ("FastenerDesc2Nut")); }
             }
             virtual public IEnumerable<global::DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Fastener> FastenerDesc2FastenerCollection
             {
-                get { return  DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Fastener, MgaFCO>(Impl as MgaFCO, ("FastenerDesc2Fastener")); }
+                get { return  DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDesc2Fastener, MgaFCO>(Impl as MgaFCO, ("FastenerDesc2Fastener")); }
             }
 
         }
@@ -70,7 +70,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// All nonspecific Connection source connections
         /// </summary>
 
-		global::DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDescription.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDescription.SrcConnections
+		global::DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDescription.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDescription.SrcConnections
         {
             // A new view is built on each access; it is cheap because it only holds Impl.
             get { return new global::DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDescription.SrcConnectionsClass(this.Impl); }
@@ -92,15 +92,15 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         #region Destination Connections (via FastenerDescription)
 		public class DstConnectionsClass
         {
-            GME.MGA.IMgaObject Impl;
-            public DstConnectionsClass(GME.MGA.IMgaObject impl)
+            global::GME.MGA.IMgaObject Impl;
+            public DstConnectionsClass(global::GME.MGA.IMgaObject impl)
             {
                 this.Impl = impl;
             }
     
             virtual public IEnumerable<global::DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Fastener> FastenerDesc2FastenerCollection
             {
-                get { return  DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Fastener, MgaFCO>(Impl as MgaFCO, ("FastenerDesc2Fastener")); }
+                get { return  DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDesc2Fastener, MgaFCO>(Impl as MgaFCO, ("FastenerDesc2Fastener")); }
             }
 
         }
@@ -110,7 +110,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// All nonspecific Connection destination connections
         /// </summary>
 
-		global::DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDescription.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDescription.DstConnections
+		global::DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDescription.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDescription.DstConnections
         {
             get { return new global::DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDescription.DstConnectionsClass(this.Impl); }
         }
@@ -152,8 +152,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// </summary>
 		public class AttributesClass
         {
-            GME.MGA.IMgaObject Impl;
-            public AttributesClass(GME.MGA.IMgaObject impl)
+            global::GME.MGA.IMgaObject Impl;
+            public AttributesClass(global::GME.MGA.IMgaObject impl)
             {
                 this.Impl = impl;
             }
@@ -169,7 +169,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         #region Children
 		public class ChildrenClass
         {
-            GME.MGA.IMgaObject Impl;
+            global::GME.MGA.IMgaObject Impl;
             MgaFolder ImplFolder;
             MgaModel ImplModel;
     
@@ -213,10 +213,10 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         }
         public class ReferencedByClass
         {
-            GME.MGA.IMgaObject Impl;
+            global::GME.MGA.IMgaObject Impl;
 
 
-            public ReferencedByClass(GME.MGA.IMgaObject impl)
+            public ReferencedByClass(global::GME.MGA.IMgaObject impl)
             {
                 this.Impl = impl;
             }
@@ -241,10 +241,10 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         }
         public class MembersOfSetClass
         {
-            GME.MGA.IMgaObject Impl;
+            global::GME.MGA.IMgaObject Impl;
 
 
-            public MembersOfSetClass(GME.MGA.IMgaObject impl)
+            public MembersOfSetClass(global::GME.MGA.IMgaObject impl)
             {
                 this.Impl = impl;
             }
@@ -297,7 +297,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// Wraps any MGA object without checking its kind; a mismatched object fails only when a
 		/// kind-specific member is used.
 		/// </summary>
-		public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDescription Cast(GME.MGA.IMgaObject subject)
+		public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDescription Cast(global::GME.MGA.IMgaObject subject)
         {
             return Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerDescription>(subject);
         }

@@ -45,8 +45,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         #region Source Connections (via FastenerInterface)
 		public class SrcConnectionsClass
         {
-            GME.MGA.IMgaObject Impl;
-            public SrcConnectionsClass(GME.MGA.IMgaObject impl)
+            global::GME.MGA.IMgaObject Impl;
+            public SrcConnectionsClass(global::GME.MGA.IMgaObject impl)
             {
                 this.Impl = impl;
             }
@@ -57,11 +57,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             /// </summary>
             virtual public IEnumerable<global::DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis> FastenerAxisCollection
             {
-                get { return  DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis, MgaFCO>(Impl as MgaFCO, ("FastenerAxis")); }
+                get { return  DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerAxis, MgaFCO>(Impl as MgaFCO, ("FastenerAxis")); }
             }
             virtual public IEnumerable<global::DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerPlane> FastenerPlaneCollection
             {
-                get { return  DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerPlane, MgaFCO>(Impl as MgaFCO, ("FastenerPlane")); }
+                get { return  DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerPlane, MgaFCO>(Impl as MgaFCO, ("FastenerPlane")); }
             }
 
         }
@@ -71,13 +71,13 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// All nonspecific Connection source connections
         /// </summary>
 
-		global::DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerInterface.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerInterface.SrcConnections
+		global::DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerInterface.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerInterface.SrcConnections
         {
             get { return new global::DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerInterface.SrcConnectionsClass(this.Impl); }
         }
 
 		#region SrcConnections for role JoinData
-        global::DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.JoinData.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.JoinData.SrcConnections
+        global::DRAVIRIO.GME.Dsml.CyPhyML.Classes.JoinData.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.JoinData.SrcConnections
         {
             // The JoinData views are built on the shared JoinData classes over the same Impl, so
             // both roles see the same model object.
@@ -100,25 +100,25 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         #region Destination Connections (via FastenerInterface)
 		public class DstConnectionsClass
         {
-            GME.MGA.IMgaObject Impl;
-            public DstConnectionsClass(GME.MGA.IMgaObject impl)
+            global::GME.MGA.IMgaObject Impl;
+            public DstConnectionsClass(global::GME.MGA.IMgaObject impl)
             {
                 this.Impl = impl;
             }
     
             virtual public IEnumerable<global::DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis> FastenerAxisCollection
             {
-                get { return  DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerAxis, MgaFCO>(Impl as MgaFCO, ("FastenerAxis")); }
+                get { return  DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerAxis, MgaFCO>(Impl as MgaFCO, ("FastenerAxis")); }
             }
             virtual public IEnumerable<global::DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerPlane> FastenerPlaneCollection
             {
-                get { return  DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerPlane, MgaFCO>(Impl as MgaFCO, ("FastenerPlane")); }
+                get { return  DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerPlane, MgaFCO>(Impl as MgaFCO, ("FastenerPlane")); }
             }
             virtual public IEnumerable<global::DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.AssignJoinData> AssignJoinDataCollection
             {
                 // Assigning join data targets this object, which is why only a destination view
                 // exists for it.
-                get { return  DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.AssignJoinData, MgaFCO>(Impl as MgaFCO, ("AssignJoinData")); }
+                get { return  DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.AssignJoinData, MgaFCO>(Impl as MgaFCO, ("AssignJoinData")); }
             }
 
         }
@@ -128,13 +128,13 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// All nonspecific Connection destination connections
         /// </summary>
 
-		global::DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerInterface.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerInterface.DstConnections
+		global::DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerInterface.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerInterface.DstConnections
         {
             get { return new global::DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerInterface.DstConnectionsClass(this.Impl); }
         }
 
 		#region DstConnections for role JoinData
-        global::DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.JoinData.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.JoinData.DstConnections
+        global::DRAVIRIO.GME.Dsml.CyPhyML.Classes.JoinData.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.JoinData.DstConnections
         {
             get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.JoinData.DstConnectionsClass(this.Impl); }
         }
@@ -174,8 +174,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         #region Attributes
 		public class AttributesClass
         {
-            GME.MGA.IMgaObject Impl;
-            public AttributesClass(GME.MGA.IMgaObject impl)
+            global::GME.MGA.IMgaObject Impl;
+            public AttributesClass(global::GME.MGA.IMgaObject impl)
             {
                 this.Impl = impl;
             }
@@ -200,7 +200,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
                 get
                 {
-                    Array enumVals = Enum.GetValues(typeof(OverrideSemantics_enum));
+                    System.Array enumVals = System.Enum.GetValues(typeof(OverrideSemantics_enum));
                     int enumNum = Utils.GetEnumItemNumber(this.Impl as MgaFCO, "OverrideSemantics");
                     return (OverrideSemantics_enum)enumVals.GetValue(enumNum);
                 }
@@ -217,8 +217,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 // The direct cast throws InvalidCastException if Impl is not an MgaFCO, unlike the
                 // "as" casts elsewhere, which yield null.
-                get { return ((GME.MGA.IMgaFCO)(GME.MGA.MgaFCO)this.Impl).get_StrAttrByName("Description"); }
-                set { ((GME.MGA.IMgaFCO)(GME.MGA.MgaFCO)this.Impl).set_StrAttrByName("Description", value); }
+                get { return ((global::GME.MGA.IMgaFCO)(global::GME.MGA.MgaFCO)this.Impl).get_StrAttrByName("Description"); }
+                set { ((global::GME.MGA.IMgaFCO)(global::GME.MGA.MgaFCO)this.Impl).set_StrAttrByName("Description", value); }
             }
             #endregion
         }
@@ -243,7 +243,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         #region Children
 		public class ChildrenClass
         {
-            GME.MGA.IMgaObject Impl;
+            global::GME.MGA.IMgaObject Impl;
             MgaFolder ImplFolder;
             MgaModel ImplModel;
     
@@ -286,10 +286,10 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         }
         public class ReferencedByClass
         {
-            GME.MGA.IMgaObject Impl;
+            global::GME.MGA.IMgaObject Impl;
 
 
-            public ReferencedByClass(GME.MGA.IMgaObject impl)
+            public ReferencedByClass(global::GME.MGA.IMgaObject impl)
             {
                 this.Impl = impl;
             }
@@ -317,10 +317,10 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         }
         public class MembersOfSetClass
         {
-            GME.MGA.IMgaObject Impl;
+            global::GME.MGA.IMgaObject Impl;
 
 
-            public MembersOfSetClass(GME.MGA.IMgaObject impl)
+            public MembersOfSetClass(global::GME.MGA.IMgaObject impl)
             {
                 this.Impl = impl;
             }
@@ -384,7 +384,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.FastenerInterface>(parent as DRAVIRIO.GME.Common.Interfaces.Container, roleStr.ToString());
         }
 
-		public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerInterface Cast(GME.MGA.IMgaObject subject)
+		public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerInterface Cast(global::GME.MGA.IMgaObject subject)
         {
             // No kind check is made; a wrong object fails later, on first use of a kind-specific
             // member.

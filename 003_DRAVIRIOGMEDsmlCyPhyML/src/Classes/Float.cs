@@ -6,11 +6,9 @@ using GME.MGA;
 using GME.MGA.Meta;
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
-using DRAVIRIO.GME.Common.Attributes;
 using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 using DRAVIRIO.GME.Dsml.CyPhyML.Classes;
 
-using Attr=DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Attributes;
 
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 {
@@ -522,34 +520,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				return null;
 			}
 		}
-		#endregion
-	}
-}
-
-namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
-{
-	public partial interface Float : DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Real
-	{
-		#region Base Definitions
-		#region Define ArcheType
-		new DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Float ArcheType { get; }
-		#endregion
-		#endregion
-		
-		#region Association SrcConnections
-		Classes.Float.SrcConnectionsClass SrcConnections { get; }
-		#endregion
-		#region Association DstConnections
-		Classes.Float.DstConnectionsClass DstConnections { get; }
-		#endregion
-		#region Association Attributes
-		Classes.Float.AttributesClass Attributes { get; }
-		#endregion
-		#region Association ReferencedBy
-		Classes.Float.ReferencedByClass ReferencedBy { get; }
-		#endregion
-		#region Association MembersOfSet
-		Classes.Float.MembersOfSetClass MembersOfSet { get; }
 		#endregion
 	}
 }

@@ -69,7 +69,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				return ((DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GenericDomainModelPort)this).SrcConnections.PortCompositionCollection.Cast<DRAVIRIO.GME.Common.Interfaces.Connection>();
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GenericDomainModelPort.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GenericDomainModelPort.SrcConnections
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.GenericDomainModelPort.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GenericDomainModelPort.SrcConnections
 		{
 			get
 			{
@@ -78,21 +78,21 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.GenericDomainModelPort.SrcConnectionsClass(Impl);
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModelPort.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModelPort.SrcConnections
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModelPort.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModelPort.SrcConnections
 		{
 			get
 			{
 				return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModelPort.SrcConnectionsClass(Impl);
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Port.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Port.SrcConnections
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Port.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Port.SrcConnections
 		{
 			get
 			{
 				return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.Port.SrcConnectionsClass(Impl);
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.SrcConnections
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.SrcConnections
 		{
 			get
 			{
@@ -108,28 +108,28 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				return ((DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GenericDomainModelPort)this).DstConnections.PortCompositionCollection.Cast<DRAVIRIO.GME.Common.Interfaces.Connection>();
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GenericDomainModelPort.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GenericDomainModelPort.DstConnections
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.GenericDomainModelPort.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GenericDomainModelPort.DstConnections
 		{
 			get
 			{
 				return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.GenericDomainModelPort.DstConnectionsClass(Impl);
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModelPort.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModelPort.DstConnections
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModelPort.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModelPort.DstConnections
 		{
 			get
 			{
 				return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModelPort.DstConnectionsClass(Impl);
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Port.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Port.DstConnections
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Port.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Port.DstConnections
 		{
 			get
 			{
 				return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.Port.DstConnectionsClass(Impl);
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.DstConnections
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.DstConnections
 		{
 			get
 			{
@@ -179,35 +179,35 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GenericDomainModelPort.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GenericDomainModelPort.Attributes
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.GenericDomainModelPort.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GenericDomainModelPort.Attributes
 		{
 			get
 			{
 				return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.GenericDomainModelPort.AttributesClass(Impl);
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModelPort.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModelPort.Attributes
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModelPort.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModelPort.Attributes
 		{
 			get
 			{
 				return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModelPort.AttributesClass(Impl);
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Port.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Port.Attributes
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Port.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Port.Attributes
 		{
 			get
 			{
 				return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.Port.AttributesClass(Impl);
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.Attributes
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.Attributes
 		{
 			get
 			{
 				return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.AttributesClass(Impl);
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GenericDomainModelPort.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GenericDomainModelPort.Children
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.GenericDomainModelPort.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GenericDomainModelPort.Children
 		{
 			get
 			{
@@ -239,28 +239,28 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				return DRAVIRIO.GME.Common.Utils.CastReferencedBy(Impl as global::GME.MGA.MgaFCO, map);
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GenericDomainModelPort.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GenericDomainModelPort.ReferencedBy
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.GenericDomainModelPort.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GenericDomainModelPort.ReferencedBy
 		{
 			get
 			{
 				return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.GenericDomainModelPort.ReferencedByClass(Impl);
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModelPort.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModelPort.ReferencedBy
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModelPort.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModelPort.ReferencedBy
 		{
 			get
 			{
 				return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModelPort.ReferencedByClass(Impl);
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Port.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Port.ReferencedBy
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Port.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Port.ReferencedBy
 		{
 			get
 			{
 				return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.Port.ReferencedByClass(Impl);
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.ReferencedBy
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.ReferencedBy
 		{
 			get
 			{
@@ -278,28 +278,28 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				return DRAVIRIO.GME.Common.Utils.CastMembersOfSet(Impl as global::GME.MGA.MgaFCO, map);
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GenericDomainModelPort.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GenericDomainModelPort.MembersOfSet
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.GenericDomainModelPort.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GenericDomainModelPort.MembersOfSet
 		{
 			get
 			{
 				return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.GenericDomainModelPort.MembersOfSetClass(Impl);
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModelPort.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModelPort.MembersOfSet
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModelPort.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModelPort.MembersOfSet
 		{
 			get
 			{
 				return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModelPort.MembersOfSetClass(Impl);
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Port.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Port.MembersOfSet
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Port.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Port.MembersOfSet
 		{
 			get
 			{
 				return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.Port.MembersOfSetClass(Impl);
 			}
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.MembersOfSet
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.MembersOfSet
 		{
 			get
 			{

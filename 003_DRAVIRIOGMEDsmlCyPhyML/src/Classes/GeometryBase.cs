@@ -20,7 +20,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 	/// nothing.
 	/// </summary>
 	[ComVisible(false)]
-	[CoverageExclude]
+	[System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
 	public class GeometryBase : DRAVIRIO.GME.Common.Classes.FCO, CI.GeometryBase
 	{
 		#region Archetype

@@ -79,7 +79,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         #region SrcConnectionsClass
 
         /// <summary>Holds the source side connections of the instance.</summary>
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarder.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarder.SrcConnections
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.GeometryForwarder.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarder.SrcConnections
         {
             get
             {
@@ -89,7 +89,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             }
         }
         /// <summary>Holds the source side connections of the instance.</summary>
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarderBase.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarderBase.SrcConnections
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.GeometryForwarderBase.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarderBase.SrcConnections
         {
             get
             {
@@ -99,7 +99,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             }
         }
         /// <summary>Holds the source side connections of the instance.</summary>
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryBase.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryBase.SrcConnections
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.GeometryBase.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryBase.SrcConnections
         {
             get
             {
@@ -127,7 +127,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         #region DstConnectionsClass
 
         /// <summary>Holds the destination side connections of the instance.</summary>
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarder.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarder.DstConnections
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.GeometryForwarder.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarder.DstConnections
         {
             get
             {
@@ -135,7 +135,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             }
         }
         /// <summary>Holds the destination side connections of the instance.</summary>
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarderBase.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarderBase.DstConnections
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.GeometryForwarderBase.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarderBase.DstConnections
         {
             get
             {
@@ -143,7 +143,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             }
         }
         /// <summary>Holds the destination side connections of the instance.</summary>
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryBase.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryBase.DstConnections
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.GeometryBase.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryBase.DstConnections
         {
             get
             {
@@ -186,7 +186,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// </summary>
         #region AttributesClass
         /// <summary>Collects all attributes of the instance.</summary>
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarder.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarder.Attributes
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.GeometryForwarder.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarder.Attributes
         {
             get
             {
@@ -194,7 +194,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             }
         }
         /// <summary>Collects all attributes of the instance.</summary>
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarderBase.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarderBase.Attributes
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.GeometryForwarderBase.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarderBase.Attributes
         {
             get
             {
@@ -202,7 +202,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             }
         }
         /// <summary>Collects all attributes of the instance.</summary>
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryBase.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryBase.Attributes
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.GeometryBase.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryBase.Attributes
         {
             get
             {
@@ -230,7 +230,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         #region ReferencedByClass
 
         /// <summary>Holds the ReferencedBy objects of the instance.</summary>
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarder.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarder.ReferencedBy
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.GeometryForwarder.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarder.ReferencedBy
         {
             get
             {
@@ -238,7 +238,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             }
         }
         /// <summary>Holds the ReferencedBy objects of the instance.</summary>
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarderBase.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarderBase.ReferencedBy
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.GeometryForwarderBase.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarderBase.ReferencedBy
         {
             get
             {
@@ -246,7 +246,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             }
         }
         /// <summary>Holds the ReferencedBy objects of the instance.</summary>
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryBase.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryBase.ReferencedBy
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.GeometryBase.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryBase.ReferencedBy
         {
             get
             {
@@ -274,7 +274,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         #region MembersOfSetClass
 
         /// <summary>Holds the members of sets in the instance.</summary>
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarder.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarder.MembersOfSet
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.GeometryForwarder.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarder.MembersOfSet
         {
             get
             {
@@ -282,7 +282,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             }
         }
         /// <summary>Holds the members of sets in the instance.</summary>
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarderBase.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarderBase.MembersOfSet
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.GeometryForwarderBase.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryForwarderBase.MembersOfSet
         {
             get
             {
@@ -290,7 +290,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             }
         }
         /// <summary>Holds the members of sets in the instance.</summary>
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryBase.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryBase.MembersOfSet
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.GeometryBase.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryBase.MembersOfSet
         {
             get
             {

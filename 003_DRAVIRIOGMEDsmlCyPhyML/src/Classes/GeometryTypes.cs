@@ -19,7 +19,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
    /// FEAElements and GeometryBase interfaces, so each of those members is implemented explicitly
    /// and all of them read the same underlying Impl.
    /// </summary>
-   public class GeometryTypes : FCO, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryTypes
+   public class GeometryTypes : Common.Classes.FCO, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.GeometryTypes
    {
      #region Archetype Handling
 
@@ -526,7 +526,7 @@ public BoundaryQualifier_enum BoundaryQualifier
 { 
  get 
  { 
-    Array values = Enum.GetValues(typeof(BoundaryQualifier_enum));
+    System.Array values = System.Enum.GetValues(typeof(BoundaryQualifier_enum));
     int n = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as MGA.MgaFCO, "BoundaryQualifier");
     // An item number outside 0 to 2 makes GetValue throw IndexOutOfRangeException instead of
     // returning a default.
@@ -547,7 +547,7 @@ public GeometryModifier_enum GeometryModifier
 { 
  get 
  { 
-    Array values = Enum.GetValues(typeof(GeometryModifier_enum));
+    System.Array values = System.Enum.GetValues(typeof(GeometryModifier_enum));
     int n = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as MGA.MgaFCO, "GeometryModifier");
     return (GeometryModifier_enum) values.GetValue(n);
   }
@@ -564,7 +564,7 @@ public InclusionSemantics_enum InclusionSemantics
 { 
  get 
  { 
-    Array values = Enum.GetValues(typeof(InclusionSemantics_enum));
+    System.Array values = System.Enum.GetValues(typeof(InclusionSemantics_enum));
     int n = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as MGA.MgaFCO, "InclusionSemantics");
     return (InclusionSemantics_enum) values.GetValue(n);
   }

@@ -25,13 +25,13 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     public override System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Common.Interfaces.Connection> AllSrcConnections
     { get { return System.Linq.Enumerable.Empty<DRAVIRIO.GME.Common.Interfaces.Connection>(); } }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasKinematicTranslationalLimit.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasKinematicTranslationalLimit.SrcConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.HasKinematicTranslationalLimit.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasKinematicTranslationalLimit.SrcConnections
     { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.HasKinematicTranslationalLimit.SrcConnectionsClass(this.Impl); } }
     
     public override System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Common.Interfaces.Connection> AllDstConnections
     { get { return System.Linq.Enumerable.Concat(((DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasKinematicTranslationalLimit)this).DstConnections.KinematicTranslationalLimitReferenceCollection.Cast<DRAVIRIO.GME.Common.Interfaces.Connection>(), ((DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasKinematicTranslationalLimit)this).DstConnections.KinematicTranslationallLimitCollection.Cast<DRAVIRIO.GME.Common.Interfaces.Connection>()); } }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasKinematicTranslationalLimit.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasKinematicTranslationalLimit.DstConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.HasKinematicTranslationalLimit.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasKinematicTranslationalLimit.DstConnections
     { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.HasKinematicTranslationalLimit.DstConnectionsClass(this.Impl); } }
     #endregion
     #region DRAVIRIO.GME.Common.Interfaces.FCO Members
@@ -51,14 +51,14 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     #endregion
     #region DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasKinematicTranslationalLimit
     
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasKinematicTranslationalLimit.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasKinematicTranslationalLimit.Attributes
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.HasKinematicTranslationalLimit.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasKinematicTranslationalLimit.Attributes
     { get { return new global::DRAVIRIO.GME.Dsml.CyPhyML.Classes.HasKinematicTranslationalLimit.AttributesClass(this.Impl); } }
     
     #region Referenced By
     public virtual System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Common.Interfaces.FCO> AllReferencedBy
     { get  { return DRAVIRIO.GME.Common.Utils.CastReferencedBy(Impl as GME.MGA.MgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>()); } }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasKinematicTranslationalLimit.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasKinematicTranslationalLimit.ReferencedBy
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.HasKinematicTranslationalLimit.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasKinematicTranslationalLimit.ReferencedBy
     { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.HasKinematicTranslationalLimit.ReferencedByClass(this.Impl); } }
 
 
@@ -67,7 +67,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     public virtual System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Common.Interfaces.FCO> AllMembersOfSet
     { get  { return DRAVIRIO.GME.Common.Utils.CastMembersOfSet(Impl as GME.MGA.MgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>()); } }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasKinematicTranslationalLimit.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasKinematicTranslationalLimit.MembersOfSet
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.HasKinematicTranslationalLimit.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasKinematicTranslationalLimit.MembersOfSet
     { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.HasKinematicTranslationalLimit.MembersOfSetClass(this.Impl); } }
 
 

@@ -188,7 +188,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				{
 					// The stored item number indexes the declared values, so Fresh_Water and
 					// Salt_Water must stay in metamodel order; an out-of-range index throws.
-					Array values = Enum.GetValues(typeof(AttributesClass.FluidMaterial_enum));
+					System.Array values = System.Enum.GetValues(typeof(AttributesClass.FluidMaterial_enum));
 					int index = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as MgaFCO, "FluidMaterial");
 					return (AttributesClass.FluidMaterial_enum)(values.GetValue(index));
 				}

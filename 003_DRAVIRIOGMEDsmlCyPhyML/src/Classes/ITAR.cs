@@ -123,7 +123,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
           // The stored item number is used as a position in the enum's value array. This holds
           // only while the declared values run 0, 1, 2 in order with no gaps, so new members must
           // keep that order and match the paradigm's item list.
-          Array array = Enum.GetValues(typeof(CyPhyML.Classes.ITAR.AttributesClass.RestrictionLevel_enum));
+          System.Array array = System.Enum.GetValues(typeof(CyPhyML.Classes.ITAR.AttributesClass.RestrictionLevel_enum));
           // Get MGA item 
           int value = Utils.GetEnumItemNumber(Impl as MgaFCO, "RestrictionLevel");
           // A number outside the declared range makes Array.GetValue throw. For example, item 2

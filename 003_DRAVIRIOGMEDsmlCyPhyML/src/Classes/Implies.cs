@@ -44,7 +44,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       /// empty array.
       /// </summary>
       override public System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Common.Interfaces.Connection> AllSrcConnections { get { return new DRAVIRIO.GME.Common.Interfaces.Connection[] {};} }
-      DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Implies.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Implies.SrcConnections { get { return new SrcConnectionsClass(Impl); } }
+      DRAVIRIO.GME.Dsml.CyPhyML.Classes.Implies.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Implies.SrcConnections { get { return new SrcConnectionsClass(Impl); } }
       /// <summary>
       /// Has no members apart from the stored object, because this kind has no typed
       /// outgoing-connection roles.
@@ -59,7 +59,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       /// always an empty array.
       /// </summary>
       override public System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Common.Interfaces.Connection> AllDstConnections { get { return new DRAVIRIO.GME.Common.Interfaces.Connection[] {};} }
-      DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Implies.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Implies.DstConnections { get { return new DstConnectionsClass(Impl); } }
+      DRAVIRIO.GME.Dsml.CyPhyML.Classes.Implies.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Implies.DstConnections { get { return new DstConnectionsClass(Impl); } }
       new public class SrcEndsClass
       {
          MGA.IMgaObject Impl;
@@ -146,7 +146,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       /// A new wrapper is built on every access and holds only the underlying object, so results
       /// are never cached between calls.
       /// </summary>
-      DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Implies.SrcEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Implies.SrcEnds { get { return new SrcEndsClass(Impl); } }
+      DRAVIRIO.GME.Dsml.CyPhyML.Classes.Implies.SrcEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Implies.SrcEnds { get { return new SrcEndsClass(Impl); } }
       new public class DstEndsClass
       {
          MGA.IMgaObject Impl;
@@ -226,7 +226,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       /// any end matches; the later entries only matter if that getter is changed.
       /// </summary>
       override public DRAVIRIO.GME.Common.Interfaces.FCO DstEnd { get { return (new DRAVIRIO.GME.Common.Interfaces.FCO[] { ((Interfaces.Implies)this).DstEnds.ImpliesEnd, ((Interfaces.Implies)this).DstEnds.NullOptionRef, ((Interfaces.Implies)this).DstEnds.PropertyConstraintRef, ((Interfaces.Implies)this).DstEnds.DesignEntityRef, ((Interfaces.Implies)this).DstEnds.And_Or, ((Interfaces.Implies)this).DstEnds.And_operator, ((Interfaces.Implies)this).DstEnds.Not_operator, ((Interfaces.Implies)this).DstEnds.Or_operator }.FirstOrDefault(x => x != null));} }
-      DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Implies.DstEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Implies.DstEnds { get { return new DstEndsClass(Impl); } }
+      DRAVIRIO.GME.Dsml.CyPhyML.Classes.Implies.DstEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Implies.DstEnds { get { return new DstEndsClass(Impl); } }
       /// <summary>
       /// Only a parent whose meta reference is 59860 becomes a VisualConstraint wrapper. Any other
       /// parent model, or no parent model at all, gives null rather than a wrongly typed wrapper.
@@ -240,7 +240,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
          MGA.IMgaObject Impl;
          public AttributesClass(MGA.IMgaObject impl) { Impl = impl; }
       }
-      DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Implies.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Implies.Attributes { get { return new AttributesClass(Impl); } }
+      DRAVIRIO.GME.Dsml.CyPhyML.Classes.Implies.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Implies.Attributes { get { return new AttributesClass(Impl); } }
       new public class ReferencedByClass
       {
          MGA.IMgaObject Impl;
@@ -251,7 +251,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       /// CastReferencedBy then yields is up to that helper.
       /// </summary>
       virtual public System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Common.Interfaces.FCO> AllReferencedBy { get { return DRAVIRIO.GME.Common.Utils.CastReferencedBy(Impl as MGA.MgaFCO, new Dictionary<int, Type>()); } }
-      DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Implies.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Implies.ReferencedBy { get { return new ReferencedByClass(Impl); } }
+      DRAVIRIO.GME.Dsml.CyPhyML.Classes.Implies.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Implies.ReferencedBy { get { return new ReferencedByClass(Impl); } }
       new public class MembersOfSetClass
       {
          MGA.IMgaObject Impl;
@@ -261,7 +261,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       /// The type map is empty, so no containing set is mapped to a specific wrapper type.
       /// </summary>
       virtual public System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Common.Interfaces.FCO> AllMembersOfSet { get { return DRAVIRIO.GME.Common.Utils.CastMembersOfSet(Impl as MGA.MgaFCO, new Dictionary<int, Type>()); } }
-      DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Implies.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Implies.MembersOfSet { get { return new MembersOfSetClass(Impl); } }
+      DRAVIRIO.GME.Dsml.CyPhyML.Classes.Implies.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Implies.MembersOfSet { get { return new MembersOfSetClass(Impl); } }
       /// <summary>
       /// Creates a new Implies link from src to dst. srcRef and dstRef are passed through as the
       /// references that the ends are reached through, when one is given. The parent is cast to

@@ -32,7 +32,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
     
     #region Connection Point: SrcConnections
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InputRangeGuarantee.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InputRangeGuarantee.SrcConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.InputRangeGuarantee.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InputRangeGuarantee.SrcConnections
     {
       get
       {
@@ -67,7 +67,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     #endregion
   
     #region Connection Point: DstConnections
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InputRangeGuarantee.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InputRangeGuarantee.DstConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.InputRangeGuarantee.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InputRangeGuarantee.DstConnections
     {
       get
       {
@@ -125,7 +125,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     
     
     #region Attribute: Attributes
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InputRangeGuarantee.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InputRangeGuarantee.Attributes
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.InputRangeGuarantee.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InputRangeGuarantee.Attributes
     {
       get
       {
@@ -191,7 +191,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 
     #region Attribute: ReferencedBy
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InputRangeGuarantee.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InputRangeGuarantee.ReferencedBy
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.InputRangeGuarantee.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InputRangeGuarantee.ReferencedBy
     {
       get
       {
@@ -225,7 +225,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
   //FCO.MembersOfSet
     #region Attribute: MembersOfSet
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InputRangeGuarantee.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InputRangeGuarantee.MembersOfSet
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.InputRangeGuarantee.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InputRangeGuarantee.MembersOfSet
     {
       get
       {

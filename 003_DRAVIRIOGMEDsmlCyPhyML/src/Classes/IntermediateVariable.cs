@@ -6,9 +6,9 @@ using System.Linq;
 using System;
 
 using GME;
-using GME.CSharp;
-using GME.MGA;
-using GME.MGA.Core;
+using global::GME.CSharp;
+using global::GME.MGA;
+using global::GME.MGA.Core;
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
@@ -30,9 +30,9 @@ using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
       get
       {
 
-        if (((GME.MGA.IMgaFCO)(Impl as MgaFCO)).ArcheType != null)
+        if (((global::GME.MGA.IMgaFCO)(Impl as MgaFCO)).ArcheType != null)
         {
-           return  DRAVIRIO.GME.Common.Utils.CreateObject<IntermediateVariable>(((GME.MGA.IMgaFCO)(Impl as MgaFCO)).ArcheType as MgaObject);
+           return  DRAVIRIO.GME.Common.Utils.CreateObject<IntermediateVariable>(((global::GME.MGA.IMgaFCO)(Impl as MgaFCO)).ArcheType as MgaObject);
         }
         else
         {
@@ -71,9 +71,9 @@ using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
       get
       {
 
-        if (((GME.MGA.IMgaFCO)(Impl as MgaFCO)).ArcheType != null)
+        if (((global::GME.MGA.IMgaFCO)(Impl as MgaFCO)).ArcheType != null)
         {
-           return  DRAVIRIO.GME.Common.Utils.CreateObject<IntermediateVariable>(((GME.MGA.IMgaFCO)(Impl as MgaFCO)).ArcheType as MgaObject);
+           return  DRAVIRIO.GME.Common.Utils.CreateObject<IntermediateVariable>(((global::GME.MGA.IMgaFCO)(Impl as MgaFCO)).ArcheType as MgaObject);
         }
         else
         {
@@ -88,9 +88,9 @@ using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
       get
       {
 
-        if (((GME.MGA.IMgaFCO)(Impl as MgaFCO)).ArcheType != null)
+        if (((global::GME.MGA.IMgaFCO)(Impl as MgaFCO)).ArcheType != null)
         {
-           return  DRAVIRIO.GME.Common.Utils.CreateObject<IntermediateVariable>(((GME.MGA.IMgaFCO)(Impl as MgaFCO)).ArcheType as MgaObject);
+           return  DRAVIRIO.GME.Common.Utils.CreateObject<IntermediateVariable>(((global::GME.MGA.IMgaFCO)(Impl as MgaFCO)).ArcheType as MgaObject);
         }
         else
         {
@@ -136,8 +136,8 @@ using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 
   public class SrcConnectionsClass
   {
-    private GME.MGA.IMgaObject Impl;
-    public SrcConnectionsClass(GME.MGA.IMgaObject impl)
+    private global::GME.MGA.IMgaObject Impl;
+    public SrcConnectionsClass(global::GME.MGA.IMgaObject impl)
     {
       this.Impl = impl;
     }
@@ -207,8 +207,8 @@ using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 
   public class DstConnectionsClass
   {
-    private GME.MGA.IMgaObject Impl;
-    public DstConnectionsClass(GME.MGA.IMgaObject impl)
+    private global::GME.MGA.IMgaObject Impl;
+    public DstConnectionsClass(global::GME.MGA.IMgaObject impl)
     {
       this.Impl = impl;
     }
@@ -244,18 +244,18 @@ using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
       {
         // An object that sits directly in a folder has no model container, so it yields null
         // rather than a folder.
-        if(((GME.MGA.IMgaFCO)(Impl as MgaFCO)).ParentFolder != null)
+        if(((global::GME.MGA.IMgaFCO)(Impl as MgaFCO)).ParentFolder != null)
         {
           return null;
         }
         else
         {
-          MgaObject parent = ((GME.MGA.IMgaFCO)(Impl as MgaFCO)).ParentModel as MgaObject;
+          MgaObject parent = ((global::GME.MGA.IMgaFCO)(Impl as MgaFCO)).ParentModel as MgaObject;
           // 59211 is the meta reference accepted for the parent. Any other parent kind, or no
           // parent model at all, gives null instead of a wrong-typed wrapper.
           if (parent != null && parent.MetaBase.MetaRef == 59211)
           {
-            return  DRAVIRIO.GME.Common.Utils.CreateObject<Optimizer>(((GME.MGA.IMgaFCO)(Impl as MgaFCO)).ParentModel as MgaObject);
+            return  DRAVIRIO.GME.Common.Utils.CreateObject<Optimizer>(((global::GME.MGA.IMgaFCO)(Impl as MgaFCO)).ParentModel as MgaObject);
           }
           else
           {
@@ -281,8 +281,8 @@ using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
     /// </summary>
     public class AttributesClass
     {
-      private GME.MGA.IMgaObject Impl;
-      public AttributesClass(GME.MGA.IMgaObject impl)
+      private global::GME.MGA.IMgaObject Impl;
+      public AttributesClass(global::GME.MGA.IMgaObject impl)
       {
         this.Impl = impl;
       }
@@ -326,8 +326,8 @@ using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 
   public class ReferredClass
   {
-    private GME.MGA.IMgaObject Impl;
-    public ReferredClass(GME.MGA.IMgaObject impl)
+    private global::GME.MGA.IMgaObject Impl;
+    public ReferredClass(global::GME.MGA.IMgaObject impl)
     {
       this.Impl = impl;
     }
@@ -385,8 +385,8 @@ using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 
   public class ReferencedByClass
   {
-    private GME.MGA.IMgaObject Impl;
-    public ReferencedByClass(GME.MGA.IMgaObject impl)
+    private global::GME.MGA.IMgaObject Impl;
+    public ReferencedByClass(global::GME.MGA.IMgaObject impl)
     {
       this.Impl = impl;
     }
@@ -424,8 +424,8 @@ using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 
   public class MembersOfSetClass
   {
-    private GME.MGA.IMgaObject Impl;
-    public MembersOfSetClass(GME.MGA.IMgaObject impl)
+    private global::GME.MGA.IMgaObject Impl;
+    public MembersOfSetClass(global::GME.MGA.IMgaObject impl)
     {
       this.Impl = impl;
     }
@@ -458,7 +458,7 @@ using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
   /// <summary>
   /// Wraps any MGA object as this type, so callers should pass only objects of this kind.
   /// </summary>
-  public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.IntermediateVariable Cast(GME.MGA.IMgaObject subject)
+  public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.IntermediateVariable Cast(global::GME.MGA.IMgaObject subject)
   {
     return DRAVIRIO.GME.Common.Utils.CreateObject<IntermediateVariable>(subject) as DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.IntermediateVariable;
   }

@@ -367,7 +367,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					Array values = Enum.GetValues(typeof(JointCheckStatus_enum));
+					System.Array values = System.Enum.GetValues(typeof(JointCheckStatus_enum));
 					int index = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as global::GME.MGA.MgaFCO, "JointCheckStatus");
 					// GetEnumItemNumber's result is used directly as a position in Enum.GetValues,
 					// which lists members in ascending value order (Unchecked, Match, Different).

@@ -29,13 +29,13 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     public override System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Common.Interfaces.Connection> AllSrcConnections
     { get { return System.Linq.Enumerable.Empty<DRAVIRIO.GME.Common.Interfaces.Connection>(); } }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicRotationalLimit.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicRotationalLimit.SrcConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicRotationalLimit.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicRotationalLimit.SrcConnections
     { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicRotationalLimit.SrcConnectionsClass(this.Impl); } }
     
     public override System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Common.Interfaces.Connection> AllDstConnections
     { get { return System.Linq.Enumerable.Empty<DRAVIRIO.GME.Common.Interfaces.Connection>(); } }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicRotationalLimit.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicRotationalLimit.DstConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicRotationalLimit.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicRotationalLimit.DstConnections
     { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicRotationalLimit.DstConnectionsClass(this.Impl); } }
     #endregion
     #region DRAVIRIO.GME.Common.Interfaces.FCO
@@ -51,7 +51,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       }
     }
     
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicRotationalLimit.SrcEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicRotationalLimit.SrcEnds
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicRotationalLimit.SrcEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicRotationalLimit.SrcEnds
     { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicRotationalLimit.SrcEndsClass(this.Impl); } }
 
     #endregion
@@ -68,7 +68,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       }
     }
     
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicRotationalLimit.DstEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicRotationalLimit.DstEnds
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicRotationalLimit.DstEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicRotationalLimit.DstEnds
     { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicRotationalLimit.DstEndsClass(this.Impl); } }
     #endregion
     #endregion
@@ -94,14 +94,14 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     #endregion
     #region DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicRotationalLimit
     
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicRotationalLimit.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicRotationalLimit.Attributes
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicRotationalLimit.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicRotationalLimit.Attributes
     { get { return new global::DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicRotationalLimit.AttributesClass(this.Impl); } }
     
     #region Referenced By
     public virtual System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Common.Interfaces.FCO> AllReferencedBy
     { get  { return DRAVIRIO.GME.Common.Utils.CastReferencedBy(Impl as GME.MGA.MgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>()); } }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicRotationalLimit.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicRotationalLimit.ReferencedBy
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicRotationalLimit.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicRotationalLimit.ReferencedBy
     { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicRotationalLimit.ReferencedByClass(this.Impl); } }
 
 
@@ -110,7 +110,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     public virtual System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Common.Interfaces.FCO> AllMembersOfSet
     { get  { return DRAVIRIO.GME.Common.Utils.CastMembersOfSet(Impl as GME.MGA.MgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>()); } }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicRotationalLimit.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicRotationalLimit.MembersOfSet
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicRotationalLimit.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicRotationalLimit.MembersOfSet
     { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicRotationalLimit.MembersOfSetClass(this.Impl); } }
 
 

@@ -27,8 +27,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				return (this.Impl as GME.MGA.MgaFCO).ArcheType != null ? 
-					DRAVIRIO.GME.Common.Utils.CreateObject<KinematicSphericalJoint>((this.Impl as GME.MGA.MgaFCO).ArcheType as GME.MGA.MgaObject) : 
+				return (this.Impl as global::GME.MGA.MgaFCO).ArcheType != null ? 
+					DRAVIRIO.GME.Common.Utils.CreateObject<KinematicSphericalJoint>((this.Impl as global::GME.MGA.MgaFCO).ArcheType as global::GME.MGA.MgaObject) : 
 					null;
 			}
 		}
@@ -36,8 +36,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				return (this.Impl as GME.MGA.MgaFCO).ArcheType != null ? 
-					DRAVIRIO.GME.Common.Utils.CreateObject<KinematicSphericalJoint>((this.Impl as GME.MGA.MgaFCO).ArcheType as GME.MGA.MgaObject) : 
+				return (this.Impl as global::GME.MGA.MgaFCO).ArcheType != null ? 
+					DRAVIRIO.GME.Common.Utils.CreateObject<KinematicSphericalJoint>((this.Impl as global::GME.MGA.MgaFCO).ArcheType as global::GME.MGA.MgaObject) : 
 					null;
 			}
 		}
@@ -45,8 +45,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				return (this.Impl as GME.MGA.MgaFCO).ArcheType != null ? 
-					DRAVIRIO.GME.Common.Utils.CreateObject<KinematicSphericalJoint>((this.Impl as GME.MGA.MgaFCO).ArcheType as GME.MGA.MgaObject) : 
+				return (this.Impl as global::GME.MGA.MgaFCO).ArcheType != null ? 
+					DRAVIRIO.GME.Common.Utils.CreateObject<KinematicSphericalJoint>((this.Impl as global::GME.MGA.MgaFCO).ArcheType as global::GME.MGA.MgaObject) : 
 					null;
 			}
 		}
@@ -62,8 +62,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		}
 		public class SrcConnectionsClass
 		{
-			private GME.MGA.IMgaObject Impl;
-			public SrcConnectionsClass(GME.MGA.IMgaObject impl)
+			private global::GME.MGA.IMgaObject Impl;
+			public SrcConnectionsClass(global::GME.MGA.IMgaObject impl)
 			{
 				this.Impl = impl;
 			}
@@ -107,8 +107,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		}
 		public class DstConnectionsClass
 		{
-			private GME.MGA.IMgaObject Impl;
-			public DstConnectionsClass(GME.MGA.IMgaObject impl)
+			private global::GME.MGA.IMgaObject Impl;
+			public DstConnectionsClass(global::GME.MGA.IMgaObject impl)
 			{
 				this.Impl = impl;
 			}
@@ -116,7 +116,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicJointDefinition>(this.Impl as GME.MGA.MgaFCO, "KinematicJointDefinition");
+					return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicJointDefinition>(this.Impl as global::GME.MGA.MgaFCO, "KinematicJointDefinition");
 				}
 			}
 		}
@@ -149,15 +149,15 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var parent = (this.Impl as GME.MGA.MgaFCO).ParentFolder;
-				var obj = (this.Impl as GME.MGA.MgaFCO).ParentModel as GME.MGA.MgaObject;
+				var parent = (this.Impl as global::GME.MGA.MgaFCO).ParentFolder;
+				var obj = (this.Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
 				return obj != null && obj.MetaBase.MetaRef == 58440 ? DRAVIRIO.GME.Common.Utils.CreateObject<Connector>(obj) : null;
 			}
 		}
 		public class AttributesClass
 		{
-			private GME.MGA.IMgaObject Impl;
-			public AttributesClass(GME.MGA.IMgaObject impl)
+			private global::GME.MGA.IMgaObject Impl;
+			public AttributesClass(global::GME.MGA.IMgaObject impl)
 			{
 				this.Impl = impl;
 			}
@@ -169,11 +169,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					return (this.Impl as GME.MGA.MgaFCO as GME.MGA.IMgaFCO).get_BoolAttrByName("IsJointInferred");
+					return (this.Impl as global::GME.MGA.MgaFCO as global::GME.MGA.IMgaFCO).get_BoolAttrByName("IsJointInferred");
 				}
 				set
 				{
-					(this.Impl as GME.MGA.MgaFCO as GME.MGA.IMgaFCO).set_BoolAttrByName("IsJointInferred", value);
+					(this.Impl as global::GME.MGA.MgaFCO as global::GME.MGA.IMgaFCO).set_BoolAttrByName("IsJointInferred", value);
 				}
 			}
 			/// <summary>
@@ -184,11 +184,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					return (this.Impl as GME.MGA.MgaFCO as GME.MGA.IMgaFCO).get_StrAttrByName("GeometricMarker");
+					return (this.Impl as global::GME.MGA.MgaFCO as global::GME.MGA.IMgaFCO).get_StrAttrByName("GeometricMarker");
 				}
 				set
 				{
-					(this.Impl as GME.MGA.MgaFCO as GME.MGA.IMgaFCO).set_StrAttrByName("GeometricMarker", value);
+					(this.Impl as global::GME.MGA.MgaFCO as global::GME.MGA.IMgaFCO).set_StrAttrByName("GeometricMarker", value);
 				}
 			}
 			public enum JointCheckStatus_enum
@@ -205,15 +205,15 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					var vals = Enum.GetValues(typeof(JointCheckStatus_enum));
-					var num = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(this.Impl as GME.MGA.MgaFCO, "JointCheckStatus");
+					var vals = System.Enum.GetValues(typeof(JointCheckStatus_enum));
+					var num = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(this.Impl as global::GME.MGA.MgaFCO, "JointCheckStatus");
 					return (JointCheckStatus_enum)vals.GetValue(num);
 				}
 				set
 				{
 					// Stores the enum's integer value as the index, consistent with the getter
 					// only while default numbering from 0 is kept.
-					DRAVIRIO.GME.Common.Utils.SetEnumItem(this.Impl as GME.MGA.MgaFCO, "JointCheckStatus", (int)value);
+					DRAVIRIO.GME.Common.Utils.SetEnumItem(this.Impl as global::GME.MGA.MgaFCO, "JointCheckStatus", (int)value);
 				}
 			}
 		}
@@ -250,13 +250,13 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				return DRAVIRIO.GME.Common.Utils.CastReferencedBy(this.Impl as GME.MGA.MgaFCO, new Dictionary<int, Type>());
+				return DRAVIRIO.GME.Common.Utils.CastReferencedBy(this.Impl as global::GME.MGA.MgaFCO, new Dictionary<int, Type>());
 			}
 		}
 		public class ReferencedByClass
 		{
-			private GME.MGA.IMgaObject Impl;
-			public ReferencedByClass(GME.MGA.IMgaObject impl)
+			private global::GME.MGA.IMgaObject Impl;
+			public ReferencedByClass(global::GME.MGA.IMgaObject impl)
 			{
 				this.Impl = impl;
 			}
@@ -289,13 +289,13 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				return DRAVIRIO.GME.Common.Utils.CastMembersOfSet(this.Impl as GME.MGA.MgaFCO, new Dictionary<int, Type>());
+				return DRAVIRIO.GME.Common.Utils.CastMembersOfSet(this.Impl as global::GME.MGA.MgaFCO, new Dictionary<int, Type>());
 			}
 		}
 		public class MembersOfSetClass
 		{
-			private GME.MGA.IMgaObject Impl;
-			public MembersOfSetClass(GME.MGA.IMgaObject impl)
+			private global::GME.MGA.IMgaObject Impl;
+			public MembersOfSetClass(global::GME.MGA.IMgaObject impl)
 			{
 				this.Impl = impl;
 			}
@@ -334,7 +334,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// Wraps an existing object without creating one; hides the base Cast to return the typed
 		/// interface.
 		/// </summary>
-		public static new DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicSphericalJoint Cast(GME.MGA.IMgaObject subject)
+		public static new DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicSphericalJoint Cast(global::GME.MGA.IMgaObject subject)
 		{
 			return DRAVIRIO.GME.Common.Utils.CreateObject<KinematicSphericalJoint>(subject);
 		}

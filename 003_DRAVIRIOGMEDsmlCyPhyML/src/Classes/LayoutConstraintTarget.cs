@@ -6,10 +6,7 @@ using GME.MGA;
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Common.Classes;
-using DRAVIRIO.GME.Common.Attributes;
-using AttributeRole = DRAVIRIO.GME.Common.Attributes.Role;
 
-using Traits = DRAVIRIO.GME.Dsml.CyPhyML.Classes.Traits;
 using Interfaces = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 using Classes = DRAVIRIO.GME.Dsml.CyPhyML.Classes;
 

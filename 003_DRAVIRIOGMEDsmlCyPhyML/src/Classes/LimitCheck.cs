@@ -229,7 +229,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					Array enumItems = Enum.GetValues(typeof(LimitType_enum));
+					System.Array enumItems = System.Enum.GetValues(typeof(LimitType_enum));
 					// The item number is used as a position into the declared members, not as a
 					// numeric value, so a stored number outside 0..2 makes GetValue throw instead
 					// of returning a default.

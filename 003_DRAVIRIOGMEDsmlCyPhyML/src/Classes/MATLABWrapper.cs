@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Common;
-using DRAVIRIO.GME.Common.Attributes;
 using DRAVIRIO.GME.Common.Classes;
 
 using MGA = GME.MGA;
@@ -42,11 +41,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		}
 
 		#region Connection collections
-        public override IEnumerable<Connection> AllSrcConnections
+        public override IEnumerable<Common.Interfaces.Connection> AllSrcConnections
         {
             get {				
 				// No connection kinds are defined for this object, so the result is always empty.
-				return new Connection[] { };
+				return new Common.Interfaces.Connection[] { };
             }
         }
 
@@ -78,10 +77,10 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		}
 		#endregion
 		
-		public override IEnumerable<Connection> AllDstConnections
+		public override IEnumerable<Common.Interfaces.Connection> AllDstConnections
         {
             get {				
-				return new Connection[] { };
+				return new Common.Interfaces.Connection[] { };
             }
         }
 

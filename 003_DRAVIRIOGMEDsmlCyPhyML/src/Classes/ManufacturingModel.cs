@@ -2,8 +2,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 	using System.Linq;
 	using System.Collections.Generic;
 	using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
-	using MGA=GME.MGA;
-	using MGAMETA=GME.MGA.Meta;
+	using MGA=global::GME.MGA;
+	using MGAMETA=global::GME.MGA.Meta;
 
 	public class ManufacturingModel : DRAVIRIO.GME.Common.Classes.Model, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ManufacturingModel
 	{

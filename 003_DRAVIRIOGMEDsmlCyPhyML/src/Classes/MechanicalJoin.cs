@@ -171,7 +171,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					// The stored enum item number is used as an index into the declared members,
 					// so enum order must match the item order in the metamodel; an index outside
 					// the range throws.
-					var members = Enum.GetValues(typeof(TorqueUnit_enum));
+					var members = System.Enum.GetValues(typeof(TorqueUnit_enum));
 					var i = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as MGA.MgaFCO, "TorqueUnit");
 					return (TorqueUnit_enum)members.GetValue(i);
 				}
@@ -184,7 +184,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					var members = Enum.GetValues(typeof(ForceUnit_enum));
+					var members = System.Enum.GetValues(typeof(ForceUnit_enum));
 					var i = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as MGA.MgaFCO, "ForceUnit");
 					return (ForceUnit_enum)members.GetValue(i);
 				}
@@ -200,7 +200,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					var members = Enum.GetValues(typeof(FasteningMethod_enum));
+					var members = System.Enum.GetValues(typeof(FasteningMethod_enum));
 					var i = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as MGA.MgaFCO, "FasteningMethod");
 					return (FasteningMethod_enum)members.GetValue(i);
 				}
@@ -215,7 +215,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					var members = Enum.GetValues(typeof(OverrideSemantics_enum));
+					var members = System.Enum.GetValues(typeof(OverrideSemantics_enum));
 					var i = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as MGA.MgaFCO, "OverrideSemantics");
 					return (OverrideSemantics_enum)members.GetValue(i);
 				}

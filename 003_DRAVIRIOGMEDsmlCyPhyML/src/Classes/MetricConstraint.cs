@@ -358,7 +358,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
         get
         {
-          var enumItems = Enum.GetValues(typeof(TargetType_enum));
+          var enumItems = System.Enum.GetValues(typeof(TargetType_enum));
           // The stored enum item is taken as a position in Enum.GetValues, not converted from the
           // stored value. The order of TargetType_enum members must therefore match the order of
           // the items in the paradigm. For example, position 1 maps to Must_Not_Exceed.

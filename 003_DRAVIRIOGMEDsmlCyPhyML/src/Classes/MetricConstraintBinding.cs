@@ -115,7 +115,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MetricConstraintBinding.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MetricConstraintBinding.SrcConnections {
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.MetricConstraintBinding.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MetricConstraintBinding.SrcConnections {
 			get
 			{
 				return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.MetricConstraintBinding.SrcConnectionsClass(Impl);
@@ -142,7 +142,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MetricConstraintBinding.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MetricConstraintBinding.DstConnections {
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.MetricConstraintBinding.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MetricConstraintBinding.DstConnections {
 			get
 			{
 				return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.MetricConstraintBinding.DstConnectionsClass(Impl);
@@ -196,7 +196,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		}
 
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MetricConstraintBinding.SrcEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MetricConstraintBinding.SrcEnds {
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.MetricConstraintBinding.SrcEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MetricConstraintBinding.SrcEnds {
 			get
 			{
 				return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.MetricConstraintBinding.SrcEndsClass(Impl);
@@ -249,7 +249,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		}
 
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MetricConstraintBinding.DstEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MetricConstraintBinding.DstEnds {
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.MetricConstraintBinding.DstEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MetricConstraintBinding.DstEnds {
 			get
 			{
 				return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.MetricConstraintBinding.DstEndsClass(Impl);
@@ -325,7 +325,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		}
 
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MetricConstraintBinding.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MetricConstraintBinding.Attributes {
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.MetricConstraintBinding.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MetricConstraintBinding.Attributes {
 			get
 			{
 				return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.MetricConstraintBinding.AttributesClass(Impl);
@@ -342,7 +342,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		}
 
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MetricConstraintBinding.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MetricConstraintBinding.ReferencedBy
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.MetricConstraintBinding.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MetricConstraintBinding.ReferencedBy
 		{
 			get
 			{
@@ -369,7 +369,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		}
 
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MetricConstraintBinding.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MetricConstraintBinding.MembersOfSet
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.MetricConstraintBinding.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MetricConstraintBinding.MembersOfSet
 		{
 			get
 			{

@@ -8,11 +8,8 @@ using Raw = GME.MGA;
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Common.Classes;
-using CommonSearch = DRAVIRIO.GME.Common.Search;
 using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
-using DRAVIRIO.GME.Dsml.CyPhyML.Extensions;
 using DRAVIRIO.GME.Dsml.CyPhyML.Classes;
-using MetaCollection = DRAVIRIO.GME.Dsml.CyPhyML.Meta;
 
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 {

@@ -3,13 +3,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
   using System;
   using System.Linq;
   using System.Collections.Generic;
-  using GME.MGA;
-  using GME.MGA.Meta;
+  using global::GME.MGA;
+  using global::GME.MGA.Meta;
   using GME;
   using DRAVIRIO.GME.Common;
   using DRAVIRIO.GME.Common.Interfaces;
   using DRAVIRIO.GME.Common.Classes;
-  using DRAVIRIO.GME.Common.Attributes;
   using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 
   #pragma warning disable 1591

@@ -5,7 +5,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 	using System.Linq;
 	using DRAVIRIO.GME.Common;
 	using DRAVIRIO.GME.Common.Interfaces;
-	using DRAVIRIO.GME.Common.Attributes;
 	using DRAVIRIO.GME.Common.Classes;
 	using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 

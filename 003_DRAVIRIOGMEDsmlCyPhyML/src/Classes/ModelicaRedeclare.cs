@@ -210,7 +210,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
           // Turns the position of the stored item into an enum value by indexing GetValues. For
           // example, item number 4 gives Block. A number outside 0 to 6 makes GetValue throw.
-          Array AttrEnumValues = Enum.GetValues(typeof(ModelicaRedeclareType_enum));
+          System.Array AttrEnumValues = System.Enum.GetValues(typeof(ModelicaRedeclareType_enum));
           int EnumItemValue = Utils.GetEnumItemNumber(Impl as MgaFCO, "ModelicaRedeclareType");
           return (ModelicaRedeclareType_enum)AttrEnumValues.GetValue(EnumItemValue);
         }

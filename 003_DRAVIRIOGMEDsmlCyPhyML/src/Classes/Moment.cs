@@ -3,7 +3,6 @@ using DRAVIRIO.GME.Common.Interfaces;
 using GME.MGA.Meta;
 using System;
 using System.Linq;
-using DRAVIRIO.GME.Common.Attributes;
 using GME.MGA;
 
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
@@ -82,7 +81,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			public SrcConnectionsClass(global::GME.MGA.IMgaObject impl)
 			{ Impl = impl; }
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Moment.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Moment.SrcConnections
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Moment.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Moment.SrcConnections
 		{
 			get
 			{
@@ -106,7 +105,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			public DstConnectionsClass(global::GME.MGA.IMgaObject impl)
 			{ Impl = impl; }
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Moment.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Moment.DstConnections
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Moment.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Moment.DstConnections
 		{
 			get
 			{
@@ -187,7 +186,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// A new wrapper is built on every access; it holds only the object, so separate instances
 		/// behave the same.
 		/// </summary>
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Moment.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Moment.Attributes
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Moment.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Moment.Attributes
 		{
 			get
 			{
@@ -706,7 +705,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// <summary>
 		/// A fresh ReferredClass is returned each time over the same object.
 		/// </summary>
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Moment.ReferredClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Moment.Referred 
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Moment.ReferredClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Moment.Referred 
 		{
 			get
 			{
@@ -732,7 +731,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			public ReferencedByClass(global::GME.MGA.IMgaObject impl)
 			{ Impl = impl; }
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Moment.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Moment.ReferencedBy 
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Moment.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Moment.ReferencedBy 
 		{
 			get
 			{
@@ -758,7 +757,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			public MembersOfSetClass(global::GME.MGA.IMgaObject impl)
 			{ Impl = impl; }
 		}
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Moment.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Moment.MembersOfSet 
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Moment.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Moment.MembersOfSet 
 		{
 			get
 			{

@@ -5,7 +5,6 @@ using System.Linq;
 
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
-using DRAVIRIO.GME.Common.Attributes;
 
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 {

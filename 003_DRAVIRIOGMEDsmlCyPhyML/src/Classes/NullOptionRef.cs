@@ -1,7 +1,6 @@
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Classes;
 using DRAVIRIO.GME.Common.Interfaces;
-using DRAVIRIO.GME.Common.Attributes;
 using GME.MGA;
 using GME.MGA.Meta;
 using System;

@@ -5,10 +5,8 @@ using GME;
 using GME.MGA;
 using GME.MGA.Meta;
 using DRAVIRIO.GME.Common;
-using DRAVIRIO.GME.Common.Attributes;
 using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Common.Classes;
-using DRAVIRIO.GME.Common.SearchFilters;
 using Dravirio = DRAVIRIO.GME.Common;
 
 using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;

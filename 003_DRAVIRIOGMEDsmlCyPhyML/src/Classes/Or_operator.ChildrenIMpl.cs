@@ -3,7 +3,6 @@ using System.Linq;
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Common.Classes;
-using DRAVIRIO.GME.Common.Attributes;
 using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 using DRAVIRIO.GME.Dsml.CyPhyML.Classes;
 using MGA = GME.MGA;

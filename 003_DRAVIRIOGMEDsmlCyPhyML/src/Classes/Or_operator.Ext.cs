@@ -2,7 +2,6 @@ using DRAVIRIO.GME.Common.Classes;
 using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Common;
 using GME.MGA;
-using DRAVIRIO.GME.Common.Attributes;
 using MGA=GME.MGA;
 
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes

@@ -115,7 +115,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 // The kind is matched by the name "PortComposition", so the string must track the
                 // connection's name in the paradigm.
-                get { return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PortComposition, MgaFCO>(Impl as MgaFCO, "PortComposition"); }
+                get { return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.PortComposition, MgaFCO>(Impl as MgaFCO, "PortComposition"); }
             }
 
         }
@@ -178,7 +178,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             public virtual System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PortComposition> PortCompositionCollection
             {
                 // The same name-based matching as on the source side applies here.
-                get { return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PortComposition, MgaFCO>(Impl as MgaFCO, "PortComposition"); }
+                get { return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.PortComposition, MgaFCO>(Impl as MgaFCO, "PortComposition"); }
             }
 
         }

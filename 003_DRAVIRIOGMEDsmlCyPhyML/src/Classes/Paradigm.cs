@@ -141,7 +141,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					var attrValues = Enum.GetValues(typeof(ShapedChargeJetBallisticThreat.AttributesClass.ChargeQuality_enum));
+					var attrValues = System.Enum.GetValues(typeof(ShapedChargeJetBallisticThreat.AttributesClass.ChargeQuality_enum));
 					// GetEnumItemNumber gives the position of the selected item, not its text, and
 					// that position is used as an index into the enum's values. Enum.GetValues
 					// sorts by value, and Low, Medium and High are 0, 1 and 2, so position and

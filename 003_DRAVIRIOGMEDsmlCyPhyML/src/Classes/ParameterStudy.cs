@@ -5,9 +5,9 @@ using System.Collections.Generic;
 using System;
 
 using GME;
-using GME.CSharp;
-using GME.MGA;
-using GME.MGA.Core;
+using global::GME.CSharp;
+using global::GME.MGA;
+using global::GME.MGA.Core;
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
@@ -26,9 +26,9 @@ using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 
         // Returns null when the study is not derived from an archetype. Otherwise it is wrapped as
         // a ParameterStudy.
-        if (((GME.MGA.IMgaFCO)(Impl as MgaFCO)).ArcheType != null)
+        if (((global::GME.MGA.IMgaFCO)(Impl as MgaFCO)).ArcheType != null)
         {
-           return  DRAVIRIO.GME.Common.Utils.CreateObject<ParameterStudy>(((GME.MGA.IMgaFCO)(Impl as MgaFCO)).ArcheType as MgaObject);
+           return  DRAVIRIO.GME.Common.Utils.CreateObject<ParameterStudy>(((global::GME.MGA.IMgaFCO)(Impl as MgaFCO)).ArcheType as MgaObject);
         }
         else
         {
@@ -63,9 +63,9 @@ using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
       get
       {
 
-        if (((GME.MGA.IMgaFCO)(Impl as MgaFCO)).ArcheType != null)
+        if (((global::GME.MGA.IMgaFCO)(Impl as MgaFCO)).ArcheType != null)
         {
-           return  DRAVIRIO.GME.Common.Utils.CreateObject<ParameterStudy>(((GME.MGA.IMgaFCO)(Impl as MgaFCO)).ArcheType as MgaObject);
+           return  DRAVIRIO.GME.Common.Utils.CreateObject<ParameterStudy>(((global::GME.MGA.IMgaFCO)(Impl as MgaFCO)).ArcheType as MgaObject);
         }
         else
         {
@@ -80,9 +80,9 @@ using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
       get
       {
 
-        if (((GME.MGA.IMgaFCO)(Impl as MgaFCO)).ArcheType != null)
+        if (((global::GME.MGA.IMgaFCO)(Impl as MgaFCO)).ArcheType != null)
         {
-           return  DRAVIRIO.GME.Common.Utils.CreateObject<ParameterStudy>(((GME.MGA.IMgaFCO)(Impl as MgaFCO)).ArcheType as MgaObject);
+           return  DRAVIRIO.GME.Common.Utils.CreateObject<ParameterStudy>(((global::GME.MGA.IMgaFCO)(Impl as MgaFCO)).ArcheType as MgaObject);
         }
         else
         {
@@ -119,8 +119,8 @@ using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 
   public class SrcConnectionsClass
   {
-    private GME.MGA.IMgaObject Impl;
-    public SrcConnectionsClass(GME.MGA.IMgaObject impl)
+    private global::GME.MGA.IMgaObject Impl;
+    public SrcConnectionsClass(global::GME.MGA.IMgaObject impl)
     {
       this.Impl = impl;
     }
@@ -166,8 +166,8 @@ using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 
   public class DstConnectionsClass
   {
-    private GME.MGA.IMgaObject Impl;
-    public DstConnectionsClass(GME.MGA.IMgaObject impl)
+    private global::GME.MGA.IMgaObject Impl;
+    public DstConnectionsClass(global::GME.MGA.IMgaObject impl)
     {
       this.Impl = impl;
     }
@@ -195,18 +195,18 @@ using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
       get
       {
         // A study placed directly in a folder has no container, so the result is null.
-        if(((GME.MGA.IMgaFCO)(Impl as MgaFCO)).ParentFolder != null)
+        if(((global::GME.MGA.IMgaFCO)(Impl as MgaFCO)).ParentFolder != null)
         {
           return null;
         }
         else
         {
-          MgaObject parent = ((GME.MGA.IMgaFCO)(Impl as MgaFCO)).ParentModel as MgaObject;
+          MgaObject parent = ((global::GME.MGA.IMgaFCO)(Impl as MgaFCO)).ParentModel as MgaObject;
           // Only a parent whose meta reference is 59252 is wrapped as a ParametricExploration. Any
           // other parent gives null.
           if (parent != null && parent.MetaBase.MetaRef == 59252)
           {
-            return  DRAVIRIO.GME.Common.Utils.CreateObject<ParametricExploration>(((GME.MGA.IMgaFCO)(Impl as MgaFCO)).ParentModel as MgaObject);
+            return  DRAVIRIO.GME.Common.Utils.CreateObject<ParametricExploration>(((global::GME.MGA.IMgaFCO)(Impl as MgaFCO)).ParentModel as MgaObject);
           }
           else
           {
@@ -228,8 +228,8 @@ using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 
     public class AttributesClass
     {
-      private GME.MGA.IMgaObject Impl;
-      public AttributesClass(GME.MGA.IMgaObject impl)
+      private global::GME.MGA.IMgaObject Impl;
+      public AttributesClass(global::GME.MGA.IMgaObject impl)
       {
         this.Impl = impl;
       }
@@ -244,7 +244,7 @@ using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
       /// </summary>
       public ParameterStudy.AttributesClass.DOEType_enum DOEType
       {
-        get { var enums = Enum.GetValues(typeof(ParameterStudy.AttributesClass.DOEType_enum)); return (ParameterStudy.AttributesClass.DOEType_enum)enums.GetValue(DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as MgaFCO, "DOEType")); }
+        get { var enums = System.Enum.GetValues(typeof(ParameterStudy.AttributesClass.DOEType_enum)); return (ParameterStudy.AttributesClass.DOEType_enum)enums.GetValue(DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as MgaFCO, "DOEType")); }
         set { DRAVIRIO.GME.Common.Utils.SetEnumItem(Impl as MgaFCO, "DOEType", (int)value); }
       }
       /// <summary>
@@ -263,7 +263,7 @@ using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 
       public ParameterStudy.AttributesClass.SurrogateType_enum SurrogateType
       {
-        get { var enums = Enum.GetValues(typeof(ParameterStudy.AttributesClass.SurrogateType_enum)); return (ParameterStudy.AttributesClass.SurrogateType_enum)enums.GetValue(DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as MgaFCO, "SurrogateType")); }
+        get { var enums = System.Enum.GetValues(typeof(ParameterStudy.AttributesClass.SurrogateType_enum)); return (ParameterStudy.AttributesClass.SurrogateType_enum)enums.GetValue(DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as MgaFCO, "SurrogateType")); }
         set { DRAVIRIO.GME.Common.Utils.SetEnumItem(Impl as MgaFCO, "SurrogateType", (int)value); }
       }
       /// <summary>
@@ -285,8 +285,8 @@ using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
       /// </summary>
       public string Code
       {
-        get { return ((GME.MGA.IMgaFCO)(Impl as MgaFCO)).get_StrAttrByName("Code"); }
-          set { ((GME.MGA.IMgaFCO)(Impl as MgaFCO)).set_StrAttrByName("Code", value); }
+        get { return ((global::GME.MGA.IMgaFCO)(Impl as MgaFCO)).get_StrAttrByName("Code"); }
+          set { ((global::GME.MGA.IMgaFCO)(Impl as MgaFCO)).set_StrAttrByName("Code", value); }
       }
 
 
@@ -325,7 +325,7 @@ using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
     /// </summary>
     public class ChildrenClass
     {
-      private GME.MGA.IMgaObject Impl;
+      private global::GME.MGA.IMgaObject Impl;
       private MgaFolder ImplFolder;
       private MgaModel ImplModel;
       public ChildrenClass(MgaFolder impl)
@@ -395,8 +395,8 @@ using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 
   public class ReferencedByClass
   {
-    private GME.MGA.IMgaObject Impl;
-    public ReferencedByClass(GME.MGA.IMgaObject impl)
+    private global::GME.MGA.IMgaObject Impl;
+    public ReferencedByClass(global::GME.MGA.IMgaObject impl)
     {
       this.Impl = impl;
     }
@@ -434,8 +434,8 @@ using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 
   public class MembersOfSetClass
   {
-    private GME.MGA.IMgaObject Impl;
-    public MembersOfSetClass(GME.MGA.IMgaObject impl)
+    private global::GME.MGA.IMgaObject Impl;
+    public MembersOfSetClass(global::GME.MGA.IMgaObject impl)
     {
       this.Impl = impl;
     }
@@ -465,7 +465,7 @@ using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
   {
     return  DRAVIRIO.GME.Common.Utils.CreateObject<ParameterStudy>(parent, roleStr.ToString());
   }
-  public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ParameterStudy Cast(GME.MGA.IMgaObject subject)
+  public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ParameterStudy Cast(global::GME.MGA.IMgaObject subject)
   {
     return DRAVIRIO.GME.Common.Utils.CreateObject<ParameterStudy>(subject) as DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ParameterStudy;
   }

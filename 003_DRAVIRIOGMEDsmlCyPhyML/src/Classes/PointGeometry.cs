@@ -5,10 +5,10 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
   using System.Linq;
 
   using GME;
-  using GME.CSharp;
-  using GME.MGA;
-  using GME.MGA.Core;
-  using GME.MGA.Meta;
+  using global::GME.CSharp;
+  using global::GME.MGA;
+  using global::GME.MGA.Core;
+  using global::GME.MGA.Meta;
   using DRAVIRIO = global::DRAVIRIO;
 
 
@@ -33,7 +33,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     /// Wraps an existing MGA object without checking its kind first; the caller must pass a
     /// PointGeometry.
     /// </summary>
-    public static new DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PointGeometry Cast(GME.MGA.IMgaObject subject)
+    public static new DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PointGeometry Cast(global::GME.MGA.IMgaObject subject)
     {
       return Common.Utils.CreateObject<PointGeometry>(subject);
     }

@@ -15,8 +15,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     using DRAVIRIO.GME.Common.Interfaces;
     using DRAVIRIO.GME.Common.Classes;
 
-    using CommonAttributes=DRAVIRIO.GME.Common.Attributes;
-    using CommonAttributeExtensions=DRAVIRIO.GME.Common.AttributeExtensions;
 
     using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 

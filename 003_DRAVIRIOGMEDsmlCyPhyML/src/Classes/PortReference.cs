@@ -50,7 +50,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SubtypeOf, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "SubtypeOf");
+					return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.SubtypeOf, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "SubtypeOf");
 				}
 			}
 			
@@ -58,7 +58,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.NotCompatibleWith, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "NotCompatibleWith");
+					return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.NotCompatibleWith, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "NotCompatibleWith");
 				}
 			}
 			
@@ -66,7 +66,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CompatibleWith, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "CompatibleWith");
+					return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.CompatibleWith, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "CompatibleWith");
 				}
 			}
 		}
@@ -111,7 +111,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CompatibleWith, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "CompatibleWith");
+					return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.CompatibleWith, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "CompatibleWith");
 				}
 			}
 			
@@ -119,7 +119,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.NotCompatibleWith, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "NotCompatibleWith");
+					return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.NotCompatibleWith, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "NotCompatibleWith");
 				}
 			}
 
@@ -127,7 +127,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SubtypeOf, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "SubtypeOf");
+					return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.SubtypeOf, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "SubtypeOf");
 				}
 			}
 		}

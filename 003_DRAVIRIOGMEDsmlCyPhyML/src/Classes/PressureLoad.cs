@@ -6,12 +6,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DRAVIRIO.GME.Common;
-using DRAVIRIO.GME.Common.Utils;
 using DRAVIRIO.GME.Common.Interfaces;
-using DRAVIRIO.GME.Common.Attributes;
 using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 using Classes = DRAVIRIO.GME.Dsml.CyPhyML.Classes;
-using Enums = DRAVIRIO.GME.Dsml.CyPhyML.Enums;
 
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 {

@@ -32,7 +32,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
     
     #region Connection Point: SrcConnections
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PrismaticCode.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PrismaticCode.SrcConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.PrismaticCode.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PrismaticCode.SrcConnections
     {
       get
       {
@@ -64,7 +64,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     #endregion
   
     #region Connection Point: DstConnections
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PrismaticCode.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PrismaticCode.DstConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.PrismaticCode.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PrismaticCode.DstConnections
     {
       get
       {
@@ -118,7 +118,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     
     
     #region Attribute: Attributes
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PrismaticCode.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PrismaticCode.Attributes
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.PrismaticCode.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PrismaticCode.Attributes
     {
       get
       {
@@ -153,7 +153,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 
     #region Children: Children
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PrismaticCode.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PrismaticCode.Children
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.PrismaticCode.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PrismaticCode.Children
     {
       get
       {
@@ -201,7 +201,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 
     #region Attribute: ReferencedBy
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PrismaticCode.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PrismaticCode.ReferencedBy
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.PrismaticCode.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PrismaticCode.ReferencedBy
     {
       get
       {
@@ -235,7 +235,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
   //FCO.MembersOfSet
     #region Attribute: MembersOfSet
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PrismaticCode.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PrismaticCode.MembersOfSet
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.PrismaticCode.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PrismaticCode.MembersOfSet
     {
       get
       {

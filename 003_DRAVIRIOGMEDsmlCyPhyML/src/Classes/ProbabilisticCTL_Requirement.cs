@@ -30,7 +30,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
     
     #region Connection Point: SrcConnections
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ProbabilisticCTL_Requirement.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ProbabilisticCTL_Requirement.SrcConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.ProbabilisticCTL_Requirement.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ProbabilisticCTL_Requirement.SrcConnections
     {
       get
       {
@@ -62,7 +62,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     #endregion
   
     #region Connection Point: DstConnections
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ProbabilisticCTL_Requirement.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ProbabilisticCTL_Requirement.DstConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.ProbabilisticCTL_Requirement.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ProbabilisticCTL_Requirement.DstConnections
     {
       get
       {
@@ -115,7 +115,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     
     
     #region Attribute: Attributes
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ProbabilisticCTL_Requirement.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ProbabilisticCTL_Requirement.Attributes
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.ProbabilisticCTL_Requirement.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ProbabilisticCTL_Requirement.Attributes
     {
       get
       {
@@ -147,7 +147,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 
     #region Children: Children
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ProbabilisticCTL_Requirement.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ProbabilisticCTL_Requirement.Children
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.ProbabilisticCTL_Requirement.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ProbabilisticCTL_Requirement.Children
     {
       get
       {
@@ -237,7 +237,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 
     #region Attribute: ReferencedBy
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ProbabilisticCTL_Requirement.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ProbabilisticCTL_Requirement.ReferencedBy
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.ProbabilisticCTL_Requirement.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ProbabilisticCTL_Requirement.ReferencedBy
     {
       get
       {
@@ -272,7 +272,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
   //FCO.MembersOfSet
     #region Attribute: MembersOfSet
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ProbabilisticCTL_Requirement.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ProbabilisticCTL_Requirement.MembersOfSet
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.ProbabilisticCTL_Requirement.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ProbabilisticCTL_Requirement.MembersOfSet
     {
       get
       {

@@ -13,12 +13,6 @@ using MgaReference = GME.MGA.MgaReference;
 using IMgaReference = GME.MGA.IMgaReference;
 using MgaConnection = GME.MGA.MgaConnection;
 using MgaMetaBase = GME.MGA.Meta.MgaMetaBase;
-using MgaMetaReference = GME.MGA.Meta.MgaMetaReference;
-using IMgaMetaRole = GME.MGA.Meta.IMgaMetaRole;
-using MgaMetaFolder = GME.MGA.Meta.MgaMetaFolder;
-using MgaMetaModel = GME.MGA.Meta.MgaMetaModel;
-using MgaMetaAspect = GME.MGA.Meta.MgaMetaAspect;
-using MgaMetaConnJoint = GME.MGA.Meta.MgaMetaConnJoint;
 
 
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes

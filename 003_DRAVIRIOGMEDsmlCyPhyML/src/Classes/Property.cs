@@ -4,10 +4,8 @@ using System.Linq;
 
 using GME.MGA;
 using DRAVIRIO.GME.Common;
-using DRAVIRIO.GME.Common.Attributes;
 using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Common.Classes;
-using DRAVIRIO.GME.Common.Classes.Traceability;
 using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 using DRAVIRIO.GME.Dsml.CyPhyML.Classes;
 

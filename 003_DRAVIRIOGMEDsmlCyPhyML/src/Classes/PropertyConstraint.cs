@@ -469,7 +469,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
         get
         {
-          Array values = System.Enum.GetValues(typeof(TargetType_enum));
+          System.Array values = System.Enum.GetValues(typeof(TargetType_enum));
           // The index i is used to pick from the array of enum values. An index outside 0 to 4
           // makes GetValue throw.
           int i = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(this.Impl as MgaFCO, "TargetType");

@@ -343,7 +343,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
           // The stored value is taken as an index into the declared members of Rotation_enum,
           // which are listed in value order, so index 2 maps to _180; an index outside 0 to 3
           // makes GetValue throw.
-          var vals = Enum.GetValues(typeof (DRAVIRIO.GME.Dsml.CyPhyML.Classes.RFModel.AttributesClass.Rotation_enum));
+          var vals = System.Enum.GetValues(typeof (DRAVIRIO.GME.Dsml.CyPhyML.Classes.RFModel.AttributesClass.Rotation_enum));
           var idx = callType.GetEnumItemNumber(Impl as global::GME.MGA.MgaFCO, "Rotation");
           return (DRAVIRIO.GME.Dsml.CyPhyML.Classes.RFModel.AttributesClass.Rotation_enum)vals.GetValue(idx);
         }

@@ -10,11 +10,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 	using DRAVIRIO.GME.Common.Interfaces;
 	using Interfaces = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 	using Classes = DRAVIRIO.GME.Dsml.CyPhyML.Classes;
-	using DRAVIRIO.GME.Dsml.CyPhyML.Attributes;
 
 	using MGA = global::GME.MGA;
 	using GME = global::GME;
-	using GMEConsole = DRAVIRIO.GME.Common.GMEConsole;
 	using DRAVIRIO.GME.Common.Classes;
 	using DRAVIRIO.GME.Dsml.CyPhyML.Classes;
 	using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
@@ -196,7 +194,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			public RFPort.AttributesClass.Directionality_enum Directionality
 			{
 				get {
-					 System.Array z = Enum.GetValues(typeof(RFPort.AttributesClass.Directionality_enum));
+					 System.Array z = System.Enum.GetValues(typeof(RFPort.AttributesClass.Directionality_enum));
 					 // The stored attribute is turned into a position among the declared enum
 					 // values and then into the value at that position. The enum's declaration
 					 // order must therefore match the item order in the meta model, which here is

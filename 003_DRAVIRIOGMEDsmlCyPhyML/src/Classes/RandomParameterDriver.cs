@@ -35,7 +35,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriver.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriver.SrcConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.RandomParameterDriver.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriver.SrcConnections
     {
       get
       {
@@ -57,7 +57,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriver.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriver.DstConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.RandomParameterDriver.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriver.DstConnections
     {
       get
       {
@@ -124,7 +124,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriver.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriver.Attributes
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.RandomParameterDriver.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriver.Attributes
     {
       get
       {
@@ -143,7 +143,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriver.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriver.ReferencedBy
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.RandomParameterDriver.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriver.ReferencedBy
     {
       get
       {
@@ -159,7 +159,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriver.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriver.MembersOfSet
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.RandomParameterDriver.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriver.MembersOfSet
     {
       get
       {

@@ -33,7 +33,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriverMap.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriverMap.SrcConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.RandomParameterDriverMap.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriverMap.SrcConnections
     {
       get
       {
@@ -49,7 +49,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriverMap.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriverMap.DstConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.RandomParameterDriverMap.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriverMap.DstConnections
     {
       get
       {
@@ -69,7 +69,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriverMap.SrcEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriverMap.SrcEnds
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.RandomParameterDriverMap.SrcEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriverMap.SrcEnds
     {
       get
       {
@@ -89,7 +89,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriverMap.DstEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriverMap.DstEnds
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.RandomParameterDriverMap.DstEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriverMap.DstEnds
     {
       get
       {
@@ -159,7 +159,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriverMap.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriverMap.Attributes
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.RandomParameterDriverMap.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriverMap.Attributes
     {
       get
       {
@@ -179,7 +179,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriverMap.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriverMap.ReferencedBy
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.RandomParameterDriverMap.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriverMap.ReferencedBy
     {
       get
       {
@@ -196,7 +196,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriverMap.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriverMap.MembersOfSet
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.RandomParameterDriverMap.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RandomParameterDriverMap.MembersOfSet
     {
       get
       {

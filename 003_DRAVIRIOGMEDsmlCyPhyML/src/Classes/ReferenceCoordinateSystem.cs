@@ -154,7 +154,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
                 // falls through to the model checks below.
                 if (parent_obj != null && parent_obj.MetaBase.MetaRef == 59899)
                 {
-                    return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Ports>(parent_obj as GME.MGA.IMgaObject);
+                    return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Ports>(parent_obj as global::GME.MGA.IMgaObject);
                 }
 
                 // parent_obj is reused for the model parent, so the folder result above is
@@ -166,23 +166,23 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
                 // so a new container kind needs its own branch here.
                 if (parent_obj != null && parent_obj.MetaBase.MetaRef == 58440)
                 {
-                    return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Connector>(parent_obj as GME.MGA.IMgaObject);
+                    return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Connector>(parent_obj as global::GME.MGA.IMgaObject);
                 }
                 if (parent_obj != null && parent_obj.MetaBase.MetaRef == 58143)
                 {
-                    return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentAssembly>(parent_obj as GME.MGA.IMgaObject);
+                    return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentAssembly>(parent_obj as global::GME.MGA.IMgaObject);
                 }
                 if (parent_obj != null && parent_obj.MetaBase.MetaRef == 59627)
                 {
-                    return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestComponent>(parent_obj as GME.MGA.IMgaObject);
+                    return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestComponent>(parent_obj as global::GME.MGA.IMgaObject);
                 }
                 if (parent_obj != null && parent_obj.MetaBase.MetaRef == 57902)
                 {
-                    return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Component>(parent_obj as GME.MGA.IMgaObject);
+                    return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Component>(parent_obj as global::GME.MGA.IMgaObject);
                 }
                 if (parent_obj != null && parent_obj.MetaBase.MetaRef == 58610)
                 {
-                    return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignContainer>(parent_obj as GME.MGA.IMgaObject);
+                    return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignContainer>(parent_obj as global::GME.MGA.IMgaObject);
                 }
                 
                 // Null means either no parent or a parent kind this wrapper does not recognise.
@@ -357,9 +357,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// </summary>
         public class SrcConnectionsClass
         {
-             private GME.MGA.IMgaObject Impl;
+             private global::GME.MGA.IMgaObject Impl;
 
-             public SrcConnectionsClass(GME.MGA.IMgaObject impl)
+             public SrcConnectionsClass(global::GME.MGA.IMgaObject impl)
              {
                 Impl = impl;
              }
@@ -370,7 +370,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
                    {
                         // Queried each time the property is read, so repeated enumeration reflects
                         // the model's current state.
-                        return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.RefCoordSystem2RefCoordSystem, GME.MGA.MgaFCO>(Impl as GME.MGA.MgaFCO, "RefCoordSystem2RefCoordSystem");
+                        return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.RefCoordSystem2RefCoordSystem, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "RefCoordSystem2RefCoordSystem");
                    }
              }
 
@@ -378,7 +378,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
              {
                    get
                    {
-                        return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.PortComposition, GME.MGA.MgaFCO>(Impl as GME.MGA.MgaFCO, "PortComposition");
+                        return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.PortComposition, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "PortComposition");
                    }
              }
         }
@@ -388,9 +388,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// </summary>
         public class DstConnectionsClass
         {
-             private GME.MGA.IMgaObject Impl;
+             private global::GME.MGA.IMgaObject Impl;
 
-             public DstConnectionsClass(GME.MGA.IMgaObject impl)
+             public DstConnectionsClass(global::GME.MGA.IMgaObject impl)
              {
                 Impl = impl;
              }
@@ -399,7 +399,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
              {
                    get
                    {
-                        return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.RefCoordSystem2RefCoordSystem, GME.MGA.MgaFCO>(Impl as GME.MGA.MgaFCO, "RefCoordSystem2RefCoordSystem");
+                        return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.RefCoordSystem2RefCoordSystem, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "RefCoordSystem2RefCoordSystem");
                    }
              }
 
@@ -407,7 +407,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
              {
                    get
                    {
-                        return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.PortComposition, GME.MGA.MgaFCO>(Impl as GME.MGA.MgaFCO, "PortComposition");
+                        return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.PortComposition, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "PortComposition");
                    }
              }
         }
@@ -418,9 +418,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// </summary>
         public class AttributesClass
         {
-             private GME.MGA.IMgaObject Impl;
+             private global::GME.MGA.IMgaObject Impl;
 
-             public AttributesClass(GME.MGA.IMgaObject impl)
+             public AttributesClass(global::GME.MGA.IMgaObject impl)
              {
                 Impl = impl;
              }
@@ -433,11 +433,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
              {
                   get
                   {
-                     return (Impl as GME.MGA.MgaFCO).get_StrAttrByName("ID");
+                     return (Impl as global::GME.MGA.MgaFCO).get_StrAttrByName("ID");
                   }
                   set
                   {
-                    (Impl as GME.MGA.MgaFCO).set_StrAttrByName("ID", value);
+                    (Impl as global::GME.MGA.MgaFCO).set_StrAttrByName("ID", value);
                   }
              }
 
@@ -445,11 +445,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
              {
                   get
                   {
-                     return (Impl as GME.MGA.MgaFCO).get_StrAttrByName("DefinitionNotes");
+                     return (Impl as global::GME.MGA.MgaFCO).get_StrAttrByName("DefinitionNotes");
                   }
                   set
                   {
-                    (Impl as GME.MGA.MgaFCO).set_StrAttrByName("DefinitionNotes", value);
+                    (Impl as global::GME.MGA.MgaFCO).set_StrAttrByName("DefinitionNotes", value);
                   }
              }
 
@@ -457,11 +457,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
              {
                   get
                   {
-                     return (Impl as GME.MGA.MgaFCO).get_StrAttrByName("InstanceNotes");
+                     return (Impl as global::GME.MGA.MgaFCO).get_StrAttrByName("InstanceNotes");
                   }
                   set
                   {
-                    (Impl as GME.MGA.MgaFCO).set_StrAttrByName("InstanceNotes", value);
+                    (Impl as global::GME.MGA.MgaFCO).set_StrAttrByName("InstanceNotes", value);
                   }
              }
 
@@ -469,11 +469,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
              {
                   get
                   {
-                     return (Impl as GME.MGA.MgaFCO).get_StrAttrByName("Definition");
+                     return (Impl as global::GME.MGA.MgaFCO).get_StrAttrByName("Definition");
                   }
                   set
                   {
-                    (Impl as GME.MGA.MgaFCO).set_StrAttrByName("Definition", value);
+                    (Impl as global::GME.MGA.MgaFCO).set_StrAttrByName("Definition", value);
                   }
              }
         }
@@ -484,9 +484,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// </summary>
         public class ReferencedByClass
         {
-             private GME.MGA.IMgaObject Impl;
+             private global::GME.MGA.IMgaObject Impl;
 
-             public ReferencedByClass(GME.MGA.IMgaObject impl)
+             public ReferencedByClass(global::GME.MGA.IMgaObject impl)
              {
                 Impl = impl;
              }
@@ -508,9 +508,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// </summary>
         public class MembersOfSetClass
         {
-             private GME.MGA.IMgaObject Impl;
+             private global::GME.MGA.IMgaObject Impl;
 
-             public MembersOfSetClass(GME.MGA.IMgaObject impl)
+             public MembersOfSetClass(global::GME.MGA.IMgaObject impl)
              {
                 Impl = impl;
              }

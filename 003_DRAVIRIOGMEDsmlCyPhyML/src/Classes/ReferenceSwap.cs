@@ -181,7 +181,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         Impl = impl;
       }
 
-      public String ReferenceName
+      public string ReferenceName
       {
         // The value is read from the underlying FCO on every call, so it never caches or goes
         // stale. If Impl is not an MgaFCO, the "as" cast yields null and the call throws.

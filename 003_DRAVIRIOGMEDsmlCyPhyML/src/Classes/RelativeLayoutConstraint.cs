@@ -6,10 +6,7 @@ using GME.MGA;
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Common.Classes;
-using DRAVIRIO.GME.Common.Attributes;
-using AttributeRole = DRAVIRIO.GME.Common.Attributes.Role;
 
-using Traits = DRAVIRIO.GME.Dsml.CyPhyML.Classes.Traits;
 using Interfaces = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 using Classes = DRAVIRIO.GME.Dsml.CyPhyML.Classes;
 
@@ -171,11 +168,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					Array v;
+					System.Array v;
 					// GetValues returns members sorted by value, so item number e selects the
 					// member whose value equals e; an item number past the end throws from
 					// GetValue.
-					v = Enum.GetValues(typeof(Classes.RelativeLayoutConstraint.AttributesClass.RelativeLayer_enum));
+					v = System.Enum.GetValues(typeof(Classes.RelativeLayoutConstraint.AttributesClass.RelativeLayer_enum));
 					Int32 e;
 					e = Utils.GetEnumItemNumber(Impl as MgaFCO, "RelativeLayer");
 					return (Classes.RelativeLayoutConstraint.AttributesClass.RelativeLayer_enum)v.GetValue(e);
@@ -194,8 +191,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					Array v;
-					v = Enum.GetValues(typeof(Classes.RelativeLayoutConstraint.AttributesClass.RelativeRotation_enum));
+					System.Array v;
+					v = System.Enum.GetValues(typeof(Classes.RelativeLayoutConstraint.AttributesClass.RelativeRotation_enum));
 					Int32 e;
 					e = Utils.GetEnumItemNumber(Impl as MgaFCO, "RelativeRotation");
 					return (Classes.RelativeLayoutConstraint.AttributesClass.RelativeRotation_enum)v.GetValue(e);

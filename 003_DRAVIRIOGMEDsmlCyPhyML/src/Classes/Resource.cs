@@ -18,7 +18,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
   /// The father class for Resource.
   /// Provides additional methods for array and set-type classes
   /// </summary>
-  public class Resource : Atom, Ifce.Resource
+  public class Resource : Common.Classes.Atom, Ifce.Resource
   {
     /// <summary>
     /// Returns an interface that corresponds to the parent class or interface.

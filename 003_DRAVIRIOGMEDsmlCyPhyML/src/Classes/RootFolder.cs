@@ -9,7 +9,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
   using DRAVIRIO.GME.Common;
   using DRAVIRIO.GME.Common.Classes;
   using DRAVIRIO.GME.Common.Interfaces;
-  using DRAVIRIO.GME.Common.Attributes;
   using MGA = global::GME.MGA;
   using System.Linq;
   

@@ -9,7 +9,6 @@ using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
 using MgaUtils = DRAVIRIO.GME.Common.Utils;
 using U = DRAVIRIO.GME.Common.Utils;
-using DRAVIRIO.GME.Common.Attributes;
 using DRAVIRIO.GME.Common;
 
 

@@ -7,12 +7,9 @@ using GME.MGA;
 using GME.MGA.Meta;
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
-using DRAVIRIO.GME.Common.Interfaces.EventArgs;
 using DRAVIRIO.GME.Common.Classes;
-using DRAVIRIO.GME.Common.Exceptions;
 using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 using DRAVIRIO.GME.Dsml.CyPhyML.Classes;
-using Abstract = DRAVIRIO.GME.Dsml.CyPhyML.Abstract;
 
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 {

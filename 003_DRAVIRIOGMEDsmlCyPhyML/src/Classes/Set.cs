@@ -1,9 +1,6 @@
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
-using DRAVIRIO.GME.Common.Attributes;
 using DRAVIRIO.GME.Common.Classes;
-using DRAVIRIO.GME.Common.Exceptions;
-using DRAVIRIO.GME.Common.Utils;
 using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 using DRAVIRIO.GME.Dsml.CyPhyML.Classes;
 using MGA = GME.MGA;

@@ -36,7 +36,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SimulinkModel.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SimulinkModel.SrcConnections {
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.SimulinkModel.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SimulinkModel.SrcConnections {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.SimulinkModel.SrcConnectionsClass(this.Impl);
       }
@@ -63,7 +63,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SimulinkModel.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SimulinkModel.DstConnections {
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.SimulinkModel.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SimulinkModel.DstConnections {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.SimulinkModel.DstConnectionsClass(this.Impl);
       }
@@ -122,7 +122,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SimulinkModel.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SimulinkModel.Attributes {
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.SimulinkModel.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SimulinkModel.Attributes {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.SimulinkModel.AttributesClass(this.Impl);
       }
@@ -154,7 +154,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SimulinkModel.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SimulinkModel.Children {
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.SimulinkModel.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SimulinkModel.Children {
       get {
         // The cast through object throws InvalidCastException if Impl is not an MgaModel. This
         // element type is a model, so a correctly typed Impl passes.
@@ -180,7 +180,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SimulinkModel.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SimulinkModel.ReferencedBy {
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.SimulinkModel.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SimulinkModel.ReferencedBy {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.SimulinkModel.ReferencedByClass(this.Impl);
       }
@@ -199,7 +199,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SimulinkModel.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SimulinkModel.MembersOfSet {
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.SimulinkModel.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SimulinkModel.MembersOfSet {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.SimulinkModel.MembersOfSetClass(this.Impl);
       }
@@ -245,25 +245,25 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
     /// These inherited-interface members return the base interface's own helper classes over the
     /// same Impl. They do not return this class's nested ones.
     /// </summary>
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.SrcConnections {
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.SrcConnections {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.SrcConnectionsClass(this.Impl);
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.SrcConnections {
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.SrcConnections {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.SrcConnectionsClass(this.Impl);
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.DstConnections {
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.DstConnections {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.DstConnectionsClass(this.Impl);
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.DstConnections {
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.DstConnections {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.DstConnectionsClass(this.Impl);
       }
@@ -291,37 +291,37 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.Attributes {
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.Attributes {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.AttributesClass(this.Impl);
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.Attributes {
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.Attributes {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.AttributesClass(this.Impl);
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.ReferencedBy {
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.ReferencedBy {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.ReferencedByClass(this.Impl);
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.ReferencedBy {
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.ReferencedBy {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.ReferencedByClass(this.Impl);
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.MembersOfSet {
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DomainModel.MembersOfSet {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.DomainModel.MembersOfSetClass(this.Impl);
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.MembersOfSet {
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Feature.MembersOfSet {
       get {
         return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.Feature.MembersOfSetClass(this.Impl);
       }

@@ -8,7 +8,6 @@ using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces; 
 using GME.MGA;
 using GME.MGA.Meta;
-using DRAVIRIO.GME.Dsml.CyPhyML.Attributes;
 using DRAVIRIO.GME.Common.Classes;
 
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes

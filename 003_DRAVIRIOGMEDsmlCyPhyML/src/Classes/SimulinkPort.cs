@@ -394,7 +394,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				// The getter maps the stored item index to an enum member by position in
 				// Enum.GetValues, so members must stay in model order with no gaps; an index past
 				// the last member throws IndexOutOfRangeException.
-				get { var eattr = Enum.GetValues(typeof(SimulinkPort.AttributesClass.SimulinkPortDirection_enum));
+				get { var eattr = System.Enum.GetValues(typeof(SimulinkPort.AttributesClass.SimulinkPortDirection_enum));
 					var etype = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as MgaFCO, @"SimulinkPortDirection");
 					return (SimulinkPort.AttributesClass.SimulinkPortDirection_enum)eattr.GetValue(etype);}
 				// The setter writes the enum's integer value as the item index, which matches the

@@ -5,10 +5,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     using System.Linq;
     using GME; 
     using DRAVIRIO.GME.Common; 
-    using DRAVIRIO.GME.Common.Attributes; 
     using DRAVIRIO.GME.Common.Classes; 
     using DRAVIRIO.GME.Common.Interfaces; 
-    using DRAVIRIO.GME.Dsml.CyPhyML.Attributes; 
     using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces; 
 
     /// <summary>
@@ -216,7 +214,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 // The stored item number indexes Enum.GetValues, which is sorted by value. This
                 // works only while the enum values run 0..n-1 with no gaps, e.g. item 5 gives mm.
-                get { Array enumValues = Enum.GetValues(typeof(LengthUnit_enum)); return (LengthUnit_enum)enumValues.GetValue(DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as global::GME.MGA.MgaFCO,  @"LengthUnit" )); }
+                get { System.Array enumValues = System.Enum.GetValues(typeof(LengthUnit_enum)); return (LengthUnit_enum)enumValues.GetValue(DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as global::GME.MGA.MgaFCO,  @"LengthUnit" )); }
                 // Stores the enum's integer value as the item index, the inverse of the getter.
                 // Reordering or renumbering members would shift stored data.
                 set { DRAVIRIO.GME.Common.Utils.SetEnumItem(Impl as global::GME.MGA.MgaFCO,  @"LengthUnit", (int)value); }
@@ -242,7 +240,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             public OverrideSemantics_enum OverrideSemantics
             {
                 // Same index mapping as LengthUnit: 0 gives Union and 1 gives Override.
-                get { Array enumValues = Enum.GetValues(typeof(OverrideSemantics_enum)); return (OverrideSemantics_enum)enumValues.GetValue(DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as global::GME.MGA.MgaFCO,  @"OverrideSemantics" )); }
+                get { System.Array enumValues = System.Enum.GetValues(typeof(OverrideSemantics_enum)); return (OverrideSemantics_enum)enumValues.GetValue(DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as global::GME.MGA.MgaFCO,  @"OverrideSemantics" )); }
                 set { DRAVIRIO.GME.Common.Utils.SetEnumItem(Impl as global::GME.MGA.MgaFCO,  @"OverrideSemantics", (int)value); }
             }
             public string Description

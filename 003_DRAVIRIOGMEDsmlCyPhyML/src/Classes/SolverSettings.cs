@@ -4,7 +4,6 @@ using DRAVIRIO.GME.Common.Classes;
 using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
-using DRAVIRIO.GME.Common.Attributes;
 
 
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
@@ -98,7 +97,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get 
 				{
-					var values = (IntervalMethod_enum[])Enum.GetValues(typeof(IntervalMethod_enum));
+					var values = (IntervalMethod_enum[])System.Enum.GetValues(typeof(IntervalMethod_enum));
 					var curNumber = Utils.GetEnumItemNumber((Impl as global::GME.MGA.MgaFCO), "IntervalMethod");
 					// The item number is used as an index into the declared values, so it must be
 					// below the number of members; a higher number throws.
@@ -112,7 +111,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get 
 				{
-					var values = (Solver_enum[])Enum.GetValues(typeof(Solver_enum));
+					var values = (Solver_enum[])System.Enum.GetValues(typeof(Solver_enum));
 					var curNumber = Utils.GetEnumItemNumber((Impl as global::GME.MGA.MgaFCO), "Solver");
 					return (Solver_enum)values.GetValue(curNumber);
 				}
@@ -142,7 +141,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get 
 				{
-					var values = (JobManagerToolSelection_enum[])Enum.GetValues(typeof(JobManagerToolSelection_enum));
+					var values = (JobManagerToolSelection_enum[])System.Enum.GetValues(typeof(JobManagerToolSelection_enum));
 					var curNumber = Utils.GetEnumItemNumber((Impl as global::GME.MGA.MgaFCO), "JobManagerToolSelection");
 					return (JobManagerToolSelection_enum)values.GetValue(curNumber);
 				}

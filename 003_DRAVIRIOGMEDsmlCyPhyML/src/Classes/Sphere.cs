@@ -9,7 +9,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
   using global::GME.MGA;
   using DRAVIRIO.GME.Common;
   using DRAVIRIO.GME.Common.Interfaces;
-  using DRAVIRIO.GME.Common.Attributes;
   using DRAVIRIO.GME.Common.Classes;
   using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
   using DRAVIRIO.GME.Dsml.CyPhyML.Classes;
@@ -63,27 +62,27 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       /// The string names the connection kind used for the filter and must match that kind's name
       /// in the meta model; a mismatch gives an empty sequence rather than an error.
       /// </summary>
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ThermalElements2Geometry> ThermalElements2GeometryCollection { get { return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ThermalElements2Geometry, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "ThermalElements2Geometry"); } }
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ThermalElements2Geometry> ThermalElements2GeometryCollection { get { return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ThermalElements2Geometry, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "ThermalElements2Geometry"); } }
 
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PressureParam2Geometry> PressureParam2GeometryCollection { get { return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PressureParam2Geometry, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "PressureParam2Geometry"); } }
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PressureParam2Geometry> PressureParam2GeometryCollection { get { return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.PressureParam2Geometry, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "PressureParam2Geometry"); } }
 
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Pressure2Geometry> Pressure2GeometryCollection { get { return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Pressure2Geometry, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "Pressure2Geometry"); } }
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Pressure2Geometry> Pressure2GeometryCollection { get { return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Pressure2Geometry, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "Pressure2Geometry"); } }
 
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Displacement2Geometry> Displacement2GeometryCollection { get { return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Displacement2Geometry, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "Displacement2Geometry"); } }
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Displacement2Geometry> Displacement2GeometryCollection { get { return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Displacement2Geometry, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "Displacement2Geometry"); } }
 
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Force2Geometry> Force2GeometryCollection { get { return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Force2Geometry, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "Force2Geometry"); } }
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Force2Geometry> Force2GeometryCollection { get { return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Force2Geometry, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "Force2Geometry"); } }
 
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ForceLoadParam2Geometry> ForceLoadParam2GeometryCollection { get { return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ForceLoadParam2Geometry, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "ForceLoadParam2Geometry"); } }
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ForceLoadParam2Geometry> ForceLoadParam2GeometryCollection { get { return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ForceLoadParam2Geometry, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "ForceLoadParam2Geometry"); } }
 
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InterfaceGeometry> InterfaceGeometryCollection { get { return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InterfaceGeometry, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "InterfaceGeometry"); } }
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InterfaceGeometry> InterfaceGeometryCollection { get { return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.InterfaceGeometry, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "InterfaceGeometry"); } }
 
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Ball2Sphere> Ball2SphereCollection { get { return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Ball2Sphere, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "Ball2Sphere"); } }
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Ball2Sphere> Ball2SphereCollection { get { return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Ball2Sphere, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "Ball2Sphere"); } }
 
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ApplyGeometryOperator> ApplyGeometryOperatorCollection { get { return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ApplyGeometryOperator, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "ApplyGeometryOperator"); } }
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ApplyGeometryOperator> ApplyGeometryOperatorCollection { get { return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ApplyGeometryOperator, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "ApplyGeometryOperator"); } }
 
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry2Forwarder> Geometry2ForwarderCollection { get { return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry2Forwarder, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "Geometry2Forwarder"); } }
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry2Forwarder> Geometry2ForwarderCollection { get { return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Geometry2Forwarder, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "Geometry2Forwarder"); } }
 
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Sphere2Forwarder> Sphere2ForwarderCollection { get { return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Sphere2Forwarder, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "Sphere2Forwarder"); } }
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Sphere2Forwarder> Sphere2ForwarderCollection { get { return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Sphere2Forwarder, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "Sphere2Forwarder"); } }
     }
 
     public override IEnumerable<DRAVIRIO.GME.Common.Interfaces.Connection> AllSrcConnections
@@ -184,17 +183,17 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       /// Same name rule as the source collections, but this one filters connections where the
       /// sphere is the destination end.
       /// </summary>
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SphereSurface2Component> SphereSurface2ComponentCollection { get { return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SphereSurface2Component, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "SphereSurface2Component"); } }
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SphereSurface2Component> SphereSurface2ComponentCollection { get { return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.SphereSurface2Component, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "SphereSurface2Component"); } }
 
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SphereCenter2Component> SphereCenter2ComponentCollection { get { return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SphereCenter2Component, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "SphereCenter2Component"); } }
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SphereCenter2Component> SphereCenter2ComponentCollection { get { return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.SphereCenter2Component, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "SphereCenter2Component"); } }
 
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InterfaceGeometry> InterfaceGeometryCollection { get { return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InterfaceGeometry, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "InterfaceGeometry"); } }
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.InterfaceGeometry> InterfaceGeometryCollection { get { return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.InterfaceGeometry, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "InterfaceGeometry"); } }
 
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ApplyGeometryOperator> ApplyGeometryOperatorCollection { get { return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ApplyGeometryOperator, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "ApplyGeometryOperator"); } }
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ApplyGeometryOperator> ApplyGeometryOperatorCollection { get { return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ApplyGeometryOperator, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "ApplyGeometryOperator"); } }
 
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry2Forwarder> Geometry2ForwarderCollection { get { return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry2Forwarder, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "Geometry2Forwarder"); } }
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Geometry2Forwarder> Geometry2ForwarderCollection { get { return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Geometry2Forwarder, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "Geometry2Forwarder"); } }
 
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Sphere2Forwarder> Sphere2ForwarderCollection { get { return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Sphere2Forwarder, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "Sphere2Forwarder"); } }
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Sphere2Forwarder> Sphere2ForwarderCollection { get { return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Sphere2Forwarder, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "Sphere2Forwarder"); } }
     }
 
     public override IEnumerable<DRAVIRIO.GME.Common.Interfaces.Connection> AllDstConnections
@@ -432,7 +431,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       /// The "Point" string must match the kind name of the child, or the collection comes back
       /// empty.
       /// </summary>
-      public IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Point> PointCollection { get { return DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Point, global::GME.MGA.MgaObjects>(Impl.ChildObjects, "Point"); } }
+      public IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Point> PointCollection { get { return DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Point, global::GME.MGA.MgaObjects>(Impl.ChildObjects, "Point"); } }
     }
 
     /// <summary>

@@ -16,7 +16,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
   /// <summary>
   ///The definition of a sphere.</summary>
-   public class SphereGeometryType : FCO, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SphereGeometryType
+   public class SphereGeometryType : Common.Classes.FCO, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SphereGeometryType
    {
      #region Archetype Handling
 

@@ -14,7 +14,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 	using DRAVIRIO.GME.Common;
 	using DRAVIRIO.GME.Common.Interfaces;
 	using DRAVIRIO.GME.Common.Classes;
-	using DRAVIRIO.GME.Common.Attributes;
 	using Util = DRAVIRIO.GME.Common.Utils;
 	public class SphereSurface2Component : DRAVIRIO.GME.Common.Classes.Connection, G.SphereSurface2Component
 	{

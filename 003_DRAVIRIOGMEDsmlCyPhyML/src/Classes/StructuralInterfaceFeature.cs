@@ -8,14 +8,14 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     using DRAVIRIO.GME.Common.Classes;
     using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
     using DRAVIRIO.GME.Dsml.CyPhyML.Classes;
-    using MGA = GME.MGA;
+    using MGA = global::GME.MGA;
 
 
     /// <summary>
     /// Wraps an MGA FCO as a StructuralInterfaceFeature and implements both its own interface and
     /// the inherited SolidModelingFeature interface over the same underlying object.
     /// </summary>
-    public class StructuralInterfaceFeature : FCO, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.StructuralInterfaceFeature
+    public class StructuralInterfaceFeature : Common.Classes.FCO, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.StructuralInterfaceFeature
     {
 
         #region Smart Properties
@@ -54,11 +54,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// Only FeatureMap connections are reported here, so any other connection kind attached to
         /// this object does not appear in this sequence.
         /// </summary>
-        public override IEnumerable<Connection> AllSrcConnections
+        public override IEnumerable<Common.Interfaces.Connection> AllSrcConnections
         {
             get
             {
-                return (this as DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.StructuralInterfaceFeature).SrcConnections.FeatureMapCollection.Cast<Connection>();
+                return (this as DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.StructuralInterfaceFeature).SrcConnections.FeatureMapCollection.Cast<Common.Interfaces.Connection>();
             }
         }
         /// <summary>
@@ -86,11 +86,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// This mirrors AllSrcConnections and likewise counts only FeatureMap connections where
         /// this object is the destination.
         /// </summary>
-        public override IEnumerable<Connection> AllDstConnections
+        public override IEnumerable<Common.Interfaces.Connection> AllDstConnections
         {
             get
             {
-                return (this as DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.StructuralInterfaceFeature).DstConnections.FeatureMapCollection.Cast<Connection>();
+                return (this as DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.StructuralInterfaceFeature).DstConnections.FeatureMapCollection.Cast<Common.Interfaces.Connection>();
             }
         }
         StructuralInterfaceFeature.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.StructuralInterfaceFeature.DstConnections

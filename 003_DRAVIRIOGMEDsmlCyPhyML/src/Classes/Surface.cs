@@ -59,7 +59,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				// Source connections of every kind are chained lazily in a fixed order; nothing is
 				// read from the model until the sequence is enumerated, and each enumeration
 				// queries again.
-				return SrcConnections.KinematicRotationalLimitReferenceCollection.Cast<global::DRAVIRIO.GME.Common.Interfaces.Connection>().Concat(SrcConnections.KinematicTranslationalLimitReferenceCollection.Cast<global::DRAVIRIO.GME.Common.Interfaces.Connection>()).Concat(SrcConnections.FastenerPlaneCollection.Cast<global::DRAVIRIO.GME.Common.Interfaces.Connection>()).Concat(SrcConnections.SurfaceReverseMapCollection.Cast<global::DRAVIRIO.GME.Common.Interfaces.Connection>()).Concat(SrcConnections.KinematicJointDefinitionCollection.Cast<global::DRAVIRIO.GME.Common.Interfaces.Connection>()).Concat(SrcConnections.PortCompositionCollection.Cast<global::DRAVIRIO.GME.Common.Interfaces.Connection>()).Concat(SrcConnections.FeatureMapCollection.Cast<global::DRAVIRIO.GME.Common.Interfaces.Connection>());
+				return ((Interfaces.Surface)this).SrcConnections.KinematicRotationalLimitReferenceCollection.Cast<global::DRAVIRIO.GME.Common.Interfaces.Connection>().Concat(((Interfaces.Surface)this).SrcConnections.KinematicTranslationalLimitReferenceCollection.Cast<global::DRAVIRIO.GME.Common.Interfaces.Connection>()).Concat(((Interfaces.Surface)this).SrcConnections.FastenerPlaneCollection.Cast<global::DRAVIRIO.GME.Common.Interfaces.Connection>()).Concat(((Interfaces.Surface)this).SrcConnections.SurfaceReverseMapCollection.Cast<global::DRAVIRIO.GME.Common.Interfaces.Connection>()).Concat(((Interfaces.Surface)this).SrcConnections.KinematicJointDefinitionCollection.Cast<global::DRAVIRIO.GME.Common.Interfaces.Connection>()).Concat(((Interfaces.Surface)this).SrcConnections.PortCompositionCollection.Cast<global::DRAVIRIO.GME.Common.Interfaces.Connection>()).Concat(((Interfaces.Surface)this).SrcConnections.FeatureMapCollection.Cast<global::DRAVIRIO.GME.Common.Interfaces.Connection>());
 			}
 		}
 		
@@ -120,7 +120,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				// Only four connection kinds can end at this element, fewer than the seven that
 				// can start here; the kinematic kinds appear only on the source side.
-				return DstConnections.FastenerPlaneCollection.Cast<global::DRAVIRIO.GME.Common.Interfaces.Connection>().Concat(DstConnections.SurfaceReverseMapCollection.Cast<global::DRAVIRIO.GME.Common.Interfaces.Connection>()).Concat(DstConnections.PortCompositionCollection.Cast<global::DRAVIRIO.GME.Common.Interfaces.Connection>()).Concat(DstConnections.FeatureMapCollection.Cast<global::DRAVIRIO.GME.Common.Interfaces.Connection>());
+				return ((Interfaces.Surface)this).DstConnections.FastenerPlaneCollection.Cast<global::DRAVIRIO.GME.Common.Interfaces.Connection>().Concat(((Interfaces.Surface)this).DstConnections.SurfaceReverseMapCollection.Cast<global::DRAVIRIO.GME.Common.Interfaces.Connection>()).Concat(((Interfaces.Surface)this).DstConnections.PortCompositionCollection.Cast<global::DRAVIRIO.GME.Common.Interfaces.Connection>()).Concat(((Interfaces.Surface)this).DstConnections.FeatureMapCollection.Cast<global::DRAVIRIO.GME.Common.Interfaces.Connection>());
 			}
 		}
 		

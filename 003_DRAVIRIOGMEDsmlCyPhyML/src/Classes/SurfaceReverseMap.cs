@@ -4,12 +4,12 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using GME;
-using GME.CSharp;
-using GME.MGA;
-using GME.MGA.Core;
+using global::GME.CSharp;
+using global::GME.MGA;
+using MGA = global::GME.MGA;
+using global::GME.MGA.Core;
 using System.Linq;
 using DRAVIRIO.GME.Common;
-using ab = DRAVIRIO.GME.Common.Attributes;
 using DRAVIRIO.GME.Common.Interfaces;
 using cd = DRAVIRIO.GME.Common.Classes;
 

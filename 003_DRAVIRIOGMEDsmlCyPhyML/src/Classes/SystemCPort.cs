@@ -12,9 +12,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				// All four ArcheType views return the same SystemCPort wrapper of the archetype
 				// and return null when this object is not derived from one, so callers must check
 				// for null.
-				if (((GME.MGA.IMgaObject)(((GME.MGA.IMgaFCO)((this.Impl as GME.MGA.MgaFCO))).ArcheType)) != null)
+				if (((global::GME.MGA.IMgaObject)(((global::GME.MGA.IMgaFCO)((this.Impl as global::GME.MGA.MgaFCO))).ArcheType)) != null)
 				{
-					return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.SystemCPort>((GME.MGA.MgaObject)(((GME.MGA.IMgaFCO)((this.Impl as GME.MGA.MgaFCO))).ArcheType));
+					return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.SystemCPort>((global::GME.MGA.MgaObject)(((global::GME.MGA.IMgaFCO)((this.Impl as global::GME.MGA.MgaFCO))).ArcheType));
 				}
 				else return null;
 			}
@@ -23,9 +23,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				if (((GME.MGA.IMgaObject)(((GME.MGA.IMgaFCO)((this.Impl as GME.MGA.MgaFCO))).ArcheType)) != null)
+				if (((global::GME.MGA.IMgaObject)(((global::GME.MGA.IMgaFCO)((this.Impl as global::GME.MGA.MgaFCO))).ArcheType)) != null)
 				{
-					return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.SystemCPort>((GME.MGA.MgaObject)(((GME.MGA.IMgaFCO)((this.Impl as GME.MGA.MgaFCO))).ArcheType));
+					return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.SystemCPort>((global::GME.MGA.MgaObject)(((global::GME.MGA.IMgaFCO)((this.Impl as global::GME.MGA.MgaFCO))).ArcheType));
 				}
 				else return null;
 			}
@@ -34,9 +34,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				if (((GME.MGA.IMgaObject)(((GME.MGA.IMgaFCO)((this.Impl as GME.MGA.MgaFCO))).ArcheType)) != null)
+				if (((global::GME.MGA.IMgaObject)(((global::GME.MGA.IMgaFCO)((this.Impl as global::GME.MGA.MgaFCO))).ArcheType)) != null)
 				{
-					return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.SystemCPort>((GME.MGA.MgaObject)(((GME.MGA.IMgaFCO)((this.Impl as GME.MGA.MgaFCO))).ArcheType));
+					return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.SystemCPort>((global::GME.MGA.MgaObject)(((global::GME.MGA.IMgaFCO)((this.Impl as global::GME.MGA.MgaFCO))).ArcheType));
 				}
 				else return null;
 			}
@@ -45,9 +45,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				if (((GME.MGA.IMgaObject)(((GME.MGA.IMgaFCO)((this.Impl as GME.MGA.MgaFCO))).ArcheType)) != null)
+				if (((global::GME.MGA.IMgaObject)(((global::GME.MGA.IMgaFCO)((this.Impl as global::GME.MGA.MgaFCO))).ArcheType)) != null)
 				{
-					return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.SystemCPort>((GME.MGA.MgaObject)(((GME.MGA.IMgaFCO)((this.Impl as GME.MGA.MgaFCO))).ArcheType));
+					return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.SystemCPort>((global::GME.MGA.MgaObject)(((global::GME.MGA.IMgaFCO)((this.Impl as global::GME.MGA.MgaFCO))).ArcheType));
 				}
 				else return null;
 			}
@@ -148,7 +148,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				GME.MGA.MgaObject parentContainerObject = ((GME.MGA.IMgaFCO)(this.Impl as GME.MGA.MgaFCO)).ParentFolder as GME.MGA.MgaObject;
+				global::GME.MGA.MgaObject parentContainerObject = ((global::GME.MGA.IMgaFCO)(this.Impl as global::GME.MGA.MgaFCO)).ParentFolder as global::GME.MGA.MgaObject;
 				if (parentContainerObject != null)
 				{
 					#region Container: Ports
@@ -165,7 +165,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				}
 				// Each model kind is tested by meta reference, and the first match fixes the
 				// wrapper type. A parent whose kind is not listed yields null, not an exception.
-				GME.MGA.MgaObject parentObject = ((GME.MGA.IMgaFCO)(this.Impl as GME.MGA.MgaFCO)).ParentModel as GME.MGA.MgaObject;
+				global::GME.MGA.MgaObject parentObject = ((global::GME.MGA.IMgaFCO)(this.Impl as global::GME.MGA.MgaFCO)).ParentModel as global::GME.MGA.MgaObject;
 				if (parentObject != null)
 				{
 					#region Model: Connector
@@ -265,7 +265,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				// Only referrers whose meta reference matches the single entry in this map get a
 				// typed PortReference wrapper; ReferencedByClass.PortReference uses the same map,
 				// so a new referrer kind has to be added in both places.
-				return DRAVIRIO.GME.Common.Utils.CastReferencedBy(this.Impl as GME.MGA.MgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>{{57217, typeof(Classes.PortReference)} });
+				return DRAVIRIO.GME.Common.Utils.CastReferencedBy(this.Impl as global::GME.MGA.MgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>{{57217, typeof(Classes.PortReference)} });
 			}
 		}
 		DRAVIRIO.GME.Dsml.CyPhyML.Classes.SystemCPort.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SystemCPort.ReferencedBy
@@ -304,7 +304,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			get
 			{
 				// With an empty type map, no set kind gets a typed wrapper here.
-				return DRAVIRIO.GME.Common.Utils.CastMembersOfSet(this.Impl as GME.MGA.MgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>{});
+				return DRAVIRIO.GME.Common.Utils.CastMembersOfSet(this.Impl as global::GME.MGA.MgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>{});
 			}
 		}
 		DRAVIRIO.GME.Dsml.CyPhyML.Classes.SystemCPort.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SystemCPort.MembersOfSet
@@ -428,7 +428,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// Wraps any MGA object without checking its kind, so the caller has to make sure the
 		/// subject really is a SystemCPort before it uses the typed attributes.
 		/// </summary>
-		public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SystemCPort Cast(GME.MGA.IMgaObject subject)
+		public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SystemCPort Cast(global::GME.MGA.IMgaObject subject)
 		{
 			return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.SystemCPort>(subject);
 		}
@@ -441,8 +441,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			/// Holds the object as IMgaObject and casts it with "as" on every use; if the object is
 			/// not an MgaFCO, the cast gives null and the library receives null.
 			/// </summary>
-			GME.MGA.IMgaObject Impl;
-            public SrcConnectionsClass(GME.MGA.IMgaObject impl)
+			global::GME.MGA.IMgaObject Impl;
+            public SrcConnectionsClass(global::GME.MGA.IMgaObject impl)
 			{
 				this.Impl = impl;
 			}
@@ -450,7 +450,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.PortComposition, GME.MGA.MgaFCO>(this.Impl as GME.MGA.MgaFCO, "PortComposition");
+					return DRAVIRIO.GME.Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.PortComposition, global::GME.MGA.MgaFCO>(this.Impl as global::GME.MGA.MgaFCO, "PortComposition");
 				}
 			}
 		}
@@ -458,8 +458,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		#region DstConnections classes
 		public class DstConnectionsClass
 		{
-			GME.MGA.IMgaObject Impl;
-            public DstConnectionsClass(GME.MGA.IMgaObject impl)
+			global::GME.MGA.IMgaObject Impl;
+            public DstConnectionsClass(global::GME.MGA.IMgaObject impl)
 			{
 				this.Impl = impl;
 			}
@@ -467,7 +467,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.PortComposition, GME.MGA.MgaFCO>(this.Impl as GME.MGA.MgaFCO, "PortComposition");
+					return DRAVIRIO.GME.Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.PortComposition, global::GME.MGA.MgaFCO>(this.Impl as global::GME.MGA.MgaFCO, "PortComposition");
 				}
 			}
 		}
@@ -475,8 +475,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		#region Attributes classes
 		public class AttributesClass
 		{
-			GME.MGA.IMgaObject Impl;
-			public AttributesClass(GME.MGA.IMgaObject impl)
+			global::GME.MGA.IMgaObject Impl;
+			public AttributesClass(global::GME.MGA.IMgaObject impl)
 			{
 				this.Impl = impl;
 			}
@@ -487,11 +487,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				{
 					// Reads the integer attribute straight from the model by its exact name, so
 					// renaming this attribute in the metamodel breaks both the get and the set.
-					return ((Impl as GME.MGA.MgaFCO)).IntAttrByName["DataTypeDimension"];
+					return ((Impl as global::GME.MGA.MgaFCO)).IntAttrByName["DataTypeDimension"];
 				}
 				set
 				{
-					((Impl as GME.MGA.MgaFCO)).IntAttrByName["DataTypeDimension"] = value;
+					((Impl as global::GME.MGA.MgaFCO)).IntAttrByName["DataTypeDimension"] = value;
 				}
 			}
 			#region Type: DataType_enum
@@ -517,7 +517,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					// members here must keep the same order as the model's items. With five
 					// members, a stored position of 3 maps to sc_logic; a position of 5 or more
 					// makes GetValue throw IndexOutOfRangeException.
-					int retval = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(this.Impl as GME.MGA.MgaFCO, "DataType");
+					int retval = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(this.Impl as global::GME.MGA.MgaFCO, "DataType");
 					return (DRAVIRIO.GME.Dsml.CyPhyML.Classes.SystemCPort.AttributesClass.DataType_enum)lookuparray.GetValue(retval);
 				}
 				set
@@ -525,7 +525,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					// The member's integer value is written as the item position, which only works
 					// while the members carry the default values 0, 1, 2 and so on; giving any
 					// member an explicit value would store a different item.
-					DRAVIRIO.GME.Common.Utils.SetEnumItem(this.Impl as GME.MGA.MgaFCO, "DataType", (int)value);
+					DRAVIRIO.GME.Common.Utils.SetEnumItem(this.Impl as global::GME.MGA.MgaFCO, "DataType", (int)value);
 				}
 			}
 			#endregion
@@ -545,12 +545,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					// Position lookup as for DataType: positions 0 to 3 map to @in, @out, inout
 					// and not_applicable in that order, and any other position throws from
 					// GetValue.
-					int retval = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(this.Impl as GME.MGA.MgaFCO, "Directionality");
+					int retval = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(this.Impl as global::GME.MGA.MgaFCO, "Directionality");
 					return (DRAVIRIO.GME.Dsml.CyPhyML.Classes.SystemCPort.AttributesClass.Directionality_enum)lookuparray.GetValue(retval);
 				}
 				set
 				{
-					DRAVIRIO.GME.Common.Utils.SetEnumItem(this.Impl as GME.MGA.MgaFCO, "Directionality", (int)value);
+					DRAVIRIO.GME.Common.Utils.SetEnumItem(this.Impl as global::GME.MGA.MgaFCO, "Directionality", (int)value);
 				}
 			}
 			#endregion
@@ -570,12 +570,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					// Position lookup as for DataType: positions 0 to 3 map to normal, clock,
 					// reset_async and reset_sync, so reordering these members would silently remap
 					// stored models.
-					int retval = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(this.Impl as GME.MGA.MgaFCO, "Function");
+					int retval = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(this.Impl as global::GME.MGA.MgaFCO, "Function");
 					return (DRAVIRIO.GME.Dsml.CyPhyML.Classes.SystemCPort.AttributesClass.Function_enum)lookuparray.GetValue(retval);
 				}
 				set
 				{
-					DRAVIRIO.GME.Common.Utils.SetEnumItem(this.Impl as GME.MGA.MgaFCO, "Function", (int)value);
+					DRAVIRIO.GME.Common.Utils.SetEnumItem(this.Impl as global::GME.MGA.MgaFCO, "Function", (int)value);
 				}
 			}
 			#endregion
@@ -586,11 +586,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				{
 					// String attributes are accessed by exact name; the value is passed through
 					// unchanged, with no validation.
-					return ((Impl as GME.MGA.MgaFCO)).StrAttrByName["ID"];
+					return ((Impl as global::GME.MGA.MgaFCO)).StrAttrByName["ID"];
 				}
 				set
 				{
-					((Impl as GME.MGA.MgaFCO)).StrAttrByName["ID"] = value;
+					((Impl as global::GME.MGA.MgaFCO)).StrAttrByName["ID"] = value;
 				}
 			}
 			#endregion
@@ -599,22 +599,22 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					return ((Impl as GME.MGA.MgaFCO)).StrAttrByName["DefinitionNotes"];
+					return ((Impl as global::GME.MGA.MgaFCO)).StrAttrByName["DefinitionNotes"];
 				}
 				set
 				{
-					((Impl as GME.MGA.MgaFCO)).StrAttrByName["DefinitionNotes"] = value;
+					((Impl as global::GME.MGA.MgaFCO)).StrAttrByName["DefinitionNotes"] = value;
 				}
 			}
 			public string InstanceNotes
 			{
 				get
 				{
-					return ((Impl as GME.MGA.MgaFCO)).StrAttrByName["InstanceNotes"];
+					return ((Impl as global::GME.MGA.MgaFCO)).StrAttrByName["InstanceNotes"];
 				}
 				set
 				{
-					((Impl as GME.MGA.MgaFCO)).StrAttrByName["InstanceNotes"] = value;
+					((Impl as global::GME.MGA.MgaFCO)).StrAttrByName["InstanceNotes"] = value;
 				}
 			}
 			#endregion
@@ -623,11 +623,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					return ((Impl as GME.MGA.MgaFCO)).StrAttrByName["Definition"];
+					return ((Impl as global::GME.MGA.MgaFCO)).StrAttrByName["Definition"];
 				}
 				set
 				{
-					((Impl as GME.MGA.MgaFCO)).StrAttrByName["Definition"] = value;
+					((Impl as global::GME.MGA.MgaFCO)).StrAttrByName["Definition"] = value;
 				}
 			}
 			#endregion
@@ -637,8 +637,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		#region Referenced by classes
 		public class ReferencedByClass
 		{
-			GME.MGA.IMgaObject Impl;
-            public ReferencedByClass(GME.MGA.IMgaObject impl)
+			global::GME.MGA.IMgaObject Impl;
+            public ReferencedByClass(global::GME.MGA.IMgaObject impl)
 			{
 				this.Impl = impl;
 			}
@@ -646,7 +646,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					return DRAVIRIO.GME.Common.Utils.CastReferencedBy(this.Impl as GME.MGA.MgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>{{57217, typeof(Classes.PortReference)} }).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PortReference>();
+					return DRAVIRIO.GME.Common.Utils.CastReferencedBy(this.Impl as global::GME.MGA.MgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>{{57217, typeof(Classes.PortReference)} }).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PortReference>();
 				}
 			}
 		}
@@ -654,8 +654,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		#region Members of set
 		public class MembersOfSetClass
 		{
-			GME.MGA.IMgaObject Impl;
-            public MembersOfSetClass(GME.MGA.IMgaObject impl)
+			global::GME.MGA.IMgaObject Impl;
+            public MembersOfSetClass(global::GME.MGA.IMgaObject impl)
 			{
 				this.Impl = impl;
 			}

@@ -9,7 +9,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     using global::GME.MGA;
     using DRAVIRIO.GME.Common;
     using DRAVIRIO.GME.Common.Interfaces;
-    using DRAVIRIO.GME.Common.Attributes;
     using DRAVIRIO.GME.Common.Classes;
     using uml = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 

@@ -23,8 +23,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// </summary>
 		public override System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Common.Interfaces.Connection> AllSrcConnections { get { return new DRAVIRIO.GME.Common.Interfaces.Connection[]{}; } }
 		SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBench.SrcConnections { get { return new SrcConnectionsClass(this.Impl); } }
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBenchType.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBenchType.SrcConnections { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBenchType.SrcConnectionsClass(this.Impl); } }
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RqtFulfillContext.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RqtFulfillContext.SrcConnections { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RqtFulfillContext.SrcConnectionsClass(this.Impl); } }
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestBenchType.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBenchType.SrcConnections { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestBenchType.SrcConnectionsClass(this.Impl); } }
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.RqtFulfillContext.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RqtFulfillContext.SrcConnections { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.RqtFulfillContext.SrcConnectionsClass(this.Impl); } }
 		/// <summary>
 		/// This holds the object but exposes no members, because this element has no connection
 		/// roles to list.
@@ -40,8 +40,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// </summary>
 		public override System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Common.Interfaces.Connection> AllDstConnections { get { return new DRAVIRIO.GME.Common.Interfaces.Connection[]{}; } }
 		DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBench.DstConnections { get { return new DstConnectionsClass(this.Impl); } }
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBenchType.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBenchType.DstConnections { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBenchType.DstConnectionsClass(this.Impl); } }
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RqtFulfillContext.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RqtFulfillContext.DstConnections { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RqtFulfillContext.DstConnectionsClass(this.Impl); } }
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestBenchType.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBenchType.DstConnections { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestBenchType.DstConnectionsClass(this.Impl); } }
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.RqtFulfillContext.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RqtFulfillContext.DstConnections { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.RqtFulfillContext.DstConnectionsClass(this.Impl); } }
 		/// <summary>
 		/// This holds the object but exposes no members, because this element has no connection
 		/// roles to list.
@@ -58,8 +58,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// </summary>
 		public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer { get { if ((this.Impl as MgaFCO).ParentFolder as MgaObject != null && ((this.Impl as MgaFCO).ParentFolder as MgaObject).MetaBase.MetaRef == 19437) return Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Testing>((this.Impl as MgaFCO).ParentFolder as MgaObject); else if ((this.Impl as MgaFCO).ParentModel != null)  return null; else return null; } }
 		AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBench.Attributes { get { return new AttributesClass(this.Impl); } }
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBenchType.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBenchType.Attributes { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBenchType.AttributesClass(this.Impl); } }
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RqtFulfillContext.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RqtFulfillContext.Attributes { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RqtFulfillContext.AttributesClass(this.Impl); } }
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestBenchType.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBenchType.Attributes { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestBenchType.AttributesClass(this.Impl); } }
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.RqtFulfillContext.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RqtFulfillContext.Attributes { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.RqtFulfillContext.AttributesClass(this.Impl); } }
 		/// <summary>
 		/// The attribute accessors read and write the underlying object on every call and cache
 		/// nothing, so a value always reflects the current model state. They assume Impl is an
@@ -78,7 +78,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				// example, an element stored as its fourth item reads back as Mobility_Simulation.
 				// An index outside 0 to 3 throws an IndexOutOfRangeException instead of producing
 				// an undefined enum value.
-				get { var enumValues = (Type_enum[])Enum.GetValues(typeof(Type_enum)); int number = Utils.GetEnumItemNumber(this.Impl as MgaFCO, "Type"); return enumValues[number];}
+				get { var enumValues = (Type_enum[])System.Enum.GetValues(typeof(Type_enum)); int number = Utils.GetEnumItemNumber(this.Impl as MgaFCO, "Type"); return enumValues[number];}
 				// The setter writes the enum's integer value as the item number, so it relies on
 				// the same 0 to 3 mapping that the getter reads back.
 				set { Utils.SetEnumItem(this.Impl as MgaFCO, "Type", (int)value); }
@@ -211,16 +211,16 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// always expected to be a model, never a folder.
 		/// </summary>
 		ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBench.Children { get { return new ChildrenClass((MgaModel)this.Impl); } }
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBenchType.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBenchType.Children { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBenchType.ChildrenClass((MgaModel)this.Impl); } }
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RqtFulfillContext.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RqtFulfillContext.Children { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RqtFulfillContext.ChildrenClass((MgaModel)this.Impl); } }
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestBenchType.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBenchType.Children { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestBenchType.ChildrenClass((MgaModel)this.Impl); } }
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.RqtFulfillContext.ChildrenClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RqtFulfillContext.Children { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.RqtFulfillContext.ChildrenClass((MgaModel)this.Impl); } }
 		/// <summary>
 		/// Only elements with meta reference 57235 are listed as referrers, and each one is wrapped
 		/// as TestBenchRef. This must match the meta reference of the TestBenchRef kind.
 		/// </summary>
 		public virtual System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Common.Interfaces.FCO> AllReferencedBy { get { return DRAVIRIO.GME.Common.Utils.CastReferencedBy((this.Impl as MgaFCO), new System.Collections.Generic.Dictionary<int, Type>() {{57235, Type.GetType("DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestBenchRef")},}) ; } }
 		ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBench.ReferencedBy { get { return new ReferencedByClass(this.Impl); } }
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBenchType.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBenchType.ReferencedBy { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBenchType.ReferencedByClass(this.Impl); } }
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RqtFulfillContext.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RqtFulfillContext.ReferencedBy { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RqtFulfillContext.ReferencedByClass(this.Impl); } }
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestBenchType.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBenchType.ReferencedBy { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestBenchType.ReferencedByClass(this.Impl); } }
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.RqtFulfillContext.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RqtFulfillContext.ReferencedBy { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.RqtFulfillContext.ReferencedByClass(this.Impl); } }
 		public class ReferencedByClass {
 			private IMgaObject Impl;
 			public ReferencedByClass(IMgaObject impl) { this.Impl = impl; }
@@ -237,8 +237,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// </summary>
 		public virtual System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Common.Interfaces.FCO> AllMembersOfSet { get { return DRAVIRIO.GME.Common.Utils.CastMembersOfSet((this.Impl as MgaFCO), new System.Collections.Generic.Dictionary<int, Type>(){}) ; } }
 		MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBench.MembersOfSet { get { return new MembersOfSetClass(this.Impl); } }
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBenchType.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBenchType.MembersOfSet { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBenchType.MembersOfSetClass(this.Impl); } }
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RqtFulfillContext.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RqtFulfillContext.MembersOfSet { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RqtFulfillContext.MembersOfSetClass(this.Impl); } }
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestBenchType.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestBenchType.MembersOfSet { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestBenchType.MembersOfSetClass(this.Impl); } }
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.RqtFulfillContext.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.RqtFulfillContext.MembersOfSet { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.RqtFulfillContext.MembersOfSetClass(this.Impl); } }
 		/// <summary>
 		/// This holds the object but exposes no members, because no set-member kinds are mapped.
 		/// </summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Common;
-using DRAVIRIO.GME.Common.Attributes;
 using DRAVIRIO.GME.Common.Classes;
 
 using MGA = GME.MGA;
@@ -33,12 +32,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		}
 
 		#region Connection collections
-        public override IEnumerable<Connection> AllSrcConnections
+        public override IEnumerable<Common.Interfaces.Connection> AllSrcConnections
         {
             get {				
 				// A TestBenchSuite takes part in no connections, so this is always an empty array
 				// rather than a query against the model.
-				return new Connection[] { };
+				return new Common.Interfaces.Connection[] { };
             }
         }
 
@@ -62,10 +61,10 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		}
 		#endregion
 		
-		public override IEnumerable<Connection> AllDstConnections
+		public override IEnumerable<Common.Interfaces.Connection> AllDstConnections
         {
             get {				
-				return new Connection[] { };
+				return new Common.Interfaces.Connection[] { };
             }
         }
 

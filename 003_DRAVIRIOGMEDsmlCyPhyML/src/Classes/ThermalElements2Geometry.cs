@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using DRAVIRIO.GME.Common.Interfaces;
-using DRAVIRIO.GME.Common.Attributes;
 using DRAVIRIO.GME.Common;
 using System.Collections.Generic;
 using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;

@@ -109,7 +109,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// <summary>
         /// This element takes part in no connections, so the result is always an empty array.
         /// </summary>
-        public override System.Collections.Generic.IEnumerable<Connection> AllSrcConnections { get { return new Connection[] {}; } }
+        public override System.Collections.Generic.IEnumerable<Common.Interfaces.Connection> AllSrcConnections { get { return new Common.Interfaces.Connection[] {}; } }
         /// <summary>
         /// This class holds only the object; no typed source-connection accessors are defined for
         /// this kind.
@@ -118,16 +118,16 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
            private IMgaObject Impl;
              public SrcConnectionsClass(IMgaObject impl) { Impl = impl; }
         }
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TopLevelSystemUnderTest.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TopLevelSystemUnderTest.SrcConnections { get { return new SrcConnectionsClass(Impl); } }
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.TopLevelSystemUnderTest.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TopLevelSystemUnderTest.SrcConnections { get { return new SrcConnectionsClass(Impl); } }
         /// <summary>
         /// The same holds for incoming connections: the result is always empty.
         /// </summary>
-        public override System.Collections.Generic.IEnumerable<Connection> AllDstConnections { get { return new Connection[] {}; } }
+        public override System.Collections.Generic.IEnumerable<Common.Interfaces.Connection> AllDstConnections { get { return new Common.Interfaces.Connection[] {}; } }
         public class DstConnectionsClass {
            private IMgaObject Impl;
              public DstConnectionsClass(IMgaObject impl) { Impl = impl; }
         }
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TopLevelSystemUnderTest.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TopLevelSystemUnderTest.DstConnections { get { return new DstConnectionsClass(Impl); } }
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.TopLevelSystemUnderTest.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TopLevelSystemUnderTest.DstConnections { get { return new DstConnectionsClass(Impl); } }
         public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer
         {
           get
@@ -166,13 +166,13 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
            private IMgaObject Impl;
              public AttributesClass(IMgaObject impl) { Impl = impl; }
         }
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TopLevelSystemUnderTest.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TopLevelSystemUnderTest.Attributes { get { return new AttributesClass(Impl); } }
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.TopLevelSystemUnderTest.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TopLevelSystemUnderTest.Attributes { get { return new AttributesClass(Impl); } }
         /// <summary>
         /// Each key is the MetaRef of a kind this reference may point at: a component reference, an
         /// assembly, a test component, a component or a design container. The value is the wrapper
         /// class used for whatever the reference currently points at.
         /// </summary>
-        public virtual FCO AllReferred { get { return Utils.CastReferred(Impl as MgaReference, new Dictionary<int, Type> { { 57158, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentRef) }, { 58143, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentAssembly) }, { 59627, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestComponent) }, { 57902, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.Component) }, { 58610, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignContainer) } }); } }
+        public virtual Common.Interfaces.FCO AllReferred { get { return Utils.CastReferred(Impl as MgaReference, new Dictionary<int, Type> { { 57158, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentRef) }, { 58143, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentAssembly) }, { 59627, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestComponent) }, { 57902, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.Component) }, { 58610, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignContainer) } }); } }
         public class ReferredClass {
            private IMgaObject Impl;
              public ReferredClass(IMgaObject impl) { Impl = impl; }
@@ -207,25 +207,25 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// Each access creates a new ReferredClass around the same Impl. No state is kept between
         /// calls.
         /// </summary>
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TopLevelSystemUnderTest.ReferredClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TopLevelSystemUnderTest.Referred { get { return new ReferredClass(Impl); } }
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.TopLevelSystemUnderTest.ReferredClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TopLevelSystemUnderTest.Referred { get { return new ReferredClass(Impl); } }
         /// <summary>
         /// The type dictionary is empty, so no referencing kind is mapped to a wrapper class here.
         /// </summary>
-        public virtual IEnumerable<FCO> AllReferencedBy { get { return Utils.CastReferencedBy(Impl as MgaFCO, new Dictionary<int, Type> { }); } }
+        public virtual IEnumerable<Common.Interfaces.FCO> AllReferencedBy { get { return Utils.CastReferencedBy(Impl as MgaFCO, new Dictionary<int, Type> { }); } }
         public class ReferencedByClass {
            private IMgaObject Impl;
              public ReferencedByClass(IMgaObject impl) { Impl = impl; }
         }
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TopLevelSystemUnderTest.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TopLevelSystemUnderTest.ReferencedBy { get { return new ReferencedByClass(Impl); } }
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.TopLevelSystemUnderTest.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TopLevelSystemUnderTest.ReferencedBy { get { return new ReferencedByClass(Impl); } }
         /// <summary>
         /// The dictionary is empty here too, so no set kind is mapped to a wrapper class.
         /// </summary>
-        public virtual IEnumerable<FCO> AllMembersOfSet { get { return Utils.CastMembersOfSet(Impl as MgaFCO, new Dictionary<int, Type> { }); } }
+        public virtual IEnumerable<Common.Interfaces.FCO> AllMembersOfSet { get { return Utils.CastMembersOfSet(Impl as MgaFCO, new Dictionary<int, Type> { }); } }
         public class MembersOfSetClass {
            private IMgaObject Impl;
              public MembersOfSetClass(IMgaObject impl) { Impl = impl; }
         }
-        DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TopLevelSystemUnderTest.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TopLevelSystemUnderTest.MembersOfSet { get { return new MembersOfSetClass(Impl); } }
+        DRAVIRIO.GME.Dsml.CyPhyML.Classes.TopLevelSystemUnderTest.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TopLevelSystemUnderTest.MembersOfSet { get { return new MembersOfSetClass(Impl); } }
         #endregion
 
         /// <summary>

@@ -39,7 +39,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Translation.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Translation.SrcConnections
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Translation.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Translation.SrcConnections
 		{
 			get
 			{
@@ -70,7 +70,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Translation.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Translation.DstConnections
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Translation.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Translation.DstConnections
 		{
 			get
 			{
@@ -107,7 +107,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		#region Attributes
 
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Translation.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Translation.Attributes
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Translation.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Translation.Attributes
 		{
 			get
 			{
@@ -279,7 +279,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Translation.ReferredClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Translation.Referred
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Translation.ReferredClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Translation.Referred
 		{
 			get
 			{
@@ -718,7 +718,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Translation.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Translation.ReferencedBy
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Translation.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Translation.ReferencedBy
 		{
 			get
 			{
@@ -752,7 +752,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Translation.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Translation.MembersOfSet
+		DRAVIRIO.GME.Dsml.CyPhyML.Classes.Translation.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Translation.MembersOfSet
 		{
 			get
 			{

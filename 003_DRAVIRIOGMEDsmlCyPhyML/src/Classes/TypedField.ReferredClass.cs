@@ -4,9 +4,7 @@ using System.Linq;
 
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
-using DRAVIRIO.GME.Common.Attributes;
 using DRAVIRIO.GME.Common.Classes;
-using DRAVIRIO.GME.Common.Utils;
 
 using GME.MGA;
 using GME.MGA.Meta;
@@ -39,20 +37,20 @@ public class ReferredClass {
 			public virtual CyPhy.TypeBase TypeBase
 			{
 				get { return Utils.CastReferred((Impl as MgaReference), new Dictionary<int, Type> {	
-			{ (int)measure_with_unit.Meta.id, typeof(CyPhyClasses.measure_with_unit) },
-			{ (int)Vector.Meta.id, typeof(CyPhyClasses.Vector) },
-			{ (int)Array.Meta.id, typeof(CyPhyClasses.Array) },
-			{ (int)String.Meta.id, typeof(CyPhyClasses.String) },
-			{ (int)Matrix.Meta.id, typeof(CyPhyClasses.Matrix) },
-			{ (int)Set.Meta.id, typeof(CyPhyClasses.Set) },
-			{ (int)CompositeType.Meta.id, typeof(CyPhyClasses.CompositeType) },
-			{ (int)Enum.Meta.id, typeof(CyPhyClasses.Enum) },
-			{ (int)Boolean.Meta.id, typeof(CyPhyClasses.Boolean) },
-			{ (int)Integer.Meta.id, typeof(CyPhyClasses.Integer) },
-			{ (int)Count.Meta.id, typeof(CyPhyClasses.Count) },
-			{ (int)Double.Meta.id, typeof(CyPhyClasses.Double) },
-			{ (int)Float.Meta.id, typeof(CyPhyClasses.Float) },
-			{ (int)Char.Meta.id, typeof(CyPhyClasses.Char) }		}, "TypeBase") as CyPhy.TypeBase; }
+			{ 59892, typeof(CyPhyClasses.measure_with_unit) },
+			{ 59856, typeof(CyPhyClasses.Vector) },
+			{ 57277, typeof(CyPhyClasses.Array) },
+			{ 59329, typeof(CyPhyClasses.String) },
+			{ 59159, typeof(CyPhyClasses.Matrix) },
+			{ 59306, typeof(CyPhyClasses.Set) },
+			{ 58426, typeof(CyPhyClasses.CompositeType) },
+			{ 58919, typeof(CyPhyClasses.Enum) },
+			{ 56764, typeof(CyPhyClasses.Boolean) },
+			{ 56863, typeof(CyPhyClasses.Integer) },
+			{ 56810, typeof(CyPhyClasses.Count) },
+			{ 56818, typeof(CyPhyClasses.Double) },
+			{ 56832, typeof(CyPhyClasses.Float) },
+			{ 56788, typeof(CyPhyClasses.Char) }		}, "TypeBase") as CyPhy.TypeBase; }
 				// Setters pass the value straight to Utils.SetReferred. This class does not
 				// compare its kind with the property's kind, so any type can be set through any
 				// property.
@@ -61,7 +59,7 @@ public class ReferredClass {
 			public virtual CyPhy.measure_with_unit measure_with_unit
 			{
 				get { return Utils.CastReferred((Impl as MgaReference), new Dictionary<int, Type> {	
-			{ (int)measure_with_unit.Meta.id, typeof(CyPhyClasses.measure_with_unit) }		}, "measure_with_unit") as CyPhy.measure_with_unit; }
+			{ 59892, typeof(CyPhyClasses.measure_with_unit) }		}, "measure_with_unit") as CyPhy.measure_with_unit; }
 				set {Utils.SetReferred(Impl as MgaReference, value);}
 			}
 			/// <summary>
@@ -71,26 +69,26 @@ public class ReferredClass {
 			public virtual CyPhy.ContainerType ContainerType
 			{
 				get { return Utils.CastReferred((Impl as MgaReference), new Dictionary<int, Type> {	
-			{ (int)Vector.Meta.id, typeof(CyPhyClasses.Vector) },
-			{ (int)Array.Meta.id, typeof(CyPhyClasses.Array) },
-			{ (int)String.Meta.id, typeof(CyPhyClasses.String) },
-			{ (int)Matrix.Meta.id, typeof(CyPhyClasses.Matrix) },
-			{ (int)Set.Meta.id, typeof(CyPhyClasses.Set) }		}, "ContainerType") as CyPhy.ContainerType; }
+			{ 59856, typeof(CyPhyClasses.Vector) },
+			{ 57277, typeof(CyPhyClasses.Array) },
+			{ 59329, typeof(CyPhyClasses.String) },
+			{ 59159, typeof(CyPhyClasses.Matrix) },
+			{ 59306, typeof(CyPhyClasses.Set) }		}, "ContainerType") as CyPhy.ContainerType; }
 				set {Utils.SetReferred(Impl as MgaReference, value);}
 			}
 			public virtual CyPhy.OrderedContainer OrderedContainer
 			{
 				get { return Utils.CastReferred((Impl as MgaReference), new Dictionary<int, Type> {	
-			{ (int)Vector.Meta.id, typeof(CyPhyClasses.Vector) },
-			{ (int)Array.Meta.id, typeof(CyPhyClasses.Array) },
-			{ (int)String.Meta.id, typeof(CyPhyClasses.String) },
-			{ (int)Matrix.Meta.id, typeof(CyPhyClasses.Matrix) }		}, "OrderedContainer") as CyPhy.OrderedContainer; }
+			{ 59856, typeof(CyPhyClasses.Vector) },
+			{ 57277, typeof(CyPhyClasses.Array) },
+			{ 59329, typeof(CyPhyClasses.String) },
+			{ 59159, typeof(CyPhyClasses.Matrix) }		}, "OrderedContainer") as CyPhy.OrderedContainer; }
 				set {Utils.SetReferred(Impl as MgaReference, value);}
 			}
 			public virtual CyPhy.Vector Vector
 			{
 				get { return Utils.CastReferred((Impl as MgaReference), new Dictionary<int, Type> {	
-			{ (int)Vector.Meta.id, typeof(CyPhyClasses.Vector) }		}, "Vector") as CyPhy.Vector; }
+			{ 59856, typeof(CyPhyClasses.Vector) }		}, "Vector") as CyPhy.Vector; }
 				set {Utils.SetReferred(Impl as MgaReference, value);}
 			}
 			public virtual CyPhy.Array Array
@@ -98,32 +96,32 @@ public class ReferredClass {
 				// String is also listed because a String target counts as an Array. An Array
 				// getter therefore returns String targets too.
 				get { return Utils.CastReferred((Impl as MgaReference), new Dictionary<int, Type> {	
-			{ (int)Array.Meta.id, typeof(CyPhyClasses.Array) },
-			{ (int)String.Meta.id, typeof(CyPhyClasses.String) }		}, "Array") as CyPhy.Array; }
+			{ 57277, typeof(CyPhyClasses.Array) },
+			{ 59329, typeof(CyPhyClasses.String) }		}, "Array") as CyPhy.Array; }
 				set {Utils.SetReferred(Impl as MgaReference, value);}
 			}
 			public virtual CyPhy.String String
 			{
 				get { return Utils.CastReferred((Impl as MgaReference), new Dictionary<int, Type> {	
-			{ (int)String.Meta.id, typeof(CyPhyClasses.String) }		}, "String") as CyPhy.String; }
+			{ 59329, typeof(CyPhyClasses.String) }		}, "String") as CyPhy.String; }
 				set {Utils.SetReferred(Impl as MgaReference, value);}
 			}
 			public virtual CyPhy.Matrix Matrix
 			{
 				get { return Utils.CastReferred((Impl as MgaReference), new Dictionary<int, Type> {	
-			{ (int)Matrix.Meta.id, typeof(CyPhyClasses.Matrix) }		}, "Matrix") as CyPhy.Matrix; }
+			{ 59159, typeof(CyPhyClasses.Matrix) }		}, "Matrix") as CyPhy.Matrix; }
 				set {Utils.SetReferred(Impl as MgaReference, value);}
 			}
 			public virtual CyPhy.Set Set
 			{
 				get { return Utils.CastReferred((Impl as MgaReference), new Dictionary<int, Type> {	
-			{ (int)Set.Meta.id, typeof(CyPhyClasses.Set) }		}, "Set") as CyPhy.Set; }
+			{ 59306, typeof(CyPhyClasses.Set) }		}, "Set") as CyPhy.Set; }
 				set {Utils.SetReferred(Impl as MgaReference, value);}
 			}
 			public virtual CyPhy.CompositeType CompositeType
 			{
 				get { return Utils.CastReferred((Impl as MgaReference), new Dictionary<int, Type> {	
-			{ (int)CompositeType.Meta.id, typeof(CyPhyClasses.CompositeType) }		}, "CompositeType") as CyPhy.CompositeType; }
+			{ 58426, typeof(CyPhyClasses.CompositeType) }		}, "CompositeType") as CyPhy.CompositeType; }
 				set {Utils.SetReferred(Impl as MgaReference, value);}
 			}
 			/// <summary>
@@ -133,25 +131,25 @@ public class ReferredClass {
 			public virtual CyPhy.SimpleType SimpleType
 			{
 				get { return Utils.CastReferred((Impl as MgaReference), new Dictionary<int, Type> {	
-			{ (int)Enum.Meta.id, typeof(CyPhyClasses.Enum) },
-			{ (int)Boolean.Meta.id, typeof(CyPhyClasses.Boolean) },
-			{ (int)Integer.Meta.id, typeof(CyPhyClasses.Integer) },
-			{ (int)Count.Meta.id, typeof(CyPhyClasses.Count) },
-			{ (int)Double.Meta.id, typeof(CyPhyClasses.Double) },
-			{ (int)Float.Meta.id, typeof(CyPhyClasses.Float) },
-			{ (int)Char.Meta.id, typeof(CyPhyClasses.Char) }		}, "SimpleType") as CyPhy.SimpleType; }
+			{ 58919, typeof(CyPhyClasses.Enum) },
+			{ 56764, typeof(CyPhyClasses.Boolean) },
+			{ 56863, typeof(CyPhyClasses.Integer) },
+			{ 56810, typeof(CyPhyClasses.Count) },
+			{ 56818, typeof(CyPhyClasses.Double) },
+			{ 56832, typeof(CyPhyClasses.Float) },
+			{ 56788, typeof(CyPhyClasses.Char) }		}, "SimpleType") as CyPhy.SimpleType; }
 				set {Utils.SetReferred(Impl as MgaReference, value);}
 			}
 			public virtual CyPhy.Enum Enum
 			{
 				get { return Utils.CastReferred((Impl as MgaReference), new Dictionary<int, Type> {	
-			{ (int)Enum.Meta.id, typeof(CyPhyClasses.Enum) }		}, "Enum") as CyPhy.Enum; }
+			{ 58919, typeof(CyPhyClasses.Enum) }		}, "Enum") as CyPhy.Enum; }
 				set {Utils.SetReferred(Impl as MgaReference, value);}
 			}
 			public virtual CyPhy.Boolean Boolean
 			{
 				get { return Utils.CastReferred((Impl as MgaReference), new Dictionary<int, Type> {	
-			{ (int)Boolean.Meta.id, typeof(CyPhyClasses.Boolean) }		}, "Boolean") as CyPhy.Boolean; }
+			{ 56764, typeof(CyPhyClasses.Boolean) }		}, "Boolean") as CyPhy.Boolean; }
 				set {Utils.SetReferred(Impl as MgaReference, value);}
 			}
 			/// <summary>
@@ -161,50 +159,50 @@ public class ReferredClass {
 			public virtual CyPhy.Number Number
 			{
 				get { return Utils.CastReferred((Impl as MgaReference), new Dictionary<int, Type> {	
-			{ (int)Integer.Meta.id, typeof(CyPhyClasses.Integer) },
-			{ (int)Count.Meta.id, typeof(CyPhyClasses.Count) },
-			{ (int)Double.Meta.id, typeof(CyPhyClasses.Double) },
-			{ (int)Float.Meta.id, typeof(CyPhyClasses.Float) }		}, "Number") as CyPhy.Number; }
+			{ 56863, typeof(CyPhyClasses.Integer) },
+			{ 56810, typeof(CyPhyClasses.Count) },
+			{ 56818, typeof(CyPhyClasses.Double) },
+			{ 56832, typeof(CyPhyClasses.Float) }		}, "Number") as CyPhy.Number; }
 				set {Utils.SetReferred(Impl as MgaReference, value);}
 			}
 			public virtual CyPhy.Integer Integer
 			{
 				// Count is listed as well, so a Count target is also returned as an Integer.
 				get { return Utils.CastReferred((Impl as MgaReference), new Dictionary<int, Type> {	
-			{ (int)Integer.Meta.id, typeof(CyPhyClasses.Integer) },
-			{ (int)Count.Meta.id, typeof(CyPhyClasses.Count) }		}, "Integer") as CyPhy.Integer; }
+			{ 56863, typeof(CyPhyClasses.Integer) },
+			{ 56810, typeof(CyPhyClasses.Count) }		}, "Integer") as CyPhy.Integer; }
 				set {Utils.SetReferred(Impl as MgaReference, value);}
 			}
 			public virtual CyPhy.Count Count
 			{
 				get { return Utils.CastReferred((Impl as MgaReference), new Dictionary<int, Type> {	
-			{ (int)Count.Meta.id, typeof(CyPhyClasses.Count) }		}, "Count") as CyPhy.Count; }
+			{ 56810, typeof(CyPhyClasses.Count) }		}, "Count") as CyPhy.Count; }
 				set {Utils.SetReferred(Impl as MgaReference, value);}
 			}
 			public virtual CyPhy.Real Real
 			{
 				// Only Double and Float count as real here.
 				get { return Utils.CastReferred((Impl as MgaReference), new Dictionary<int, Type> {	
-			{ (int)Double.Meta.id, typeof(CyPhyClasses.Double) },
-			{ (int)Float.Meta.id, typeof(CyPhyClasses.Float) }		}, "Real") as CyPhy.Real; }
+			{ 56818, typeof(CyPhyClasses.Double) },
+			{ 56832, typeof(CyPhyClasses.Float) }		}, "Real") as CyPhy.Real; }
 				set {Utils.SetReferred(Impl as MgaReference, value);}
 			}
 			public virtual CyPhy.Double Double
 			{
 				get { return Utils.CastReferred((Impl as MgaReference), new Dictionary<int, Type> {	
-			{ (int)Double.Meta.id, typeof(CyPhyClasses.Double) }		}, "Double") as CyPhy.Double; }
+			{ 56818, typeof(CyPhyClasses.Double) }		}, "Double") as CyPhy.Double; }
 				set {Utils.SetReferred(Impl as MgaReference, value);}
 			}
 			public virtual CyPhy.Float Float
 			{
 				get { return Utils.CastReferred((Impl as MgaReference), new Dictionary<int, Type> {	
-			{ (int)Float.Meta.id, typeof(CyPhyClasses.Float) }		}, "Float") as CyPhy.Float; }
+			{ 56832, typeof(CyPhyClasses.Float) }		}, "Float") as CyPhy.Float; }
 				set {Utils.SetReferred(Impl as MgaReference, value);}
 			}
 			public virtual CyPhy.Char Char
 			{
 				get { return Utils.CastReferred((Impl as MgaReference), new Dictionary<int, Type> {	
-			{ (int)Char.Meta.id, typeof(CyPhyClasses.Char) }		}, "Char") as CyPhy.Char; }
+			{ 56788, typeof(CyPhyClasses.Char) }		}, "Char") as CyPhy.Char; }
 				set {Utils.SetReferred(Impl as MgaReference, value);}
 			}
 		}

@@ -4,9 +4,7 @@ using System.Linq;
 
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
-using DRAVIRIO.GME.Common.Attributes;
 using DRAVIRIO.GME.Common.Classes;
-using DRAVIRIO.GME.Common.Utils;
 
 using GME.MGA;
 using GME.MGA.Meta;
@@ -18,7 +16,7 @@ using CyPhyClasses = DRAVIRIO.GME.Dsml.CyPhyML.Classes;
 
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 {
-	public partial class TypedField : Reference, CyPhy.TypedField
+	public partial class TypedField : Common.Classes.Reference, CyPhy.TypedField
 	{
 		/// <summary>
 		/// Creates a new field inside the given composite type. The role is passed by name, so each
@@ -44,15 +42,15 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// </summary>
 		CyPhy.TypedField CyPhy.TypedField.ArcheType
 		{
-			get { return  (_impl as MgaFCO).ArcheType != null ? Utils.CreateObject<CyPhyClasses.TypedField>(((_impl as MgaFCO).ArcheType as MgaObject)) : null; }
+			get { return  (Impl as MgaFCO).ArcheType != null ? Utils.CreateObject<CyPhyClasses.TypedField>(((Impl as MgaFCO).ArcheType as MgaObject)) : null; }
 		}
 		/// <summary>
 		/// Always empty: a typed field has no incoming connections in this language.
 		/// </summary>
-		public override IEnumerable<Connection> AllSrcConnections
+		public override IEnumerable<Common.Interfaces.Connection> AllSrcConnections
 		{
 			get {
-				return new Connection[] {};
+				return new Common.Interfaces.Connection[] {};
 			}
 		}
 		#endregion
@@ -71,11 +69,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				Impl = impl;
 			}
 		}
-		CyPhy.TypedField.SrcConnectionsClass CyPhy.TypedField.SrcConnections
+		Classes.TypedField.SrcConnectionsClass CyPhy.TypedField.SrcConnections
 		{
 			get
 			{
-				return new CyPhy.TypedField.SrcConnectionsClass(this._impl);
+				return new Classes.TypedField.SrcConnectionsClass(this.Impl);
 			}
 		}
 		#endregion
@@ -84,10 +82,10 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// <summary>
 		/// Always empty: a typed field has no outgoing connections in this language.
 		/// </summary>
-		public override IEnumerable<Connection> AllDstConnections
+		public override IEnumerable<Common.Interfaces.Connection> AllDstConnections
 		{
 			get {
-				return new Connection[] {};
+				return new Common.Interfaces.Connection[] {};
 			}
 		}
 		#endregion
@@ -106,11 +104,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				Impl = impl;
 			}
 		}
-		CyPhy.TypedField.DstConnectionsClass CyPhy.TypedField.DstConnections
+		Classes.TypedField.DstConnectionsClass CyPhy.TypedField.DstConnections
 		{
 			get
 			{
-				return new CyPhy.TypedField.DstConnectionsClass(this._impl);
+				return new Classes.TypedField.DstConnectionsClass(this.Impl);
 			}
 		}
 		#endregion
@@ -124,11 +122,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get {
 				// auquired by role composition
-				IMgaFolder parentFolder = (_impl as MgaFCO).ParentFolder;
-				MgaObject parentModel = (_impl as MgaFCO).ParentModel as MgaObject;
+				IMgaFolder parentFolder = (Impl as MgaFCO).ParentFolder;
+				MgaObject parentModel = (Impl as MgaFCO).ParentModel as MgaObject;
 				// Compares the parent's meta reference id with CompositeType's meta id, so a
 				// parent of any other kind is not wrapped.
-				if (parentModel != null && parentModel.MetaBase.MetaRef == (int)Classes.CompositeType.Meta.id) return Utils.CreateObject<CyPhyClasses.CompositeType>(parentModel);
+				if (parentModel != null && parentModel.MetaBase.MetaRef == 58426) return Utils.CreateObject<CyPhyClasses.CompositeType>(parentModel);
 
 				return null;
 			}
@@ -147,11 +145,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				Impl = impl;
 			}
 		}
-		CyPhy.TypedField.AttributesClass CyPhy.TypedField.Attributes
+		Classes.TypedField.AttributesClass CyPhy.TypedField.Attributes
 		{
 			get
 			{
-				return new CyPhy.TypedField.AttributesClass(this._impl);
+				return new Classes.TypedField.AttributesClass(this.Impl);
 			}
 		}
 		#endregion
@@ -164,30 +162,30 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// </summary>
 		public virtual FCO AllReferred
 		{
-			get { return Utils.CastReferred(this._impl as MgaReference,
+			get { return Utils.CastReferred(this.Impl as MgaReference,
 				new Dictionary<int, Type> {	
-			{ (int)measure_with_unit.Meta.id, typeof(CyPhyClasses.measure_with_unit) },
-			{ (int)Vector.Meta.id, typeof(CyPhyClasses.Vector) },
-			{ (int)Array.Meta.id, typeof(CyPhyClasses.Array) },
-			{ (int)String.Meta.id, typeof(CyPhyClasses.String) },
-			{ (int)Matrix.Meta.id, typeof(CyPhyClasses.Matrix) },
-			{ (int)Set.Meta.id, typeof(CyPhyClasses.Set) },
-			{ (int)CompositeType.Meta.id, typeof(CyPhyClasses.CompositeType) },
-			{ (int)Enum.Meta.id, typeof(CyPhyClasses.Enum) },
-			{ (int)Boolean.Meta.id, typeof(CyPhyClasses.Boolean) },
-			{ (int)Integer.Meta.id, typeof(CyPhyClasses.Integer) },
-			{ (int)Count.Meta.id, typeof(CyPhyClasses.Count) },
-			{ (int)Double.Meta.id, typeof(CyPhyClasses.Double) },
-			{ (int)Float.Meta.id, typeof(CyPhyClasses.Float) },
-			{ (int)Char.Meta.id, typeof(CyPhyClasses.Char) }			}); 
+			{ 59892, typeof(CyPhyClasses.measure_with_unit) },
+			{ 59856, typeof(CyPhyClasses.Vector) },
+			{ 57277, typeof(CyPhyClasses.Array) },
+			{ 59329, typeof(CyPhyClasses.String) },
+			{ 59159, typeof(CyPhyClasses.Matrix) },
+			{ 59306, typeof(CyPhyClasses.Set) },
+			{ 58426, typeof(CyPhyClasses.CompositeType) },
+			{ 58919, typeof(CyPhyClasses.Enum) },
+			{ 56764, typeof(CyPhyClasses.Boolean) },
+			{ 56863, typeof(CyPhyClasses.Integer) },
+			{ 56810, typeof(CyPhyClasses.Count) },
+			{ 56818, typeof(CyPhyClasses.Double) },
+			{ 56832, typeof(CyPhyClasses.Float) },
+			{ 56788, typeof(CyPhyClasses.Char) }			}); 
 
 			}
 		}
-		CyPhy.TypedField.ReferredClass CyPhy.TypedField.Referred
+		Classes.TypedField.ReferredClass CyPhy.TypedField.Referred
 		{
 			get
 			{
-				return new CyPhy.TypedField.ReferredClass(this._impl);
+				return new Classes.TypedField.ReferredClass(this.Impl);
 			}
 		}
 		#endregion
@@ -200,18 +198,18 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		public virtual IEnumerable<FCO> AllReferencedBy
 		{
 			get { 
-				IEnumerable<FCO> sets = Utils.CastReferencedBy((_impl as MgaFCO), new Dictionary<int, Type> {	
+				IEnumerable<FCO> sets = Utils.CastReferencedBy((Impl as MgaFCO), new Dictionary<int, Type> {	
 					}); 
 					return sets;
 
 			}
 		}
 
-		CyPhy.TypedField.ReferencedByClass CyPhy.TypedField.ReferencedBy
+		Classes.TypedField.ReferencedByClass CyPhy.TypedField.ReferencedBy
 		{
 			get
 			{
-				return new CyPhy.TypedField.ReferencedByClass(this._impl);
+				return new Classes.TypedField.ReferencedByClass(this.Impl);
 			}
 		}
 		#endregion
@@ -224,18 +222,18 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		public virtual IEnumerable<FCO> AllMembersOfSet
 		{
 			get { 
-				IEnumerable<FCO> sets = Utils.CastMembersOfSet(_impl as MgaFCO, new Dictionary<int, Type> {	
+				IEnumerable<FCO> sets = Utils.CastMembersOfSet(Impl as MgaFCO, new Dictionary<int, Type> {	
 					}); 
 					return sets;
 
 			}
 		}
 
-		CyPhy.TypedField.MembersOfSetClass CyPhy.TypedField.MembersOfSet
+		Classes.TypedField.MembersOfSetClass CyPhy.TypedField.MembersOfSet
 		{
 			get
 			{
-				return new CyPhy.TypedField.MembersOfSetClass(this._impl);
+				return new Classes.TypedField.MembersOfSetClass(this.Impl);
 			}
 		}
 		#endregion

@@ -8,12 +8,6 @@ using GME.MGA;
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Classes;
 using DRAVIRIO.GME.Common.Interfaces;
-using ComponentType = GME.MGA.ComponentType;
-using Constants = GME.MGA.Constants;
-using CONSTRAINTEVALTYPE = GME.MGA.Constants.CONSTRAINTEVALTYPE;
-using CONSTRAINTSTATUSTYPE = GME.MGA.Constants.CONSTRAINTSTATUSTYPE;
-using OBJEVENT_WHEN = GME.MGA.Constants.OBJEVENT_WHEN;
-using OBJTYPE_ENUM = GME.MGA.Constants.OBJTYPE_ENUM;
 
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 {
@@ -258,7 +252,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					// order listed here, and not by the order the children have in the model.
 					return
 						DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ImpliesEnd, MgaObjects>(Impl.ChildObjects, "ImpliesEnd")
-						.Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.NullOptionRef, MgaObjects>(Impl.ChildObjects, "NullOptionRef"))
+						.Concat<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ImpliesEnd>(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.NullOptionRef, MgaObjects>(Impl.ChildObjects, "NullOptionRef"))
 						.Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.PropertyConstraintRef, MgaObjects>(Impl.ChildObjects, "PropertyConstraintRef"))
 						.Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignEntityRef, MgaObjects>(Impl.ChildObjects, "DesignEntityRef"))
 						.Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.And_Or, MgaObjects>(Impl.ChildObjects, "And_Or"))
@@ -306,7 +300,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					// ImpliesEndCollection and in their own collections.
 					return
 						DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.And_Or, MgaObjects>(Impl.ChildObjects, "And_Or")
-						.Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.And_operator, MgaObjects>(Impl.ChildObjects, "And_operator"))
+						.Concat<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.And_Or>(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.And_operator, MgaObjects>(Impl.ChildObjects, "And_operator"))
 						.Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Not_operator, MgaObjects>(Impl.ChildObjects, "Not_operator"))
 						.Concat(DRAVIRIO.GME.Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Or_operator, MgaObjects>(Impl.ChildObjects, "Or_operator"));
 				}

@@ -187,7 +187,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					// The stored item number is used as an index into the declared enum values, so
 					// the enum must keep the item order of the metamodel; an index past the last
 					// member makes GetValue throw.
-					Array values = Enum.GetValues(typeof(AttributesClass.FluidMaterial_enum));
+					System.Array values = System.Enum.GetValues(typeof(AttributesClass.FluidMaterial_enum));
 					int index = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as MgaFCO, "FluidMaterial");
 					return (AttributesClass.FluidMaterial_enum)(values.GetValue(index));
 				}
@@ -202,7 +202,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					Array values = Enum.GetValues(typeof(AttributesClass.WaveResistanceAnalysisTier_enum));
+					System.Array values = System.Enum.GetValues(typeof(AttributesClass.WaveResistanceAnalysisTier_enum));
 					int index = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(Impl as MgaFCO, "WaveResistanceAnalysisTier");
 					return (AttributesClass.WaveResistanceAnalysisTier_enum)(values.GetValue(index));
 				}

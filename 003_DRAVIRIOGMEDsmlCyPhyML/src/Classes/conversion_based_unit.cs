@@ -209,7 +209,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       }
 
 
-      public String Symbol
+      public string Symbol
       {
         get
         {
@@ -223,7 +223,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       }
 
 
-      public String URI
+      public string URI
       {
         get
         {
@@ -236,7 +236,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       }
 
 
-      public String Abbreviation
+      public string Abbreviation
       {
         get
         {
@@ -249,7 +249,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       }
 
 
-      public String FullName
+      public string FullName
       {
         get
         {

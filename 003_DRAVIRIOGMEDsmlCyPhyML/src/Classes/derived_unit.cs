@@ -3,7 +3,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     using System;
     using System.Linq;
     using System.Collections.Generic;
-    using GME.MGA;
+    using global::GME.MGA;
     #region System.Attributes
     using System.ComponentModel;
         using System.Xml.Serialization;

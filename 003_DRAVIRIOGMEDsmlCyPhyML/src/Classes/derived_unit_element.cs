@@ -33,7 +33,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.derived_unit_element.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.derived_unit_element.SrcConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.derived_unit_element.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.derived_unit_element.SrcConnections
     {
       get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.derived_unit_element.SrcConnectionsClass(this.Impl); }
     }
@@ -48,7 +48,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     }
 
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.derived_unit_element.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.derived_unit_element.DstConnections
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.derived_unit_element.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.derived_unit_element.DstConnections
     {
       get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.derived_unit_element.DstConnectionsClass(this.Impl); }
     }
@@ -64,7 +64,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         var parentObj = (this.Impl as MgaFCO).ParentModel as MgaObject;
         // The parent is returned only when it is a derived_unit, matched by meta reference id; a
         // parent of any other kind, or no parent model at all, gives null.
-        if (parentObj != null && parentObj.MetaBase.MetaRef == (int) Classes.derived_unit.meta.id) return Utils.CreateObject<Classes.derived_unit>(parentObj);
+        if (parentObj != null && parentObj.MetaBase.MetaRef == 59888) return Utils.CreateObject<Classes.derived_unit>(parentObj);
         return null;
       }
     }
@@ -72,7 +72,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
     #region Attributes
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.derived_unit_element.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.derived_unit_element.Attributes
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.derived_unit_element.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.derived_unit_element.Attributes
     {
       get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.derived_unit_element.AttributesClass(this.Impl); }
     }
@@ -90,14 +90,14 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         return Utils.CastReferred(this.Impl as MgaReference,
             new Dictionary<int, System.Type>()
         {
-            { (int) DRAVIRIO.GME.Dsml.CyPhyML.Classes.si_unit.meta.id, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.si_unit)},
-            { (int) DRAVIRIO.GME.Dsml.CyPhyML.Classes.conversion_based_unit.meta.id, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.conversion_based_unit)},
+            { 57051, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.si_unit)},
+            { 59884, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.conversion_based_unit)},
         }
         );
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.derived_unit_element.ReferredClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.derived_unit_element.Referred
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.derived_unit_element.ReferredClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.derived_unit_element.Referred
     {
       get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.derived_unit_element.ReferredClass(this.Impl); }
     }
@@ -112,7 +112,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.derived_unit_element.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.derived_unit_element.ReferencedBy
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.derived_unit_element.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.derived_unit_element.ReferencedBy
     {
       get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.derived_unit_element.ReferencedByClass(this.Impl); }
     }
@@ -127,7 +127,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       }
     }
 
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.derived_unit_element.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.derived_unit_element.MembersOfSet
+    DRAVIRIO.GME.Dsml.CyPhyML.Classes.derived_unit_element.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.derived_unit_element.MembersOfSet
     {
       get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.derived_unit_element.MembersOfSetClass(this.Impl); }
     }
@@ -211,7 +211,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
         // named_unit accepts either concrete unit kind. Whatever is returned is cast with "as", so
         // a result that is not a named_unit becomes null instead of throwing.
-        get { return Utils.CastReferred(this.Impl as MgaReference, new Dictionary<int, System.Type>() { { (int) DRAVIRIO.GME.Dsml.CyPhyML.Classes.si_unit.meta.id, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.si_unit)}, { (int) DRAVIRIO.GME.Dsml.CyPhyML.Classes.conversion_based_unit.meta.id, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.conversion_based_unit)}, }, "named_unit") as DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.named_unit; }
+        get { return Utils.CastReferred(this.Impl as MgaReference, new Dictionary<int, System.Type>() { { 57051, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.si_unit)}, { 59884, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.conversion_based_unit)}, }, "named_unit") as DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.named_unit; }
         // The setter takes any unit of the given interface and repoints this reference to it. All
         // three setters share the same target slot, so setting one replaces what the others
         // return.
@@ -221,12 +221,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
         // Only si_unit is mapped here, so a reference to a conversion_based_unit does not come
         // back through this getter.
-        get { return Utils.CastReferred(this.Impl as MgaReference, new Dictionary<int, System.Type>() { { (int) DRAVIRIO.GME.Dsml.CyPhyML.Classes.si_unit.meta.id, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.si_unit)}, }, "si_unit") as DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.si_unit; }
+        get { return Utils.CastReferred(this.Impl as MgaReference, new Dictionary<int, System.Type>() { { 57051, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.si_unit)}, }, "si_unit") as DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.si_unit; }
         set { Utils.SetReferred(this.Impl as MgaReference, value); }
       }
       public virtual DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.conversion_based_unit conversion_based_unit
       {
-        get { return Utils.CastReferred(this.Impl as MgaReference, new Dictionary<int, System.Type>() { { (int) DRAVIRIO.GME.Dsml.CyPhyML.Classes.conversion_based_unit.meta.id, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.conversion_based_unit)}, }, "conversion_based_unit") as DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.conversion_based_unit; }
+        get { return Utils.CastReferred(this.Impl as MgaReference, new Dictionary<int, System.Type>() { { 59884, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.conversion_based_unit)}, }, "conversion_based_unit") as DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.conversion_based_unit; }
         set { Utils.SetReferred(this.Impl as MgaReference, value); }
       }
     }

@@ -202,7 +202,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-					var enumValues = Enum.GetValues(typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.si_unit.AttributesClass.si_unit_name_enum));
+					var enumValues = System.Enum.GetValues(typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.si_unit.AttributesClass.si_unit_name_enum));
 					int itemValue = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber((global::GME.MGA.IMgaFCO)(Impl as global::GME.MGA.MgaFCO), "si_unit_name");
 					// The stored item number is used as a position in the enum's value list, so
 					// the order of si_unit_name_enum must match the order of the items in the

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
 {
 	using DRAVIRIO.GME.Common.Interfaces;
-	using DRAVIRIO.GME.Common.Attributes;
 
 	public partial interface AdjoiningSurfConnection : Connection, global::DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FEAConnection
 	{

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
 {
 	using DRAVIRIO.GME.Common.Interfaces;
-	using DRAVIRIO.GME.Common.Attributes;
 
 	public partial interface AnalysisPoint : Atom, global::DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SolidModelingPortType, global::DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.AnalysisFeatures
 	{

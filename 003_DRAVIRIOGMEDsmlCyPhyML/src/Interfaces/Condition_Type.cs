@@ -2,11 +2,10 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
 {
 	using System.Collections.Generic;
 	using GME;
-	using GME.CSharp;
-	using GME.MGA;
-	using GME.MGA.Core;
-	using MGA=GME.MGA;
-	using Constants=GME.MGA.Core.Constants;
+	using global::GME.CSharp;
+	using global::GME.MGA;
+	using global::GME.MGA.Core;
+	using MGA=global::GME.MGA;
 
 	public partial interface Condition_Type : 
 		DRAVIRIO.GME.Common.Interfaces.FCO

@@ -325,7 +325,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
   /// DRAVIRIO.GME.Dsml.CyPhyML.Classes.JoinData
   /// DRAVIRIO.GME.Dsml.CyPhyML.Classes.JoinDataBase
   /// </summary>
-  public interface JoinData : DRAVIRIO.GME.Common.Interfaces.FCO, DRAVIRIO.GME.Common.Interfaces.Base
+  public partial interface JoinData : DRAVIRIO.GME.Common.Interfaces.FCO, DRAVIRIO.GME.Common.Interfaces.Base
   {
     
     

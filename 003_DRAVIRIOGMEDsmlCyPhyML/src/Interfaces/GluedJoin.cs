@@ -9,8 +9,6 @@ using GME.MGA.Meta;
 
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
-using DRAVIRIO.GME.Common.Attributes;
-using DRAVIRIO.GME.Common.Exceptions;
 
 
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
@@ -19,7 +17,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
   /// GluedJoin is an Atom and a JoinData. The members here hide the JoinData ones so that callers
   /// get GluedJoin helper classes.
   /// </summary>
-  public interface GluedJoin : Atom, JoinData
+  public partial interface GluedJoin : Atom, JoinData
   {
     #region Properties and Methods (19) 
 

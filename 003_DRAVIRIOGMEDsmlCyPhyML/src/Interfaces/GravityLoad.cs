@@ -9,8 +9,6 @@ using GME.MGA.Meta;
 
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
-using DRAVIRIO.GME.Common.Attributes;
-using DRAVIRIO.GME.Common.Exceptions;
 
 
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using DRAVIRIO.GME.Dsml.CyPhyML.Classes;
-using DRAVIRIO.GME.Dsml.CyPhyML.Enums;
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
-using DRAVIRIO.GME.Common.Utils;
 using GME.MGA;
 using GME.MGA.Meta;
 

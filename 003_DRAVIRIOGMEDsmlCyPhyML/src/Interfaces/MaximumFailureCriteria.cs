@@ -4,7 +4,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
 
 	using DRAVIRIO.GME.Common;
 	using DRAVIRIO.GME.Common.Interfaces;
-	using DRAVIRIO.GME.Common.Attributes;
 
 
 	/// <summary>

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Common.Classes;
-using DRAVIRIO.GME.Common.Attributes;
 using DRAVIRIO.GME.Common;
 using cyPhyClasses = DRAVIRIO.GME.Dsml.CyPhyML.Classes;
 using cyPhyInterfaces = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
@@ -13,16 +12,10 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
 {
     #region Interfaces
 
-    public interface GluedJoin : DRAVIRIO.GME.Common.Interfaces.Atom, JoinData
+    public partial interface GluedJoin : DRAVIRIO.GME.Common.Interfaces.Atom, JoinData
     {
-        new cyPhyInterfaces.GluedJoin ArcheType { get; }
-        new cyPhyClasses.GluedJoin.SrcConnectionsClass SrcConnections { get; }
-        new cyPhyClasses.GluedJoin.DstConnectionsClass DstConnections { get; }
         new DRAVIRIO.GME.Common.Interfaces.Container ParentContainer { get; }
 
-        new cyPhyClasses.GluedJoin.AttributesClass Attributes { get; }
-        new cyPhyClasses.GluedJoin.ReferencedByClass ReferencedBy { get; }
-        new cyPhyClasses.GluedJoin.MembersOfSetClass MembersOfSet { get; }
     }
 
     #endregion
@@ -141,7 +134,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
                 {
                     // The string is the connection kind name and must match the paradigm's kind
                     // exactly.
-                    return Utils.CastDstConnections<cyPhyInterfaces.AssignJoinData, MgaFCO>(Impl as MgaFCO, "AssignJoinData");
+                    return Utils.CastDstConnections<cyPhyClasses.AssignJoinData, MgaFCO>(Impl as MgaFCO, "AssignJoinData");
                 }
             }
             #endregion
@@ -245,7 +238,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 get 
                 { 
-                    Array itemValues = Enum.GetValues(typeof(LengthUnit_enum));
+                    System.Array itemValues = System.Enum.GetValues(typeof(LengthUnit_enum));
                     int num = Utils.GetEnumItemNumber(Impl as MgaFCO, "LengthUnit");
                     // The stored attribute value is mapped to an enum member by its position, so
                     // the order of LengthUnit_enum members must match the order of the enum items
@@ -284,7 +277,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 get 
                 { 
-                    Array itemValues = Enum.GetValues(typeof(VolumeUnit_enum));
+                    System.Array itemValues = System.Enum.GetValues(typeof(VolumeUnit_enum));
                     int num = Utils.GetEnumItemNumber(Impl as MgaFCO, "VolumeUnit");
                     // Same position mapping as LengthUnit: the VolumeUnit_enum order must track
                     // the attribute's enum items, and an out-of-range position throws instead of
@@ -323,7 +316,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 get 
                 { 
-                    Array itemValues = Enum.GetValues(typeof(OverrideSemantics_enum));
+                    System.Array itemValues = System.Enum.GetValues(typeof(OverrideSemantics_enum));
                     int num = Utils.GetEnumItemNumber(Impl as MgaFCO, "OverrideSemantics");
                     // Union reads as position 0 and Override as position 1; adding a member
                     // anywhere but the end shifts every stored value after it.
@@ -503,16 +496,10 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
 {
     #region Interfaces
 
-    public interface JoinData : DRAVIRIO.GME.Common.Interfaces.FCO
+    public partial interface JoinData : DRAVIRIO.GME.Common.Interfaces.FCO
     {
-        new cyPhyInterfaces.JoinData ArcheType { get; }
-        new cyPhyClasses.JoinData.SrcConnectionsClass SrcConnections { get; }
-        new cyPhyClasses.JoinData.DstConnectionsClass DstConnections { get; }
         new DRAVIRIO.GME.Common.Interfaces.Container ParentContainer { get; }
 
-        new cyPhyClasses.JoinData.AttributesClass Attributes { get; }
-        new cyPhyClasses.JoinData.ReferencedByClass ReferencedBy { get; }
-        new cyPhyClasses.JoinData.MembersOfSetClass MembersOfSet { get; }
     }
 
     #endregion
@@ -606,7 +593,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 get
                 {
-                    return Utils.CastDstConnections<cyPhyInterfaces.AssignJoinData, MgaFCO>(Impl as MgaFCO, "AssignJoinData");
+                    return Utils.CastDstConnections<cyPhyClasses.AssignJoinData, MgaFCO>(Impl as MgaFCO, "AssignJoinData");
                 }
             }
             #endregion
@@ -671,7 +658,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 get 
                 { 
-                    Array itemValues = Enum.GetValues(typeof(OverrideSemantics_enum));
+                    System.Array itemValues = System.Enum.GetValues(typeof(OverrideSemantics_enum));
                     int num = Utils.GetEnumItemNumber(Impl as MgaFCO, "OverrideSemantics");
                     // Same positional mapping as in GluedJoin; the two OverrideSemantics_enum
                     // types are distinct C# types, so keep their member order identical if values

@@ -3,7 +3,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
 	using System.Collections.Generic;
 
 	using DRAVIRIO.GME.Common;
-	using DRAVIRIO.GME.Common.Attributes;
 	using DRAVIRIO.GME.Common.Interfaces;
 
 	/// <summary>

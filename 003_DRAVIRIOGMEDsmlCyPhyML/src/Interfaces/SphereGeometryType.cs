@@ -4,9 +4,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
 
 
 	using GME;
-	using GME.CSharp;
-	using GME.MGA;
-	using GME.MGA.Core;
+	using global::GME.CSharp;
+	using global::GME.MGA;
+	using global::GME.MGA.Core;
 
 
 	#endregion

@@ -6,16 +6,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
 	using System.Collections.Generic;
 
 	using GME;
-	using GME.CSharp;
-	using GME.MGA;
-	using GME.MGA.Core;
-	using GME.MGA.Core.Collections;
-	using GME.MGA.Meta;
-	using GME.MGA.Meta.Collections;
+	using global::GME.CSharp;
+	using global::GME.MGA;
+	using global::GME.MGA.Core;
+	using global::GME.MGA.Meta;
 
 	using DRAVIRIO.GME.Common;
-	using DRAVIRIO.GME.Common.Attributes;
-	using DRAVIRIO.GME.Common.Utils;
 
 	using DRAVIRIO.GME.Common.Interfaces;
 

@@ -5,7 +5,6 @@ using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Common.Classes;
 using GME.MGA.Meta;
 using CyPhyML = DRAVIRIO.GME.Dsml.CyPhyML;
-using DRAVIRIO.GME.Dsml.CyPhyML.Accessors;
 using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 using DRAVIRIO.GME.Dsml.CyPhyML.Classes;
 
