@@ -6,7 +6,6 @@ using GME.CSharp;
 using GME.MGA;
 using GME;
 using GME.MGA.Core;
-using CyPhyGUIs;
 using CyPhy = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 
 namespace ComponentCreator
@@ -36,7 +35,7 @@ namespace ComponentCreator
         }
         public ComponentCreator()
         {
-            project = (MgaProject)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("270B4F93-B17C-11D3-9AD1-00AA00B6FE26")));
+            project = new MgaProject();
         }
     }
 }
