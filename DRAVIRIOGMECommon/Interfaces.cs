@@ -5,6 +5,7 @@ namespace DRAVIRIO.GME.Common.Interfaces
     public interface Base
     {
         IMgaObject Impl { get; }
+        Container ParentContainer { get; }
     }
     public interface Container : Base { }
     public interface FCO : Base { }

@@ -142,11 +142,12 @@ namespace DRAVIRIO.GME.Common
         }
 
         /// <summary>
-        /// The connections of the given kind that have subject as their source, each wrapped as T.
+        /// The connections of the given kind that come in to subject from a source (subject is their
+        /// destination), each wrapped as T.
         /// </summary>
         public static IEnumerable<T> CastSrcConnections<T, TFco>(this TFco subject, string kind) where T : Classes.Base, new() where TFco : IMgaFCO
         {
-            return Cast<T>(subject.PartOfConns, c => c.MetaBase.Name == kind && ((MgaConnection)c).Src == (IMgaFCO)subject);
+            return Cast<T>(subject.PartOfConns, c => c.MetaBase.Name == kind && ((MgaConnection)c).Dst == (IMgaFCO)subject);
         }
 
         public static IEnumerable<T> CastSrcConnections<T>(this IMgaFCO subject, string kind) where T : Classes.Base, new()
@@ -155,11 +156,12 @@ namespace DRAVIRIO.GME.Common
         }
 
         /// <summary>
-        /// The connections of the given kind that have subject as their destination, each wrapped as T.
+        /// The connections of the given kind that go out from subject to a destination (subject is their
+        /// source), each wrapped as T.
         /// </summary>
         public static IEnumerable<T> CastDstConnections<T, TFco>(this TFco subject, string kind) where T : Classes.Base, new() where TFco : IMgaFCO
         {
-            return Cast<T>(subject.PartOfConns, c => c.MetaBase.Name == kind && ((MgaConnection)c).Dst == (IMgaFCO)subject);
+            return Cast<T>(subject.PartOfConns, c => c.MetaBase.Name == kind && ((MgaConnection)c).Src == (IMgaFCO)subject);
         }
 
         public static IEnumerable<T> CastDstConnections<T>(this IMgaFCO subject, string kind) where T : Classes.Base, new()

@@ -8,8 +8,6 @@ namespace GME.MGA.Meta
     public interface IMgaMetaBase
     {
         int MetaRef { get; }
-        string Name { get; }
-        Constants.OBJTYPE_ENUM ObjType { get; }
     }
 
     public class MgaMetaBase : IMgaMetaBase
@@ -44,8 +42,6 @@ namespace GME.MGA.Meta
         }
     }
 
-    public class MgaMetaReference : MgaMetaFCO { }
-
     public class MgaMetaFolder : MgaMetaBase
     {
         internal readonly List<MgaMetaBase> children = new List<MgaMetaBase>();
@@ -61,19 +57,13 @@ namespace GME.MGA.Meta
         }
     }
 
-    public interface IMgaMetaRole : IMgaMetaBase { }
-
-    public class MgaMetaRole : MgaMetaBase, IMgaMetaRole
+    public class MgaMetaRole : MgaMetaBase
     {
         public MgaMetaFCO Kind { get; internal set; }
-        public MgaMetaModel ParentModel { get; internal set; }
     }
 
     public class MgaMetaAttribute : MgaMetaBase
     {
         public IList<string> EnumItems { get; internal set; }
     }
-
-    public class MgaMetaAspect : MgaMetaBase { }
-    public class MgaMetaConnJoint : MgaMetaBase { }
 }

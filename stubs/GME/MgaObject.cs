@@ -8,7 +8,6 @@ namespace GME.MGA
     public interface IMgaObject
     {
         string Name { get; set; }
-        Constants.OBJTYPE_ENUM ObjType { get; }
         MgaMetaBase MetaBase { get; }
         MgaObjects ChildObjects { get; }
     }
@@ -17,7 +16,6 @@ namespace GME.MGA
     public interface IMgaFCO : IMgaObject
     {
         MgaMetaFCO Meta { get; }
-        MgaMetaRole MetaRole { get; }
         MgaFCO ArcheType { get; }
         MgaModel ParentModel { get; }
         MgaFolder ParentFolder { get; }
@@ -61,16 +59,10 @@ namespace GME.MGA
     {
         MgaFCO Src { get; }
         MgaFCO Dst { get; }
-        MgaFCO SrcReference { get; }
-        MgaFCO DstReference { get; }
     }
     public interface MgaConnection : IMgaConnection, MgaFCO { }
 
-    public interface IMgaSet : IMgaFCO
-    {
-        MgaFCOs Members { get; }
-        void AddMember(MgaFCO member);
-    }
+    public interface IMgaSet : IMgaFCO { }
     public interface MgaSet : IMgaSet, MgaFCO { }
 
     public interface IMgaFolder : IMgaObject

@@ -11,7 +11,7 @@ namespace GME.MGA
     {
         internal readonly List<Node> objects = new List<Node>();
         internal int lastId;
-        private List<Action> undo;
+        private bool inTransaction;
         private string file;
         private string paradigm;
 
@@ -30,34 +30,24 @@ namespace GME.MGA
 
         public void BeginTransaction()
         {
-            if (undo != null)
+            if (inTransaction)
             {
                 throw new InvalidOperationException("A transaction is already open.");
             }
-            undo = new List<Action>();
+            inTransaction = true;
         }
 
         public void CommitTransaction()
         {
-            undo = null;
+            inTransaction = false;
         }
 
-        public void AbortTransaction()
+        internal void Change()
         {
-            for (var i = undo.Count - 1; i >= 0; i--)
-            {
-                undo[i]();
-            }
-            undo = null;
-        }
-
-        internal void Change(Action undoChange)
-        {
-            if (undo == null)
+            if (!inTransaction)
             {
                 throw new InvalidOperationException("Changes need an open transaction.");
             }
-            undo.Add(undoChange);
         }
 
         public void Save()
@@ -69,7 +59,7 @@ namespace GME.MGA
         {
             RootFolder = null;
             objects.Clear();
-            undo = null;
+            inTransaction = false;
         }
 
         private static XElement ToXml(Node node)
@@ -96,11 +86,6 @@ namespace GME.MGA
                 e.Add(new XAttribute("src", ((Node)connection.Src).id), new XAttribute("dst", ((Node)connection.Dst).id));
                 if (connection.SrcReference != null) e.Add(new XAttribute("srcRef", ((Node)connection.SrcReference).id));
                 if (connection.DstReference != null) e.Add(new XAttribute("dstRef", ((Node)connection.DstReference).id));
-            }
-            var set = node as SetNode;
-            if (set != null)
-            {
-                e.Add(set.members.Select(m => new XElement("member", new XAttribute("ref", ((Node)m).id))));
             }
             e.Add(node.children.Select(ToXml));
             return e;

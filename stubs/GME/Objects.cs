@@ -1,6 +1,6 @@
 // Stand-in for the modelling host's COM API: the in-memory folders, models, atoms, references,
 // connections and sets of a project. Every change goes through MgaProject.Change, so it needs an
-// open transaction and is undone when the transaction is aborted.
+// open transaction.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -32,8 +32,7 @@ namespace GME.MGA
             get { return name; }
             set
             {
-                var old = name;
-                project.Change(() => name = old);
+                project.Change();
                 name = value;
             }
         }
@@ -60,7 +59,7 @@ namespace GME.MGA
 
         protected T Add<T>(T child) where T : Node
         {
-            project.Change(() => { children.Remove(child); project.objects.Remove(child); });
+            project.Change();
             children.Add(child);
             project.objects.Add(child);
             return child;
@@ -124,11 +123,6 @@ namespace GME.MGA
             get { return (MgaMetaFCO)meta; }
         }
 
-        public MgaMetaRole MetaRole
-        {
-            get { return role; }
-        }
-
         public MgaFCO ArcheType
         {
             get { return null; }
@@ -149,9 +143,10 @@ namespace GME.MGA
             get { return Fcos(project.objects.OfType<ReferenceNode>().Where(r => r.Referred == this)); }
         }
 
+        // Nothing adds members to sets, so no object is a member of one.
         public MgaFCOs MemberOfSets
         {
-            get { return Fcos(project.objects.OfType<SetNode>().Where(s => s.members.Contains(this))); }
+            get { return new MgaFCOs(); }
         }
 
         public MgaFCOs PartOfConns
@@ -184,9 +179,7 @@ namespace GME.MGA
 
         private void Set<T>(string name, T value)
         {
-            object old;
-            var wasSet = attributes.TryGetValue(name, out old);
-            project.Change(() => { if (wasSet) attributes[name] = old; else attributes.Remove(name); });
+            project.Change();
             attributes[name] = value;
         }
 
@@ -258,8 +251,7 @@ namespace GME.MGA
             get { return referred; }
             set
             {
-                var old = referred;
-                project.Change(() => referred = old);
+                project.Change();
                 referred = value;
             }
         }
@@ -277,24 +269,6 @@ namespace GME.MGA
 
     internal class SetNode : FcoNode, MgaSet
     {
-        internal readonly List<MgaFCO> members = new List<MgaFCO>();
-
         internal SetNode(MgaProject project, MgaMetaFCO meta, MgaMetaRole role, Node parent) : base(project, meta, role, parent) { }
-
-        public MgaFCOs Members
-        {
-            get
-            {
-                var list = new MgaFCOs();
-                list.AddRange(members);
-                return list;
-            }
-        }
-
-        public void AddMember(MgaFCO member)
-        {
-            project.Change(() => members.Remove(member));
-            members.Add(member);
-        }
     }
 }

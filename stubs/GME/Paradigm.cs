@@ -27,7 +27,6 @@ namespace GME.MGA
                 var type = (Constants.OBJTYPE_ENUM)Enum.Parse(typeof(Constants.OBJTYPE_ENUM), e.Name.LocalName, true);
                 var meta = type == Constants.OBJTYPE_ENUM.Folder ? (MgaMetaBase)new MgaMetaFolder()
                     : type == Constants.OBJTYPE_ENUM.Model ? new MgaMetaModel()
-                    : type == Constants.OBJTYPE_ENUM.Reference ? new MgaMetaReference()
                     : new MgaMetaFCO();
                 meta.Name = (string)e.Attribute("name");
                 meta.MetaRef = (int?)e.Attribute("metaref") ?? 0;
@@ -48,7 +47,6 @@ namespace GME.MGA
                         Name = (string)role.Attribute("name"),
                         MetaRef = (int?)role.Attribute("metaref") ?? 0,
                         Kind = (MgaMetaFCO)metas[(string)role.Attribute("kind")],
-                        ParentModel = (MgaMetaModel)meta,
                     });
                 }
                 foreach (var attribute in e.Elements("attribute"))
