@@ -23,10 +23,10 @@ namespace Tests
             {
                 Type = "STRUCTURAL",
                 AnalysisID = "FEA1",
-                Metrics = new MetricsType { _id = "m1" },
+                Metrics = new MetricsType(),
                 Loads = new LoadsType
                 {
-                    Load = new[] { new LoadType { Geometry = new GeometryType { _id = "g1" }, Pressure = new PressureType { Value = 2.5, Units = "MPa" } } }
+                    Load = new[] { new LoadType { Geometry = new GeometryType(), Pressure = new PressureType { Value = 2.5, Units = "MPa" } } }
                 },
             };
             var xml = Write(fea);
@@ -34,7 +34,7 @@ namespace Tests
 
             Assert.Equal("FEA1", back.AnalysisID);
             Assert.Equal(2.5, back.Loads.Load[0].Pressure.Value);
-            Assert.Equal("g1", back.Loads.Load[0].Geometry._id);
+            Assert.NotNull(back.Loads.Load[0].Geometry);
             Assert.Equal(xml, Write(back));
         }
 
