@@ -166,7 +166,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     #endregion
 
     /// <summary>
-    /// Inner connection class for all connections that have this class as source.
+    /// Inner connection class for all connections that have this class as destination.
     /// <br/><UL>
     /// <LI>Accepted connection kinds: FastenerDesc2Fastener ApplyExactLayoutConstraint ApplyGlobalLayoutConstraintException ApplyRangeLayoutConstraint ApplyRelativeLayoutConstraint ApplyRelativeRangeLayoutConstraint</LI>
     /// <LI>Accepted by-ref roles: -*-</LI>
@@ -187,7 +187,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       public SrcConnectionsClass(global::GME.MGA.IMgaObject impl) { Impl = impl; }
 
       /// <summary>
-      /// Each collection selects outgoing connections by kind name, so the string must match the
+      /// Each collection selects incoming connections by kind name, so the string must match the
       /// connection kind exactly.
       /// </summary>
       public virtual System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FastenerDesc2Fastener> FastenerDesc2FastenerCollection
@@ -324,7 +324,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     }
 
     /// <summary>
-    /// Inner connection class for all connections that have this class as destination.
+    /// Inner connection class for all connections that have this class as source.
     /// <br/><UL>
     /// <LI>Accepted connection kinds: FastenerDesc2Fastener FastenerDesc2Nut RelativeRangeLayoutConstraintOrigin RelativeLayoutConstraintOrigin</LI>
     /// <LI>Accepted by-ref roles: -*-</LI>
@@ -335,7 +335,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     public class DstConnectionsClass
     {
       /// <summary>
-      /// The wrapper holds only the MGA object, so incoming connections are looked up again on
+      /// The wrapper holds only the MGA object, so outgoing connections are looked up again on
       /// every enumeration.
       /// </summary>
       private global::GME.MGA.IMgaObject Impl;
@@ -382,8 +382,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     }
 
     /// <summary>
-    /// Incoming connections are concatenated in a fixed kind order, just as AllSrcConnections does
-    /// for outgoing ones.
+    /// Outgoing connections are concatenated in a fixed kind order, just as AllSrcConnections does
+    /// for incoming ones.
     /// </summary>
     public override System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Common.Interfaces.Connection> AllDstConnections
     {
