@@ -10,10 +10,12 @@ namespace Tests
 {
     public class CyPhyMLTests
     {
+        private static readonly string ProjectFile = Path.Combine(Path.GetTempPath(), "CyPhyMLTests.mga");
+
         private static Api.RootFolder NewProject(out MgaProject project)
         {
             project = new MgaProject();
-            project.Create("MGA=" + Path.Combine(Path.GetTempPath(), "CyPhyMLTests.mga"), "CyPhyML");
+            project.Create("MGA=" + ProjectFile, "CyPhyML");
             project.BeginTransaction();
             return RootFolder.GetRootFolder(project);
         }
@@ -29,13 +31,17 @@ namespace Tests
             var testing = Testing.Create(root);
             var testBench = TestBench.Create(testing);
             var sut = Component.Create(testBench, Component.Roles.TestBench.ComponentTopLevelSystemUnderTest);
+            ComponentRef.Create(KinematicTestBench.Create(testing));
             project.CommitTransaction();
+            project.Save();
 
             Assert.Equal(new[] { "RootFolder", "Components", "Component", "Property", "Parameter", "Component" },
                 new Base[] { root, components, component, property, parameter, sut }.Select(o => o.Impl.MetaBase.Name));
             Assert.Same(testBench.Impl, sut.ParentContainer.Impl);
             Assert.Same(component.Impl, Assert.IsType<Component>(Component.Cast(component.Impl)).Impl);
             Assert.Null(component.ArcheType);
+            var saved = System.Xml.Linq.XDocument.Load(ProjectFile).Descendants().Single(e => (string)e.Attribute("kind") == "ComponentRef");
+            Assert.Equal("ComponentRefTopLevelSystemUnderTest", (string)saved.Attribute("role"));
         }
 
         [Fact]

@@ -539,7 +539,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// The role is passed as the enum member's name. The optional argument lets callers pick
         /// any member of the parent's role enum.
         /// </summary>
-        public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ComponentRef Create(DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicTestBench parent, ComponentRef.Roles.KinematicTestBench roleStr = ComponentRef.Roles.KinematicTestBench.Terrain)
+        public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ComponentRef Create(DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicTestBench parent, ComponentRef.Roles.KinematicTestBench roleStr = ComponentRef.Roles.KinematicTestBench.ComponentRefTopLevelSystemUnderTest)
         { return Utils.CreateObject<ComponentRef>(parent, roleStr.ToString() ?? ""); }
 
         public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ComponentRef Create(DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CFDTestBench parent, ComponentRef.Roles.CFDTestBench roleStr = ComponentRef.Roles.CFDTestBench.ComponentRefTopLevelSystemUnderTest)
