@@ -4,6 +4,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.Linq;
+	using GME = global::GME;
 
 	public class KinematicRotationalLimitReference : DRAVIRIO.GME.Common.Classes.Connection, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicRotationalLimitReference, DRAVIRIO.GME.Common.Interfaces.Connection, DRAVIRIO.GME.Common.Interfaces.FCO, DRAVIRIO.GME.Common.Interfaces.Base
 	{
@@ -21,8 +22,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				// Returns null when the object is not derived from an archetype; otherwise the
 				// archetype is wrapped as this same wrapper type.
-				return (this.Impl as global::GME.MGA.MgaFCO).ArcheType != null ? 
-					DRAVIRIO.GME.Common.Utils.CreateObject<KinematicRotationalLimitReference>((this.Impl as global::GME.MGA.MgaFCO).ArcheType as global::GME.MGA.MgaObject) : 
+				return (this.Impl as GME.MGA.MgaFCO).ArcheType != null ? 
+					DRAVIRIO.GME.Common.Utils.CreateObject<KinematicRotationalLimitReference>((this.Impl as GME.MGA.MgaFCO).ArcheType as GME.MGA.MgaObject) : 
 					null;
 			}
 		}
@@ -43,8 +44,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// </summary>
 		public class SrcConnectionsClass
 		{
-			private global::GME.MGA.IMgaObject Impl;
-			public SrcConnectionsClass(global::GME.MGA.IMgaObject impl)
+			private GME.MGA.IMgaObject Impl;
+			public SrcConnectionsClass(GME.MGA.IMgaObject impl)
 			{
 				this.Impl = impl;
 			}
@@ -68,8 +69,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		}
 		public class DstConnectionsClass
 		{
-			private global::GME.MGA.IMgaObject Impl;
-			public DstConnectionsClass(global::GME.MGA.IMgaObject impl)
+			private GME.MGA.IMgaObject Impl;
+			public DstConnectionsClass(GME.MGA.IMgaObject impl)
 			{
 				this.Impl = impl;
 			}
@@ -103,8 +104,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// </summary>
 		public class SrcEndsClass
 		{
-			private global::GME.MGA.IMgaObject Impl;
-			public SrcEndsClass(global::GME.MGA.IMgaObject impl)
+			private GME.MGA.IMgaObject Impl;
+			public SrcEndsClass(GME.MGA.IMgaObject impl)
 			{
 				this.Impl = impl;
 			}
@@ -118,11 +119,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				get
 				{
 					DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.HasKinematicRotationalLimit ret = null;
-					ret = DRAVIRIO.GME.Common.Utils.CastSrcEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.HasKinematicRotationalLimit>(this.Impl as global::GME.MGA.MgaFCO, "HasKinematicRotationalLimit");
+					ret = DRAVIRIO.GME.Common.Utils.CastSrcEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.HasKinematicRotationalLimit>(this.Impl as GME.MGA.MgaFCO, "HasKinematicRotationalLimit");
 					if (ret != null) return ret;
-					ret = DRAVIRIO.GME.Common.Utils.CastSrcEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicRevoluteJoint>(this.Impl as global::GME.MGA.MgaFCO, "KinematicRevoluteJoint");
+					ret = DRAVIRIO.GME.Common.Utils.CastSrcEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicRevoluteJoint>(this.Impl as GME.MGA.MgaFCO, "KinematicRevoluteJoint");
 					if (ret != null) return ret;
-					ret = DRAVIRIO.GME.Common.Utils.CastSrcEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicCylindricalJoint>(this.Impl as global::GME.MGA.MgaFCO, "KinematicCylindricalJoint");
+					ret = DRAVIRIO.GME.Common.Utils.CastSrcEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicCylindricalJoint>(this.Impl as GME.MGA.MgaFCO, "KinematicCylindricalJoint");
 					return ret;
 				}
 			}
@@ -131,7 +132,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				get
 				{
 					DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicRevoluteJoint ret = null;
-					ret = DRAVIRIO.GME.Common.Utils.CastSrcEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicRevoluteJoint>(this.Impl as global::GME.MGA.MgaFCO, "KinematicRevoluteJoint");
+					ret = DRAVIRIO.GME.Common.Utils.CastSrcEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicRevoluteJoint>(this.Impl as GME.MGA.MgaFCO, "KinematicRevoluteJoint");
 					return ret;
 				}
 			}
@@ -140,7 +141,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				get
 				{
 					DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicCylindricalJoint ret = null;
-					ret = DRAVIRIO.GME.Common.Utils.CastSrcEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicCylindricalJoint>(this.Impl as global::GME.MGA.MgaFCO, "KinematicCylindricalJoint");
+					ret = DRAVIRIO.GME.Common.Utils.CastSrcEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicCylindricalJoint>(this.Impl as GME.MGA.MgaFCO, "KinematicCylindricalJoint");
 					return ret;
 				}
 			}
@@ -167,8 +168,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		}
 		public class DstEndsClass
 		{
-			private global::GME.MGA.IMgaObject Impl;
-			public DstEndsClass(global::GME.MGA.IMgaObject impl)
+			private GME.MGA.IMgaObject Impl;
+			public DstEndsClass(GME.MGA.IMgaObject impl)
 			{
 				this.Impl = impl;
 			}
@@ -177,7 +178,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				get
 				{
 					DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Surface ret = null;
-					ret = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Surface>(this.Impl as global::GME.MGA.MgaFCO, "Surface");
+					ret = DRAVIRIO.GME.Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Surface>(this.Impl as GME.MGA.MgaFCO, "Surface");
 					return ret;
 				}
 			}
@@ -197,15 +198,15 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var parent = (this.Impl as global::GME.MGA.MgaFCO).ParentFolder;
-				var obj = (this.Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
+				var parent = (this.Impl as GME.MGA.MgaFCO).ParentFolder;
+				var obj = (this.Impl as GME.MGA.MgaFCO).ParentModel as GME.MGA.MgaObject;
 				return obj != null && obj.MetaBase.MetaRef == 58440 ? DRAVIRIO.GME.Common.Utils.CreateObject<Connector>(obj) : null;
 			}
 		}
 		public class AttributesClass
 		{
-			private global::GME.MGA.IMgaObject Impl;
-			public AttributesClass(global::GME.MGA.IMgaObject impl)
+			private GME.MGA.IMgaObject Impl;
+			public AttributesClass(GME.MGA.IMgaObject impl)
 			{
 				this.Impl = impl;
 			}
@@ -225,14 +226,14 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				get
 				{
 					var vals = System.Enum.GetValues(typeof(RotationalLimitReferenceType_enum));
-					var num = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(this.Impl as global::GME.MGA.MgaFCO, "RotationalLimitReferenceType");
+					var num = DRAVIRIO.GME.Common.Utils.GetEnumItemNumber(this.Impl as GME.MGA.MgaFCO, "RotationalLimitReferenceType");
 					return (RotationalLimitReferenceType_enum)vals.GetValue(num);
 				}
 				set
 				{
 					// Writes the enum's integer value as the item index, which matches the getter
 					// only while the members keep their default numbering from 0.
-					DRAVIRIO.GME.Common.Utils.SetEnumItem(this.Impl as global::GME.MGA.MgaFCO, "RotationalLimitReferenceType", (int)value);
+					DRAVIRIO.GME.Common.Utils.SetEnumItem(this.Impl as GME.MGA.MgaFCO, "RotationalLimitReferenceType", (int)value);
 				}
 			}
 		}
@@ -251,13 +252,13 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				return DRAVIRIO.GME.Common.Utils.CastReferencedBy(this.Impl as global::GME.MGA.MgaFCO, new Dictionary<int, Type>());
+				return DRAVIRIO.GME.Common.Utils.CastReferencedBy(this.Impl as GME.MGA.MgaFCO, new Dictionary<int, Type>());
 			}
 		}
 		public class ReferencedByClass
 		{
-			private global::GME.MGA.IMgaObject Impl;
-			public ReferencedByClass(global::GME.MGA.IMgaObject impl)
+			private GME.MGA.IMgaObject Impl;
+			public ReferencedByClass(GME.MGA.IMgaObject impl)
 			{
 				this.Impl = impl;
 			}
@@ -276,13 +277,13 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				return DRAVIRIO.GME.Common.Utils.CastMembersOfSet(this.Impl as global::GME.MGA.MgaFCO, new Dictionary<int, Type>());
+				return DRAVIRIO.GME.Common.Utils.CastMembersOfSet(this.Impl as GME.MGA.MgaFCO, new Dictionary<int, Type>());
 			}
 		}
 		public class MembersOfSetClass
 		{
-			private global::GME.MGA.IMgaObject Impl;
-			public MembersOfSetClass(global::GME.MGA.IMgaObject impl)
+			private GME.MGA.IMgaObject Impl;
+			public MembersOfSetClass(GME.MGA.IMgaObject impl)
 			{
 				this.Impl = impl;
 			}
@@ -309,7 +310,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// Wraps an existing repository object in this type without creating anything; hides the
 		/// base Cast so the return is the typed interface.
 		/// </summary>
-		public static new DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicRotationalLimitReference Cast(global::GME.MGA.IMgaObject subject)
+		public static new DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.KinematicRotationalLimitReference Cast(GME.MGA.IMgaObject subject)
 		{
 			return DRAVIRIO.GME.Common.Utils.CreateObject<KinematicRotationalLimitReference>(subject);
 		}
