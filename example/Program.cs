@@ -13,7 +13,7 @@ namespace Example
     {
         static void Main()
         {
-            // CyPhyML API (003) on the host stand-in: build a small project, save it, read it back.
+            // CyPhyML API on the host stand-in: build a small project, save it, read it back.
             var file = Path.Combine(Path.GetTempPath(), "Example.mga");
             var project = new MgaProject();
             project.Create("MGA=" + file, "CyPhyML");
@@ -45,14 +45,14 @@ namespace Example
             Console.WriteLine("Saved to {0}", file);
             project.Close();
 
-            // CAD XML types (001): write a document and read it back.
+            // CAD XML types: write a document and read it back.
             var fea = new CAD.FEAType { Type = "STRUCTURAL", AnalysisID = "FEA1" };
             var xml = new StringWriter();
             new XmlSerializer(typeof(CAD.FEAType)).Serialize(xml, fea);
             var feaBack = (CAD.FEAType)new XmlSerializer(typeof(CAD.FEAType)).Deserialize(new StringReader(xml.ToString()));
             Console.WriteLine("CAD FEA: {0} {1}", feaBack.AnalysisID, feaBack.Type);
 
-            // META messages (004): encode an Edit with protobuf-net and decode it.
+            // META messages: encode an Edit with protobuf-net and decode it.
             var edit = new edu.zenbebex.dravirio.meta.Edit { guid = "g1", sequence = 7 };
             edit.actions.Add(new edu.zenbebex.dravirio.meta.Action { actionMode = edu.zenbebex.dravirio.meta.Action.ActionMode.CONSTRAIN_COMPONENTS_CAD });
             var stream = new MemoryStream();
@@ -61,14 +61,14 @@ namespace Example
             var editBack = Serializer.Deserialize<edu.zenbebex.dravirio.meta.Edit>(stream);
             Console.WriteLine("Edit: {0} #{1}, {2} action(s), first {3} ({4} bytes)", editBack.guid, editBack.sequence, editBack.actions.Count, editBack.actions[0].actionMode, stream.Length);
 
-            // Design XML types (006): save to a file and load it.
+            // Design XML types: save to a file and load it.
             var designFile = Path.GetTempFileName();
             new dalbezo.Design { Name = "Rover", DesignID = "d1", RootContainer = new dalbezo.Container() }.SaveToFile(designFile);
             var design = dalbezo.Design.LoadFromFile(designFile);
             Console.WriteLine("Design: {0} ({1})", design.Name, design.DesignID);
             File.Delete(designFile);
 
-            // TaskInfo (002): a COM step and a plain one.
+            // TaskInfo: a COM step and a plain one.
             var comStep = new GME.CSharp.TaskInfo("MGA.Interpreter.Sample", "CyPhyML");
             comStep.SetIconPath("sample.png");
             var plainStep = new GME.CSharp.TaskInfo("CyPhyML");
