@@ -36,7 +36,7 @@ namespace DRAVIRIO.GME.Common
             }
             var folder = (MgaFolder)parent.Impl;
             var childFolder = folder.MetaFolder.LegalChildFolderByName(kind);
-            return CreateObject<T>(childFolder != null ? (IMgaObject)folder.CreateFolder(childFolder) : folder.CreateRootObject(folder.MetaFolder.LegalRootObjectByName(kind)));
+            return CreateObject<T>(childFolder != null ? folder.CreateFolder(childFolder) : folder.CreateRootObject(folder.MetaFolder.LegalRootObjectByName(kind)));
         }
 
         private static MgaMetaRole Role(MgaModel model, string role, string kind)
@@ -54,7 +54,7 @@ namespace DRAVIRIO.GME.Common
         {
             var wrapper = (Classes.Base)Activator.CreateInstance(type);
             wrapper.Impl = subject;
-            return (Interfaces.Base)wrapper;
+            return wrapper;
         }
 
         private static IEnumerable<T> Cast<T>(IEnumerable objects, Func<IMgaObject, bool> keep) where T : Classes.Base, new()

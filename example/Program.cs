@@ -26,7 +26,7 @@ namespace Example
             property.Attributes.Value = "2.5";
             var parameter = CyPhyClasses.Parameter.Create(component);
             parameter.Impl.Name = "Weight";
-            var flow = CyPhyClasses.ValueFlow.Connect(property, parameter, parent: component);
+            CyPhyClasses.ValueFlow.Connect(property, parameter, parent: component);
             var assembly = CyPhyClasses.ComponentAssembly.Create(CyPhyClasses.ComponentAssemblies.Create(root));
             assembly.Impl.Name = "Drive";
             var componentRef = CyPhyClasses.ComponentRef.Create(assembly);
