@@ -81,14 +81,13 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
       CarSimulationToMetric.DstEndsClass Interfaces.CarSimulationToMetric.DstEnds {  get { return new CarSimulationToMetric.DstEndsClass(this.Impl);} }
       
       /// <summary>
-      /// The folder is read but not used; only a CarTestBench parent with meta reference 59904 is
+      /// Only a CarTestBench parent with meta reference 59904 is
       /// returned, otherwise null.
       /// </summary>
       public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer
       {
         get
         {
-          MgaObject folder = (this.Impl as MgaFCO).ParentFolder;
           MgaObject parent = (this.Impl as MgaFCO).ParentModel as MgaObject;
           if (parent != null && parent.MetaBase.MetaRef == 59904)
             return DRAVIRIO.GME.Common.Utils.CreateObject<CarTestBench>(parent);

@@ -164,8 +164,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				// The parent folder is read but not used in choosing the result.
-				var parentFolder = (this.Impl as _GME.MgaFCO).ParentFolder;
 				var parentModel = (this.Impl as _GME.MgaFCO).ParentModel as _GME.MgaObject;
 				if (parentModel != null)
 				{

@@ -86,7 +86,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				global::GME.MGA.IMgaObject folder = ((global::GME.MGA.IMgaFCO)(global::GME.MGA.MgaFCO)Impl).ParentFolder;
 				var result = ((global::GME.MGA.IMgaFCO)(global::GME.MGA.MgaFCO)Impl).ParentModel;
 				// Only a parent model whose meta reference is 59050 is wrapped as a
 				// KinematicTestBench; a script whose parent is a folder or any other model yields

@@ -204,8 +204,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        // This value is never read; only the parent model decides the result.
-        var parent = (Impl as MgaFCO).ParentFolder;
+        // Only the parent model decides the result.
         var model = (((Impl as MgaFCO).ParentModel) as MgaModel);
         // The parent is wrapped only when the owning model's meta reference is 57542, the kind
         // this file treats as CADTestBench; a connection under any other model, or one with no

@@ -118,7 +118,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var parentFolder = (this.Impl as _GME.MgaFCO).ParentFolder;
 				var parentModel = (this.Impl as _GME.MgaFCO).ParentModel as _GME.MgaObject;
 				if (parentModel != null)
 				{

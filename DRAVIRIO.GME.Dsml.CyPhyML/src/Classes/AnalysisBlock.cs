@@ -151,8 +151,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
         get
         {
-          // The parent folder is read, but it is not used in the result.
-          global::GME.MGA.IMgaFolder parent = (Impl as global::GME.MGA.MgaFCO)?.ParentFolder;
 
           // Only a model parent is looked at; a folder parent leads to null.
           global::GME.MGA.MgaObject parentParentModel = ((Impl as global::GME.MGA.MgaFCO)?.ParentModel) as MgaObject;

@@ -78,8 +78,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var parentFolder = (this.Impl as MgaFCO).ParentFolder;
-				var parentModel = (this.Impl as MgaFCO).ParentModel as MgaObject;
 				return null;
 			}
 		}

@@ -131,9 +131,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        // The parent folder is read but never used in the result; only the parent model decides
+        // Only the parent model decides
         // what is returned.
-        global::GME.MGA.IMgaFolder parent_folder = (this.Impl as global::GME.MGA.MgaFCO).ParentFolder;
         global::GME.MGA.IMgaModel parent_model = (this.Impl as global::GME.MGA.MgaFCO).ParentModel;
         // Only a parent model whose meta reference equals this value is wrapped, and it is
         // returned as a CADTestBench. A parent folder, a model of any other kind, or no parent

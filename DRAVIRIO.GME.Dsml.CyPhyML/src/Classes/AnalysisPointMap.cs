@@ -315,8 +315,7 @@ public class AnalysisPointMap : DRAVIRIO.GME.Common.Classes.Connection, DRAVIRIO
 	{
 		get
 		{ 
-			// The value of parent is never read; only the containing model decides the result.
-			var parent = (Impl as MGA.MgaFCO).ParentFolder;
+			// Only the containing model decides the result.
 			var parentInHierarchy = (Impl as MGA.MgaFCO).ParentModel as MGA.MgaObject;
 
 			// The containing model's meta reference is checked against five container kinds:

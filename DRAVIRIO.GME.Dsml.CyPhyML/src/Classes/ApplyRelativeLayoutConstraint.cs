@@ -235,7 +235,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var folder = ((GME.MGA.IMgaFCO)Impl).ParentFolder;
 				var model = ((GME.MGA.IMgaFCO)Impl).ParentModel as GME.MGA.MgaObject;
 
 				if (model != null && model.MetaBase.MetaRef == 58143)

@@ -390,7 +390,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				MgaFolder parentFolder = ((MgaFCO)Impl as MgaFCO).ParentFolder;
 				MgaObject parentModel = ((MgaFCO)Impl as MgaFCO).ParentModel as MgaObject;
 				// 58143 is compared against the meta reference of the parent model. Only a
 				// ComponentAssembly parent is recognised, so a connection held in any other model,

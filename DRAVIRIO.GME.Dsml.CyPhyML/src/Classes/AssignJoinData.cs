@@ -236,9 +236,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get 
             {
-                // The folder is unused. Unlike SolderedJoin, a Connector parent is not recognised
+                // Unlike SolderedJoin, a Connector parent is not recognised
                 // here, so only these two model kinds give a non-null result.
-                global::GME.MGA.MgaFolder folder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
                 global::GME.MGA.MgaObject model = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
                 if (model != null && model.MetaBase.MetaRef == 58610) return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignContainer>(model);
                 if (model != null && model.MetaBase.MetaRef == 58143) return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentAssembly>(model);

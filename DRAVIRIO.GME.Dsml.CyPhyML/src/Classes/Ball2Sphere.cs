@@ -363,11 +363,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                var parentFolder = (this.Impl as global::GME.MGA.MgaFCO).ParentFolder;
                 var parentModel = (this.Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
                 // Only a parent model whose meta reference is 57542 is wrapped, as a CADTestBench;
-                // any other parent, or a parent folder, makes this return null. The parentFolder
-                // value is read but never decides the result.
+                // any other parent, or a parent folder, makes this return null.
                 if (parentModel != null && parentModel.MetaBase.MetaRef == 57542) { return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.CADTestBench>(parentModel); }
                 return null;
             }

@@ -151,8 +151,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				// p1 is read but never used; only the parent model decides the result.
-				var p1 = (Impl as MgaFCO).ParentFolder;
+				// Only the parent model decides the result.
 				var p2 = (Impl as MgaFCO).ParentModel as MgaObject;
                 // 57294 is compared with the parent model's MetaRef to decide that the parent is a
                 // BallisticTestBench before it is wrapped as one.

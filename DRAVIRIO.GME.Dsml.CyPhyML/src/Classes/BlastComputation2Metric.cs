@@ -242,8 +242,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        // Read but never used; only ParentModel decides the result.
-        var candidateParentContainer = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
+        // Only ParentModel decides the result.
 
         // Going through object before "as" turns a missing parent into null instead of throwing.
         var candidateParentModel = (object)(Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;

@@ -199,7 +199,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 case 19425: return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.DataTypes>(p) as DRAVIRIO.GME.Common.Interfaces.Container;
 					}
 				}
-				var m = (Impl as MGA.MgaFCO).ParentModel;
 				// Null is returned for every parent other than a DataTypes folder, including when
 				// there is no parent, so callers must check for it.
 				return null;

@@ -112,9 +112,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				// The folder is read but unused; a Braking placed directly in a folder yields a
+				// A Braking placed directly in a folder yields a
 				// null parent.
-				var folder = (Impl as MgaFCO).ParentFolder as MgaObject;
 				var model = (Impl as MgaFCO).ParentModel as MgaObject;
 				// 59904 is the meta reference compared for the one parent kind allowed; any other
 				// parent model, or none, gives null.

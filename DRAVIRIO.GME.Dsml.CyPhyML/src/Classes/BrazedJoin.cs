@@ -74,8 +74,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				// folderParent is read but no branch returns it.
-				var folderParent = (this.Impl as global::GME.MGA.MgaFCO).ParentFolder;
 				var modelParent = (this.Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
                 // 58610, 58143 and 58440 must match the meta references of DesignContainer,
                 // ComponentAssembly and Connector in the loaded paradigm.

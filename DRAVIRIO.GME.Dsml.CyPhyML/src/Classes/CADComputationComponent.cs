@@ -119,9 +119,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get 
 			{
-				// The parent folder is read but not used; only a TestBench parent model is
+				// Only a TestBench parent model is
 				// recognised, and anything else yields null.
-				MgaFolder parentFolder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
 
 				MgaModel parentModel = (Impl as global::GME.MGA.MgaFCO).ParentModel;
 

@@ -153,15 +153,13 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var dummy1 = (Impl as MgaFCO).ParentFolder;
-				var dummy2 = (Impl as MgaFCO).ParentModel;
+				var parentModel = (Impl as MgaFCO).ParentModel;
 				// Checks run in order, and the first matching meta reference decides the wrapper
 				// type. A parent model whose meta reference is not one of these four yields null.
-				// The parent folder read just above is never used.
-				if ( dummy2 != null && ((MgaObject) dummy2).MetaBase.MetaRef == 58610) return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignContainer>(dummy2);
-				if ( dummy2 != null && ((MgaObject) dummy2).MetaBase.MetaRef == 58143) return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentAssembly>(dummy2);
-				if ( dummy2 != null && ((MgaObject) dummy2).MetaBase.MetaRef == 59627) return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestComponent>(dummy2);
-				if ( dummy2 != null && ((MgaObject) dummy2).MetaBase.MetaRef == 57902) return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Component>(dummy2);
+				if ( parentModel != null && ((MgaObject) parentModel).MetaBase.MetaRef == 58610) return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignContainer>(parentModel);
+				if ( parentModel != null && ((MgaObject) parentModel).MetaBase.MetaRef == 58143) return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentAssembly>(parentModel);
+				if ( parentModel != null && ((MgaObject) parentModel).MetaBase.MetaRef == 59627) return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestComponent>(parentModel);
+				if ( parentModel != null && ((MgaObject) parentModel).MetaBase.MetaRef == 57902) return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Component>(parentModel);
 				return null;
 			}
 		}

@@ -371,7 +371,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				global::GME.MGA.MgaFolder parentFolderImpl = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
 				global::GME.MGA.MgaObject parentContainerImpl = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
 				// Only a parent model whose meta reference is 59627 or 57902 gets a typed wrapper:
 				// 59627 becomes a TestComponent and 57902 a Component. Any other parent, or none,

@@ -95,7 +95,6 @@ public class CADTestBenchType: DRAVIRIO.GME.Common.Classes.Model, DRAVIRIO.GME.D
       if ( tmp != null && tmp.MetaBase.MetaRef == 19437) {
         return DRAVIRIO.GME.Common.Utils.CreateObject<Testing>(tmp);
       }
-      var __result = ((global::GME.MGA.IMgaFCO)(Impl as MgaFCO)).ParentModel;
       return null;
     }
   }

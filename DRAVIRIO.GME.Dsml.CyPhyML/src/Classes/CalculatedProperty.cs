@@ -266,7 +266,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				MGA.MgaFolder folder = (Impl as MGA.MgaFCO).ParentFolder;
 				MGA.MgaModel model = (Impl as MGA.MgaFCO).ParentModel as MGA.MgaModel;
 				// Each branch checks for a null model before reading MetaBase, so an object with
 				// no parent model falls through to the final null.

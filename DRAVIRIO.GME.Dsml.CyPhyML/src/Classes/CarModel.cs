@@ -131,8 +131,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        // The parent folder is read but never used; only the parent model decides the result.
-        global::GME.MGA.MgaFolder parentFolder = (this.Impl as global::GME.MGA.MgaFCO).ParentFolder;
+        // Only the parent model decides the result.
         DRAVIRIO.GME.Common.Interfaces.Container retValue = null;
         global::GME.MGA.MgaObject parentObj = (this.Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
         // Parent kinds are tried in a fixed order by meta reference: DesignContainer,

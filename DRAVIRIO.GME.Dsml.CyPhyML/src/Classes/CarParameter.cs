@@ -57,12 +57,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 	  {
 	    get
 	    {
-	      var container = (this.Impl as MgaFCO).ParentFolder;
 	      // ParentModel is null when the object sits in a folder, so the null check below must
 	      // stay ahead of the MetaBase access.
 	      var modelParent = (this.Impl as MgaFCO).ParentModel as MgaObject;
 // Only a CarModel parent (meta-ref 59902) yields a container; a parameter held directly in a
-// folder, or in any other model kind, gives null even though ParentFolder was read above.
+// folder, or in any other model kind, gives null.
 if(modelParent != null && modelParent.MetaBase.MetaRef == 59902) {
 				  return Common.Utils.CreateObject<Classes.CarModel>(modelParent);
 			  }

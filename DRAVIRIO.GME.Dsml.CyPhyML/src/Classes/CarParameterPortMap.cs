@@ -396,7 +396,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                var parentFolder = ((global::GME.MGA.MgaFCO)Impl).ParentFolder;
                 var parentModel = ((global::GME.MGA.MgaFCO)Impl).ParentModel as global::GME.MGA.MgaObject;
 
                 // 57902 is compared against the parent's meta reference, so it must match the

@@ -69,8 +69,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        // The parent folder is read but never used; a resource outside a car model yields null.
-        global::GME.MGA.MgaFolder parentFolder = (this.Impl as global::GME.MGA.MgaFCO).ParentFolder;
+        // A resource outside a car model yields null.
         DRAVIRIO.GME.Common.Interfaces.Container retValue = null;
         global::GME.MGA.MgaObject parentObj = (this.Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
         // Only a parent model with the car model meta reference is wrapped; any other parent gives

@@ -243,8 +243,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         public override Common.Interfaces.Container ParentContainer
         {
             get { 
-              // Parent is never used after this line.
-              var Parent = (Impl as MgaFCO).ParentFolder; 
               var ParentModel = (Impl as MgaFCO).ParentModel as MgaObject;
               // A CarModel wrapper comes back only when the parent model's meta-ref is 59902. Any
               // other parent, or a parent folder, gives null.

@@ -97,7 +97,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
                 // model.
                 if (parent != null && parent.MetaBase.MetaRef == 19437)
                     return DRAVIRIO.GME.Common.Utils.CreateObject<Classes.Testing>(parent);
-				global::GME.MGA.IMgaModel model = (this.Impl as global::GME.MGA.MgaFCO).ParentModel; 
 				return null;
 			}
 		}

@@ -180,9 +180,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				{
 					return Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.DataTypes>(parent);
 				}
-				// The parent model is fetched but never used, so a Char that sits inside a model
-				// also reports no container.
-				parent = (Impl as MgaFCO).ParentModel as MgaObject;
 				return null;
 			}
 		}

@@ -284,9 +284,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 			get
 			{
 
-				// The parent folder is read but never decides the result. Only the parent model
+				// Only the parent model
 				// can produce a container here.
-				var parentContainer1 = (Impl as MGA.MgaFCO).ParentFolder;
 				
 				var parentContainer2 = (Impl as MGA.MgaFCO).ParentModel as MGA.MgaObject;
 						
@@ -581,7 +580,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 			get
 			{
 
-				var parentContainer1 = (Impl as MGA.MgaFCO).ParentFolder;
 				
 				var parentContainer2 = (Impl as MGA.MgaFCO).ParentModel as MGA.MgaObject;
 						

@@ -93,7 +93,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
       {
     	  get 
           {
-            var folder = (Impl as MgaFCO).ParentFolder;
             var model = (Impl as MgaFCO).ParentModel as MgaObject;
             // Only a parent model whose meta reference equals this exact number is wrapped as
             // ComponentAssembly. If the metamodel renumbers that kind, this test must change with
@@ -360,7 +359,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
       {
     	  get 
           {
-            var folder = (Impl as MgaFCO).ParentFolder;
             var model = (Impl as MgaFCO).ParentModel as MgaObject;
             // The same meta reference test applies here as for the exception element, and it must
             // change with the metamodel.

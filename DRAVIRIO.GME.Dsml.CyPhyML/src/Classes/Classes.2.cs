@@ -64,7 +64,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				Object parentFolder = (Impl as MgaFCO).ParentFolder;
 				
 				MgaObject parentModel = (Impl as MgaFCO).ParentModel as MgaObject;
  
@@ -385,7 +384,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				Object parentFolder = (Impl as MgaFCO).ParentFolder;
 				
 				MgaObject parentModel = (Impl as MgaFCO).ParentModel as MgaObject;
  

@@ -126,9 +126,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				// The parent folder is read but never used; only the parent model decides the
+				// Only the parent model decides the
 				// result, so an atom directly under a folder gets null.
-				global::GME.MGA.MgaFolder p = (this.Impl as global::GME.MGA.MgaFCO).ParentFolder;
 				global::GME.MGA.MgaObject m = (this.Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
 				
 				// Only a parent model whose meta reference is 59333 is wrapped, as a
@@ -307,7 +306,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				global::GME.MGA.MgaFolder p = (this.Impl as global::GME.MGA.MgaFCO).ParentFolder;
 				global::GME.MGA.MgaObject m = (this.Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
 				
 				// Same rule as in HoffmanCriteria: only a parent model with meta reference 59333
@@ -453,7 +451,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				global::GME.MGA.MgaFolder p = (this.Impl as global::GME.MGA.MgaFCO).ParentFolder;
 				global::GME.MGA.MgaObject m = (this.Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
 				
 				// The abstract base uses the same parent test, so every subtype reports the same

@@ -92,7 +92,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
         get
         {
-          var p0 = (((global::GME.MGA.IMgaFCO)Impl as global::GME.MGA.MgaFCO).ParentFolder);
           var p1 = (((global::GME.MGA.IMgaFCO)Impl as global::GME.MGA.MgaFCO).ParentModel) as global::GME.MGA.MgaObject;
           // Only a ThermalFEAComputation parent is recognised: the parent model is wrapped only
           // when its meta reference equals the value this check pairs with that class. A folder
@@ -386,7 +385,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
         get
         {
-          var p0 = (((global::GME.MGA.IMgaFCO)Impl as global::GME.MGA.MgaFCO).ParentFolder);
           var p1 = (((global::GME.MGA.IMgaFCO)Impl as global::GME.MGA.MgaFCO).ParentModel) as global::GME.MGA.MgaObject;
           // Only a CADTestBench parent is recognised: the parent model is wrapped only when its
           // meta reference equals the value this check pairs with that class. A folder parent or

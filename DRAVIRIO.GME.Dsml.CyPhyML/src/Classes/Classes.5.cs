@@ -130,11 +130,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		}
 		public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer { get
 			{
-				var parentFolder = (Impl as MgaGateway.MgaFCO).ParentFolder;
 				var parentFCO = (Impl as MgaGateway.MgaFCO).ParentModel as MgaGateway.MgaObject;
 				// Only a parent model whose meta reference is 58440 is wrapped, as a Connector;
-				// any other parent, and any object held directly in a folder, yields null. The
-				// folder read above does not affect the result.
+				// any other parent, and any object held directly in a folder, yields null.
 				if (parentFCO != null && parentFCO.MetaBase.MetaRef == 58440)  return Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Connector>(parentFCO);
 
                 return null;
@@ -290,7 +288,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		}
 		public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer { get
 			{
-				var parentFolder = (Impl as MgaGateway.MgaFCO).ParentFolder;
 				var parentFCO = (Impl as MgaGateway.MgaFCO).ParentModel as MgaGateway.MgaObject;
 				// Same rule as the sliding joint: a Connector parent with meta reference 58440 is
 				// returned, anything else returns null.

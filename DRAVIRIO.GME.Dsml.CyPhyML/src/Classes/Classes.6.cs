@@ -57,7 +57,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		#region ParentContainer
 		public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer { get {
-			MgaFolder mgaFolder = (this.Impl as MgaFCO).ParentFolder;
 			MgaModel mgaModel = (this.Impl as MgaFCO).ParentModel as MgaModel;
 			// ParentContainer is only non-null when the owning model's meta reference is 57519,
 			// which this code wraps as CADModel; any other parent model, or a parent folder,
@@ -276,7 +275,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		#region ParentContainer
 		public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer { get {
-			MgaFolder mgaFolder = (this.Impl as MgaFCO).ParentFolder;
 			MgaModel mgaModel = (this.Impl as MgaFCO).ParentModel as MgaModel;
 			// Same rule as GeometryFeature: the parent is wrapped as CADModel only when its meta
 			// reference is 57519, otherwise null is returned even when a parent folder or another
@@ -439,12 +437,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		#region ParentContainer
 		/// <summary>
-		/// SolidModelingFeature never reports a parent container; the folder and model are read but
-		/// always discarded, so callers get null regardless of where the object lives.
+		/// SolidModelingFeature never reports a parent container.
 		/// </summary>
 		public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer { get {
-			MgaFolder mgaFolder = (this.Impl as MgaFCO).ParentFolder;
-			MgaModel mgaModel = (this.Impl as MgaFCO).ParentModel;
 			return null;
 		} }
 		#endregion ParentContainer

@@ -312,10 +312,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var parentFolder = ((global::GME.MGA.IMgaFCO)(Impl as global::GME.MGA.MgaFCO)).ParentFolder;
-				var parentAtom = ((global::GME.MGA.IMgaFCO)(Impl as global::GME.MGA.MgaFCO)).ParentModel;
-				// This always returns null; the parent folder and parent model are read but never
-				// used.
+				// This always returns null.
 				return null;
 			}
 		}
@@ -628,7 +625,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var parentFolder = ((global::GME.MGA.IMgaFCO)(Impl as global::GME.MGA.MgaFCO)).ParentFolder;
 				var parentAtom = ((global::GME.MGA.IMgaFCO)(Impl as global::GME.MGA.MgaFCO)).ParentModel as global::GME.MGA.MgaObject;
 				// The parent model is wrapped as a Connector only when its meta reference is
 				// 58440; any other parent, and a link whose parent is a folder, yields null.

@@ -102,8 +102,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				// assignableRef is read but never used; only the parent model decides the result.
-				var assignableRef = (Impl as MgaFCO).ParentFolder;
+				// Only the parent model decides the result.
 				var currentRef = (Impl as MgaFCO).ParentModel as MgaObject;
 				// The parent is wrapped only when it is a model whose meta reference is 57294, the
 				// same parent type Connect and Create accept as BallisticTestBench; any other
@@ -369,7 +368,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var assignableRef = (Impl as MgaFCO).ParentFolder;
 				var currentRef = (Impl as MgaFCO).ParentModel as MgaObject;
 				// Same parent rule as the connection: only a model with meta reference 57294 is
 				// wrapped, otherwise null.

@@ -176,9 +176,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
- 				// parFld is read but never used, so an element sitting directly in a folder is
- 				// reported as having no parent container.
- 				var parFld = ((MGA.IMgaFCO)(Impl as MgaFCO)).ParentFolder;
 				var parObj = (((MGA.IMgaFCO)(Impl as MgaFCO)).ParentModel) as MGA.MgaObject;
 				if (parObj != null)
 				{
@@ -586,7 +583,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
- 				var parFld = ((MGA.IMgaFCO)(Impl as MgaFCO)).ParentFolder;
 				var parObj = (((MGA.IMgaFCO)(Impl as MgaFCO)).ParentModel) as MGA.MgaObject;
 				if (parObj != null)
 				{

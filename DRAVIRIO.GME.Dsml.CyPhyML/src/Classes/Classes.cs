@@ -97,9 +97,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 		  get
 		  {
-				// parentFolder is read but never used; a value whose container is a folder falls
+				// A value whose container is a folder falls
 				// through to null below.
-				MGA.IMgaObject parentFolder = (Impl as MGA.MgaFCO).ParentFolder;
 				// The parent is wrapped only when its meta reference is 58919, which is the Enum
 				// kind; a value under any other model kind, or directly in a folder, yields null
 				// rather than a wrapper of the wrong type.
@@ -323,10 +322,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 		  get
 		  {
-				MGA.IMgaObject parentFolder = (Impl as MGA.MgaFCO).ParentFolder;
 				// Neither parent is matched against any kind here, so this property always returns
 				// null for a TypeBase, whatever contains it.
-				MGA.IMgaObject parentObject = (Impl as MGA.MgaFCO).ParentModel;
 				return null;
 		  }
 		}

@@ -184,10 +184,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                // Both parents are read up front. ParentModel is cast to MgaObject with "as", so a
+                // ParentModel is cast to MgaObject with "as", so a
                 // missing parent model gives null, and every branch below guards against that
                 // before reading MetaBase.
-                var parentFolder = ((global::GME.MGA.IMgaFCO)this.Impl as global::GME.MGA.MgaFCO).ParentFolder;
                 var parentModel = ((global::GME.MGA.IMgaFCO)this.Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
 
 
@@ -195,7 +194,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
                 // the parent as the matching typed container. The first match wins, so the order
                 // matters only if two checks could match the same value. Any parent kind not
                 // listed here, and an element sitting directly in a folder rather than a model,
-                // yields null. The parent folder read above is never used in that decision.
+                // yields null.
                 if (parentModel != null && parentModel.MetaBase.MetaRef == 59050 )
                 { return Utils.CreateObject<KinematicTestBench>(parentModel); }
                 if (parentModel != null && parentModel.MetaBase.MetaRef == 57780 )

@@ -377,7 +377,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
         get
         {
-                MgaFolder irole = (this.Impl as MgaFCO).ParentFolder;
                 // ParentModel is converted with as, so a parent that is not an MgaModel becomes
                 // null here. It then fails every check and reaches the final null instead of
                 // throwing.

@@ -103,9 +103,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        // The folder is fetched but not used; a Condition directly inside a folder gets a null
+        // A Condition directly inside a folder gets a null
         // parent.
-        var parent = ((IMgaFCO)this.Impl).ParentFolder;
         var model = ((IMgaFCO)this.Impl).ParentModel as MgaObject;
 
         // The parent model's meta reference chooses the wrapper, either

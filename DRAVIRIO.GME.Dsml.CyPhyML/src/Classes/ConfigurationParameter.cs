@@ -125,8 +125,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
         get
         {
-          // This folder value is read but never used.
-          global::GME.MGA.IMgaFolder parent = (Impl as global::GME.MGA.MgaFCO)?.ParentFolder;
 
           // The parent is looked for among models only; an atom in a folder gives null.
           global::GME.MGA.MgaObject parentParentModel = ((Impl as global::GME.MGA.MgaFCO)?.ParentModel) as MgaObject;

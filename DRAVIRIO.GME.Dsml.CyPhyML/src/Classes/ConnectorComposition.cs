@@ -130,9 +130,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        // parentFolder is read but never used by any branch; only the parent model decides the
+        // Only the parent model decides the
         // result.
-        var parentFolder = (this.Impl as global::GME.MGA.MgaFCO).ParentFolder;
         var parentModel = (this.Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
 
         // The numbers compared against MetaRef are meta identifiers of the possible parent kinds;

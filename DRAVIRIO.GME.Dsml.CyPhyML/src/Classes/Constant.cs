@@ -365,9 +365,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				// The parent folder is read but never used; only the parent model takes part in
+				// Only the parent model takes part in
 				// the lookup below.
-				var m1 = ((global::GME.MGA.IMgaFCO)(this.Impl as global::GME.MGA.MgaFCO)).ParentFolder;
 				// ParentModel is cast to MgaObject so that MetaBase can be queried; when the
 				// constant lives in a folder instead of a model, m2 is null and every check below
 				// is skipped.
@@ -375,7 +374,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				// Each MetaRef below identifies one container kind of the paradigm; the model's
 				// meta object is compared against these, and the first match decides which typed
 				// wrapper is returned. A parent of any other kind, or an object that sits directly
-				// in a folder, yields null even though the folder was read into m1.
+				// in a folder, yields null.
 				if (m2 != null && m2.MetaBase.MetaRef == 59050)
 					return DRAVIRIO.GME.Common.Utils.CreateObject<CPC.KinematicTestBench>(m2);
 				if (m2 != null && m2.MetaBase.MetaRef == 57780)

@@ -92,9 +92,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                // folder is read but unused, so a Constants placed in a folder reports a null
-                // parent.
-                var folder = ((MgaFCO)this.Impl).ParentFolder;
                 var model = ((MgaFCO)this.Impl).ParentModel as MgaObject;
                 // 59252 is the meta reference of ParametricExploration, the only parent this kind
                 // allows. Any other parent yields null.

@@ -139,8 +139,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        // Never read; the result depends only on the parent model.
-        var parent = (Impl as MgaFCO).ParentFolder;
+        // The result depends only on the parent model.
         var model = (((Impl as MgaFCO).ParentModel) as MgaModel);
         // Only a model whose meta reference is 57542 is wrapped as a CADTestBench; any other
         // parent, or none at all, gives null.

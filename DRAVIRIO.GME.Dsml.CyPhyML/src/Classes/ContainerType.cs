@@ -126,7 +126,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				// container.
 				if (parent != null && parent.MetaBase.MetaRef == 19425)
 					return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.DataTypes>(parent);
-				var parentModel = (base.Impl as MgaFCO).ParentModel;
 				return null;
 			}
 		}

@@ -104,14 +104,13 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
         #region Traversal Logic - Parent
         /// <summary>
-        /// The parent folder is read but never matched, so only these five parent model kinds
+        /// The parent folder is never matched, so only these five parent model kinds
         /// resolve; a CopyFiles placed in a folder yields null.
         /// </summary>
         public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer
         {
             get
             {
-                MgaObject parent = ((Impl as MgaFCO).ParentFolder as MgaObject);
                 MgaObject parentmodel = ((Impl as MgaFCO).ParentModel as MgaObject);
                 // Each branch tests one meta id and returns at the first match. The ids are
                 // distinct, so the order of the checks does not change the result.

@@ -95,9 +95,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        // Computed but never read below; only the parent model decides the result, so an element
+        // Only the parent model decides the result, so an element
         // living directly in a folder yields null.
-        var parentFolder = (Impl as MgaFCO).ParentFolder;
         var parentModel = (Impl as MgaFCO).ParentModel as MgaObject;
         // The parent's meta reference picks the wrapper type; these numbers must match the meta
         // IDs of the paradigm the project was opened with, or every check misses and null is

@@ -90,9 +90,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        // The parent folder is read but never used in the result; the answer depends only on the
+        // The answer depends only on the
         // parent model.
-        var parentFolder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
         var parentModel = (Impl as global::GME.MGA.IMgaFCO).ParentModel as global::GME.MGA.MgaObject;
         // Only a parent model whose meta reference matches the CWC kind yields a container. A
         // reference placed in any other model, or directly in a folder, gives null here, not an
@@ -418,8 +417,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        // The parent folder is read but plays no part in the result.
-        var parentFolder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
         var parentModel = (Impl as global::GME.MGA.IMgaFCO).ParentModel as global::GME.MGA.MgaObject;
         // A parent model of the Configurations kind is the only recognised container. Anywhere
         // else the getter returns null.
@@ -716,8 +713,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        // The parent folder is read but plays no part in the result.
-        var parentFolder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
         var parentModel = (Impl as global::GME.MGA.IMgaFCO).ParentModel as global::GME.MGA.MgaObject;
         // A Built connection counts as contained only when it sits in a CWC model; any other
         // parent gives null.

@@ -81,8 +81,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             // gather from attributes or cardinality
             get
             {
-               if (((Impl as MgaFCO).ParentFolder as MgaObject) != null)
-          		;
                // Only a parent model whose meta reference is 59358 is wrapped, and it is wrapped
                // as a TestBench; any other parent, or an object held in a folder, yields null.
                if ((((Impl as MgaFCO).ParentModel as MgaObject) != null) && (((Impl as MgaFCO).ParentModel as MgaObject).MetaBase.MetaRef == 59358))
@@ -370,8 +368,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             // gather from attributes or cardinality
             get
             {
-               if (((Impl as MgaFCO).ParentFolder as MgaObject) != null)
-          		;
                // A parent model is accepted only when its meta reference is 59050, and it is then
                // wrapped as a KinematicTestBench; every other placement yields null.
                if ((((Impl as MgaFCO).ParentModel as MgaObject) != null) && (((Impl as MgaFCO).ParentModel as MgaObject).MetaBase.MetaRef == 59050))

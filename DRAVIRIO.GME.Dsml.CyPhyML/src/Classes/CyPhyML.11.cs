@@ -102,7 +102,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                var folder = (Impl as MgaFCO).ParentFolder;
                 var model = (Impl as MgaFCO).ParentModel as MgaObject;
 				// Only parents whose meta reference matches one of these two values get a wrapper.
 				// Any other parent model, and a connection that sits directly in a folder, yields
@@ -502,7 +501,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                var folder = (Impl as MgaFCO).ParentFolder;
                 var model = (Impl as MgaFCO).ParentModel as MgaObject;
 				// Only a SystemCModel parent is recognised. For any other parent this returns
 				// null.

@@ -106,7 +106,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var m1 = (Impl as MgaFCO).ParentFolder;
 				MgaObject m2 = (Impl as MgaFCO).ParentModel as MgaObject;
 				// The parent is wrapped only when its meta reference is 57542, the CADTestBench
 				// kind; a connection under any other model kind, or directly in a folder, yields
@@ -636,8 +635,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var m1 = (Impl as MgaFCO).ParentFolder;
-				var m2 = (Impl as MgaFCO).ParentModel;
 				return null;
 			}
 		}

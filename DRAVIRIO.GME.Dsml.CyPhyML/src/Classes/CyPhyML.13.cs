@@ -127,9 +127,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				// parentFolder is read here but no later line uses it, so a folder parent never
-				// produces a result.
-				var parentFolder = (this.Impl as global::GME.MGA.MgaFCO).ParentFolder;
 				var parentModel = (this.Impl as global::GME.MGA.MgaFCO).ParentModel;
 				// The parent is wrapped only when it is a model whose meta reference equals 57777,
 				// and then it becomes a CFDComputation. A parent model of any other kind, or a
@@ -444,7 +441,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var parentFolder = (this.Impl as global::GME.MGA.MgaFCO).ParentFolder;
 				var parentModel = (this.Impl as global::GME.MGA.MgaFCO).ParentModel;
 				// The parent is wrapped only when it is a model whose meta reference equals 57777,
 				// and then it becomes a CFDComputation. A parent model of any other kind, or a
@@ -697,7 +693,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var parentFolder = (this.Impl as global::GME.MGA.MgaFCO).ParentFolder;
 				var parentModel = (this.Impl as global::GME.MGA.MgaFCO).ParentModel;
 				// The parent is wrapped only when it is a model whose meta reference equals 57780,
 				// and then it becomes a CFDTestBench. A parent model of any other kind, or a

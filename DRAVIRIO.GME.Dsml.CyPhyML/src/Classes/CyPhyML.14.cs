@@ -247,7 +247,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             get
             {
                 {
-                    var folder = (Impl as MgaFCO).ParentFolder;
                 }
                 {
                     var model = (Impl as MgaFCO).ParentModel as MgaObject;
@@ -397,7 +396,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             get
             {
                 {
-                    var folder = (Impl as MgaFCO).ParentFolder;
                 }
                 {
                     var model = (Impl as MgaFCO).ParentModel as MgaObject;
@@ -650,7 +648,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             get
             {
                 {
-                    var folder = (Impl as MgaFCO).ParentFolder;
                 }
                 {
                     var model = (Impl as MgaFCO).ParentModel as MgaObject;

@@ -102,7 +102,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
     #region Parent
 
 public override Container ParentContainer { get {
-              MGA.MgaFolder folder = ((MGA.MgaFCO)this.Impl).ParentFolder;
 
                // The parent is matched on the meta reference of its kind, not on its name. If
                // those meta references change in the meta model, this method returns null for a
@@ -393,7 +392,6 @@ public override Container ParentContainer { get {
     #region Parent
 
 public override Container ParentContainer { get {
-              MGA.MgaFolder folder = ((MGA.MgaFCO)this.Impl).ParentFolder;
 
                // Only a BlastTestBench or a BallisticTestBench parent model is recognised. Any
                // other parent, or a folder, yields null.

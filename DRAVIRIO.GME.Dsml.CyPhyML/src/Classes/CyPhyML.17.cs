@@ -192,9 +192,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		
 				public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer {
 					get {
-						// parentFolder is read but never used. Only the parent model decides the
+						// Only the parent model decides the
 						// result.
-						global::GME.MGA.MgaFolder parentFolder = (Impl as MGA.MgaFCO).ParentFolder as MGA.MgaFolder;
 						global::GME.MGA.MgaObject parent = (Impl as MGA.MgaFCO).ParentModel as MGA.MgaObject;
 						// The parent is wrapped only when its meta ref is 57294, the same id that
 						// BallisticComputation checks for a BallisticTestBench parent. A
@@ -415,7 +414,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		
 				public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer {
 					get {
-						global::GME.MGA.MgaFolder parentFolder = (Impl as MGA.MgaFCO).ParentFolder as MGA.MgaFolder;
 						global::GME.MGA.MgaObject parent = (Impl as MGA.MgaFCO).ParentModel as MGA.MgaObject;
 						// Only a parent model with meta ref 57281 is wrapped as a
 						// BallisticComputation. Any other parent, or a folder, gives null.
@@ -641,7 +639,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		
 				public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer {
 					get {
-						global::GME.MGA.MgaFolder parentFolder = (Impl as MGA.MgaFCO).ParentFolder as MGA.MgaFolder;
 						global::GME.MGA.MgaObject parent = (Impl as MGA.MgaFCO).ParentModel as MGA.MgaObject;
 						// Only a parent model with meta ref 57294 is wrapped as a
 						// BallisticTestBench. If this object sits directly in a folder, the result

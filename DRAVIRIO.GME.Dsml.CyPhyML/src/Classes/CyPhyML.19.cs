@@ -123,7 +123,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        MgaFolder mgaParentFolder = (Impl as MgaFCO).ParentFolder;
         MgaModel mgaParentModel = (Impl as MgaFCO).ParentModel as MgaModel;
         // Only a parent model whose meta reference equals 58143 is wrapped, as a
         // ComponentAssembly. A connection placed directly in a folder, or in any other model kind,
@@ -537,7 +536,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        MgaFolder mgaParentFolder = (Impl as MgaFCO).ParentFolder;
         MgaModel mgaParentModel = (Impl as MgaFCO).ParentModel as MgaModel;
         // This follows the same rule as the base class: only the model kind with meta reference
         // 58143 gives a container, and every other parent gives null.

@@ -141,13 +141,12 @@ ModelicaParameter.DstConnectionsClass Uml.ModelicaParameter.DstConnections
 
 public override Common.Interfaces.Container ParentContainer
 	{ get {
-		IMgaFolder parent = ((IMgaFCO) (Impl as MgaFCO)).ParentFolder;
 		MgaObject mgaParent = (((IMgaFCO) (Impl as MgaFCO)).ParentModel) as MgaObject;
 		
 				
 		// MetaRef values identify the parent model's kind; each must match the kind's MetaRef in
 		// the paradigm, or the parent resolves to null. A parameter directly under a folder also
-		// yields null, since the folder is read but never returned.
+		// yields null.
 		if(mgaParent != null && mgaParent.MetaBase.MetaRef == 58923)
 		{
 				return Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Environment>(mgaParent);

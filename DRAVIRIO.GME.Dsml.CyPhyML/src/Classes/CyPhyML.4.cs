@@ -63,17 +63,13 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     }
 
     /// <summary>
-    /// This always returns null, even when the container sits inside a model. The parent folder and
-    /// parent model are read but never used, so callers must not rely on this property to walk up
-    /// the tree.
+    /// This always returns null, even when the container sits inside a model.
     /// </summary>
     public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer
     {
       get
       {
         var baseVal = Impl as global::GME.MGA.MgaFCO;
-        var parentFolder = baseVal.ParentFolder;
-        var parentModel = baseVal.ParentModel as global::GME.MGA.MgaObject;
         
         return null;
       }
@@ -340,7 +336,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       get
       {
         var baseVal = Impl as global::GME.MGA.MgaFCO;
-        var parentFolder = baseVal.ParentFolder;
         var parentModel = baseVal.ParentModel as global::GME.MGA.MgaObject;
         
         if (parentModel != null && parentModel.MetaBase.MetaRef == 58990)
@@ -624,7 +619,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       get
       {
         var baseVal = Impl as global::GME.MGA.MgaFCO;
-        var parentFolder = baseVal.ParentFolder;
         var parentModel = baseVal.ParentModel as global::GME.MGA.MgaObject;
         
         if (parentModel != null && parentModel.MetaBase.MetaRef == 58990)

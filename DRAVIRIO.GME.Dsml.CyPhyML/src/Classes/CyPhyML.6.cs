@@ -69,8 +69,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
                             return Common.Utils.CreateObject< Classes.Requirements >(parentObject);
                     }
                 }
-                // The value read here is not used. A model parent still results in null.
-                var parentModel = (Impl as MgaFCO).ParentModel;
+                // A model parent still results in null.
                 return null;
             }
         }
@@ -255,7 +254,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
                             return Common.Utils.CreateObject< Classes.DataTypes >(parentObject);
                     }
                 }
-                var parentModel = (Impl as MgaFCO).ParentModel;
                 return null;
             }
         }

@@ -159,8 +159,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{ 
-				// ParentFolder is read but never used; only the parent model decides the result.
-				var parent = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
+				// Only the parent model decides the result.
 				var parentModel = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
 				// Only a parent model whose meta reference is 59211 yields an Optimizer; any other
 				// parent kind, or no parent model at all, such as an object placed directly in a
@@ -742,7 +741,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{ 
-				var parent = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
 				var parentModel = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
 				// Only a parent model with meta reference 59252 yields a ParametricExploration; a
 				// connection in any other container gives null.

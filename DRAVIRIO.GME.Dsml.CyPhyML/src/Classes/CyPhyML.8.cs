@@ -127,10 +127,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				global::GME.MGA.MgaFolder folder;
 				global::GME.MGA.MgaObject parentObj;
 
-				folder = (base.Impl as global::GME.MGA.MgaFCO).ParentFolder;
 				parentObj = (base.Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
 				// Only a parent model whose meta reference equals this fixed id is wrapped as a
 				// DesignContainer; a constraint held directly in a folder, or under a model of any
@@ -410,10 +408,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				global::GME.MGA.MgaFolder folder;
 				global::GME.MGA.MgaObject parentObj;
 
-				folder = (base.Impl as global::GME.MGA.MgaFCO).ParentFolder;
 				parentObj = (base.Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
 				// Only a parent model whose meta reference equals this fixed id is wrapped as a
 				// DesignContainer; a constraint in a folder or under any other model kind gives
