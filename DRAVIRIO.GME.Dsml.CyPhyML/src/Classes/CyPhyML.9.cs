@@ -466,7 +466,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var p = (Impl as MgaFCO).ParentFolder as MgaObject;
 				// Only a parent model with meta reference 58430 is wrapped, as a Configurations.
 				// Any other parent, including a folder, gives null.
 				if ((Impl as MgaFCO).ParentModel is MgaObject p2 && p2.MetaBase.MetaRef == 58430)
@@ -827,7 +826,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var p = (Impl as MgaFCO).ParentFolder as MgaObject;
 				// This is the same parent rule as for CWC: only a model with meta reference 58430
 				// is wrapped, as Configurations, and anything else yields null.
 				if ((Impl as MgaFCO).ParentModel is MgaObject p2 && p2.MetaBase.MetaRef == 58430)

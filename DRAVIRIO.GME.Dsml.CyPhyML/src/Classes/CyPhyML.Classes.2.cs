@@ -162,7 +162,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
                     // Any other parent, including a containing model, makes this return null, so
                     // callers must handle a null container.
                     if (folder != null && folder.MetaBase.MetaRef == 19425) {return DRAVIRIO.GME.Common.Utils.CreateObject<Classes.DataTypes>(folder);}
-                    var model = (Impl as MgaFCO).ParentModel;
                     return null;
                 }
             }

@@ -134,12 +134,10 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
     public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer
     {
       get {
-        IMgaFolder parent = ((MgaFCO)Impl).ParentFolder;
         MgaObject parentObject = ((MgaFCO)Impl).ParentModel as MgaObject;
         // The parent is wrapped only when its meta reference is 58440, which is created here as a
         // Connector; a parent of any other kind, or no parent model at all (for example a
-        // connection held directly in a folder), gives null. The folder read above is not used in
-        // the result.
+        // connection held directly in a folder), gives null.
         if (parentObject != null && parentObject.MetaBase.MetaRef == 58440 ) {
           return Utils.CreateObject<global::DRAVIRIO.GME.Dsml.CyPhyML.Classes.Connector>(parentObject);
         }
@@ -349,7 +347,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
     public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer
     {
       get {
-        IMgaFolder parent = ((MgaFCO)Impl).ParentFolder;
         MgaObject parentObject = ((MgaFCO)Impl).ParentModel as MgaObject;
         // Same rule as for the connection: only a parent whose meta reference is 58440 is
         // returned, as a Connector, and every other case gives null.

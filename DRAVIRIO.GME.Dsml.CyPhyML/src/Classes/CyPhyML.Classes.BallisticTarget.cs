@@ -73,11 +73,10 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var parentFolder = (this.Impl as MgaFCO).ParentFolder;
 				MgaObject parentObject = (this.Impl as MgaFCO).ParentModel as MgaObject;
 				// Only a parent model whose meta reference is 57294 is wrapped as a
 				// BallisticTestBench; a target in any other model, or directly in a folder, yields
-				// null. The parentFolder value is read but not used by this check.
+				// null.
 				if (parentObject != null && parentObject.MetaBase.MetaRef == 57294)
 					return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.BallisticTestBench>(parentObject);
 				return null;

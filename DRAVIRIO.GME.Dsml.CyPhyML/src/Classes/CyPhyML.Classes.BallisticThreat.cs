@@ -70,7 +70,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var parentFolder = (this.Impl as MgaFCO).ParentFolder;
 				MgaObject parentObject = (this.Impl as MgaFCO).ParentModel as MgaObject;
 				// A threat sits only in a model with meta reference 57294, wrapped as a
 				// BallisticTestBench; in any other parent, null is returned.

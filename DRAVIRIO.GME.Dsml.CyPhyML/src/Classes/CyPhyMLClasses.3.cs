@@ -104,7 +104,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                MgaFolder parentMgaFolder = ((MgaFCO)Impl).ParentFolder;
                 MgaModel parentModel = ((MgaFCO)Impl).ParentModel as MgaModel;
                 // Only a parent model whose meta reference is 57512 is wrapped, as a
                 // CADComputationComponent. An object directly in a folder, or inside any other
@@ -384,7 +383,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                MgaFolder parentMgaFolder = ((MgaFCO)Impl).ParentFolder;
                 MgaModel parentModel = ((MgaFCO)Impl).ParentModel as MgaModel;
                 // Only a parent model whose meta reference is 59358 is wrapped, as a TestBench.
                 // Any other parent, including a folder, gives null.
@@ -709,7 +707,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                MgaFolder parentMgaFolder = ((MgaFCO)Impl).ParentFolder;
                 MgaModel parentModel = ((MgaFCO)Impl).ParentModel as MgaModel;
                 // Only a parent model whose meta reference is 57512 is wrapped, as a
                 // CADComputationComponent. Any other parent gives null.

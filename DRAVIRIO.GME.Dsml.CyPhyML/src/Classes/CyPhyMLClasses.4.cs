@@ -195,9 +195,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       /// <value>Returns null, if the parent is not a CADTestBench.</value>
    public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer { get {
       #pragma warning disable 219, 168
-      // The parent folder is read but never used, which is why warnings 219 and 168 are turned off
-      // around this body.
-      MgaFolder parentV = (this.Impl as MgaFCO).ParentFolder;
       // ParentModel is null when the link sits in a folder rather than in a model, and the null
       // check below handles that case.
       MgaObject parent = (this.Impl as MgaFCO).ParentModel as MgaObject;
@@ -356,9 +353,6 @@ public class FEAConnection : DRAVIRIO.GME.Common.Classes.Connection,
       /// <value>Returns null, if the parent is not a CADTestBench.</value>
    public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer { get {
       #pragma warning disable 219, 168
-      // This reads the parent folder without using it, with warnings suppressed in the same way as
-      // in SphereCenter2Component.
-      MgaFolder parentV = (this.Impl as MgaFCO).ParentFolder;
       MgaObject parent = (this.Impl as MgaFCO).ParentModel as MgaObject;
       if (parent != null)
       {

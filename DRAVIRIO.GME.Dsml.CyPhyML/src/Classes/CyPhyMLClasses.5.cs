@@ -9,7 +9,6 @@ using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Common.Classes;
 
 using GME.MGA;
-using DRAVIRIO.GME.Common.Classes;
 
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 {
@@ -81,7 +80,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var p0 = ((IMgaFCO)(this.Impl as MgaFCO)).ParentFolder;
 				// ParentModel is read as an MgaObject so that MetaBase can be checked; when the
 				// element sits directly in a folder, this is null and every test below fails.
 				var p = ((IMgaFCO)(this.Impl as MgaFCO)).ParentModel as MgaObject;
@@ -487,7 +485,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var p0 = ((IMgaFCO)(this.Impl as MgaFCO)).ParentFolder;
 				var p = ((IMgaFCO)(this.Impl as MgaFCO)).ParentModel as MgaObject;
 				// Only one container kind is recognised for this atom; any other parent, or none,
 				// gives null.

@@ -67,15 +67,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		}
 
 		/// <summary>
-		/// Always null for this kind; the parent folder and model are read but no container type is
-		/// matched.
+		/// Always null for this kind.
 		/// </summary>
 		public override Container ParentContainer
 		{
 			get
 			{
-				MgaObject parentFolder = (Impl as MgaFCO).ParentFolder as MgaObject;
-				MgaObject parentModel = (Impl as MgaFCO).ParentModel as MgaObject;
 				return null;
 			}
 		}
@@ -299,7 +296,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				MgaObject parentFolder = (Impl as MgaFCO).ParentFolder as MgaObject;
 				MgaObject parentModel = (Impl as MgaFCO).ParentModel as MgaObject;
 				if (parentModel != null && parentModel.MetaBase.MetaRef == 59252)
 				{
@@ -623,7 +619,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				MgaObject parentFolder = (Impl as MgaFCO).ParentFolder as MgaObject;
 				MgaObject parentModel = (Impl as MgaFCO).ParentModel as MgaObject;
 				// Only a parent model whose meta reference is 59234 yields a PCCDriver; any other
 				// parent gives null.

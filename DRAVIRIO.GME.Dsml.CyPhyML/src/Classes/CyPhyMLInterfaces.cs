@@ -164,11 +164,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
     }
     public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer {
       get {
-        var parent = ((global::GME.MGA.MgaFCO)Impl as global::GME.MGA.IMgaFCO).ParentFolder;
         var container = ((global::GME.MGA.MgaFCO)Impl as global::GME.MGA.IMgaFCO).ParentModel as global::GME.MGA.MgaObject;
         // Only a parent model whose meta reference is 59252 is wrapped as a ParametricExploration;
-        // a connection at folder level or inside any other model kind yields null, and the
-        // ParentFolder value read above is never used.
+        // a connection at folder level or inside any other model kind yields null.
         if (container != null && container.MetaBase.MetaRef == 59252) return Common.Utils.CreateObject<ParametricExploration>(container);
         return null;
       }
@@ -294,7 +292,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
     }
     public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer {
       get {
-        var parent = ((global::GME.MGA.MgaFCO)Impl as global::GME.MGA.IMgaFCO).ParentFolder;
         var container = ((global::GME.MGA.MgaFCO)Impl as global::GME.MGA.IMgaFCO).ParentModel as global::GME.MGA.MgaObject;
         // This always returns null, whatever the parent is; both parent lookups above are computed
         // and discarded, so callers must handle a null container for every FileResultFlowTarget.
@@ -427,7 +424,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
     }
     public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer {
       get {
-        var parent = ((global::GME.MGA.MgaFCO)Impl as global::GME.MGA.IMgaFCO).ParentFolder;
         var container = ((global::GME.MGA.MgaFCO)Impl as global::GME.MGA.IMgaFCO).ParentModel as global::GME.MGA.MgaObject;
         // Same rule as for VariableSweep: the parent is returned only when it is a model with meta
         // reference 59252, wrapped as ParametricExploration; otherwise null, including when the

@@ -129,7 +129,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       get
       {
         var ffco = this.Impl as MGA.MgaFCO;
-        var parentFolder = ffco.ParentFolder;
         var parentModel = ffco.ParentModel;
         // Only a parent model whose meta reference is exactly 57542 is wrapped, and it is always
         // wrapped as a CADTestBench. A load placed directly in a folder, or inside a model of any
@@ -442,8 +441,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       get
       {
         var ffco = this.Impl as MGA.MgaFCO;
-        var parentFolder = ffco.ParentFolder;
-        var parentModel = ffco.ParentModel;
         // The base kind has no parent kind registered, so this always returns null. Derived
         // classes override this to report their actual container.
         return null;

@@ -144,7 +144,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             // Impl is cast with "as", so a wrapped object that is not an MgaFCO would fail at the
             // next line with a null dereference rather than returning null.
             global::GME.MGA.MgaFCO mgaSrcEnd = (this.Impl as global::GME.MGA.MgaFCO);
-            global::GME.MGA.MgaFolder mgaFolder = mgaSrcEnd.ParentFolder;
             global::GME.MGA.MgaModel mgaModel = mgaSrcEnd.ParentModel;
             // Only a parent model whose meta reference equals 59349 is wrapped as a TaxonomySheet.
             // Any other parent, or a connection placed directly in a folder, yields null rather
@@ -417,7 +416,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
           get
           {
             global::GME.MGA.MgaFCO mgaSrcEnd = (this.Impl as global::GME.MGA.MgaFCO);
-            global::GME.MGA.MgaFolder mgaFolder = mgaSrcEnd.ParentFolder;
             global::GME.MGA.MgaModel mgaModel = mgaSrcEnd.ParentModel;
             // Only a parent model whose meta reference equals 59349 is wrapped as a TaxonomySheet.
             // Any other parent, or a connection placed directly in a folder, yields null, so
@@ -611,7 +609,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
               return DRAVIRIO.GME.Common.Utils.CreateObject<Ports>((global::GME.MGA.IMgaObject) mgaFolder);
             }
-            global::GME.MGA.MgaModel mgaModel = (this.Impl as global::GME.MGA.MgaFCO).ParentModel;
             return null;
           }
         }

@@ -179,7 +179,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       get
       {
         
-        MGA.MgaFolder folder = (this.Impl as MGA.MgaFCO).ParentFolder;
         
         MGA.MgaModel model = (this.Impl as MGA.MgaFCO).ParentModel as MGA.MgaModel;
         // Parent kinds are matched by meta reference number, so these numbers must stay in step

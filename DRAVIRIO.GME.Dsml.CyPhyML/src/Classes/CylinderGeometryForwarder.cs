@@ -126,10 +126,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        var folder = (this.Impl as GME.MGA.MgaFCO).ParentFolder;
         var model = (this.Impl as GME.MGA.MgaFCO).ParentModel as GME.MGA.MgaObject;
         // A null model skips both cases, so an element whose parent is a folder, or any other
-        // model kind, yields null; the folder read above is not used in the result.
+        // model kind, yields null.
         switch (((GME.MGA.IMgaObject)model)?.MetaBase.MetaRef)
         {
           // These cases compare the parent's meta reference against the two container kinds this

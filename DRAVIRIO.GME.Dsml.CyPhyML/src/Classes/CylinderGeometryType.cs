@@ -96,10 +96,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                // parentFolder and parentModel are read but never used. This getter always returns
+                // This getter always returns
                 // null, whatever the container actually is.
-                MgaFolder parentFolder = (this.Impl as MgaFCO).ParentFolder;
-                MgaModel parentModel = (this.Impl as MgaFCO).ParentModel;
 
                 return null;
             }

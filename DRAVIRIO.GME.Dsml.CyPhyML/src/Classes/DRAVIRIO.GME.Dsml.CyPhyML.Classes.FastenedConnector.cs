@@ -368,8 +368,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                // Read here but never used; a folder parent still ends in the null return below.
-                IMgaFolder tmpFolder = (this.Impl as MgaFCO as IMgaFCO).ParentFolder;
                 MgaModel tmpModel = (this.Impl as MgaFCO as IMgaFCO).ParentModel as MgaModel;
 
                 // This meta reference selects DesignContainer as the parent kind.

@@ -257,8 +257,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                // Read but not used; no folder parent is returned.
-                IMgaFolder tmpFolder = (this.Impl as MgaFCO as IMgaFCO).ParentFolder;
                 MgaModel tmpModel = (this.Impl as MgaFCO as IMgaFCO).ParentModel as MgaModel;
 
                 if (tmpModel != null && tmpModel.MetaBase.MetaRef == 59163)

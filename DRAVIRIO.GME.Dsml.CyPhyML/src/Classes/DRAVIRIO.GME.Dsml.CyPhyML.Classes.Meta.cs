@@ -105,9 +105,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        // The parent folder is read but never used, so an atom placed directly in a folder reports
-        // no container.
-        var nativeParent = (((IMgaFCO)(base.Impl as MgaFCO)).ParentFolder);
         var possibleModelParent = ((((IMgaFCO)(base.Impl as MgaFCO)).ParentModel) as MgaObject);
         // 57902 is the meta reference of the Component model; a parent model of any other kind, or
         // a parent folder with no model at all, yields null rather than a wrapper.
@@ -363,7 +360,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        var nativeParent = (((IMgaFCO)(base.Impl as MgaFCO)).ParentFolder);
         var possibleModelParent = ((((IMgaFCO)(base.Impl as MgaFCO)).ParentModel) as MgaObject);
         // Only a parent model whose meta reference is 57902, the Component kind, yields a
         // container; anything else, including a folder parent, gives null.
@@ -598,7 +594,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        var nativeParent = (((IMgaFCO)(base.Impl as MgaFCO)).ParentFolder);
         var possibleModelParent = ((((IMgaFCO)(base.Impl as MgaFCO)).ParentModel) as MgaObject);
         // Same rule as the other wrappers: only a parent model with meta reference 57902 counts,
         // so folder-level atoms return null.

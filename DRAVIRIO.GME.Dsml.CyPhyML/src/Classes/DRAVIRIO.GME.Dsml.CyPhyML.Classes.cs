@@ -125,9 +125,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
           get
           {
-              // The parent folder is read but never used, so an atom that sits straight in a
-              // folder still gives null.
-              var parentFolder = ((global::GME.MGA.IMgaFCO)Impl).ParentFolder; // direct parent folder
               var parentModel = ((global::GME.MGA.IMgaFCO)Impl).ParentModel as global::GME.MGA.MgaObject;
               // The parent is accepted only when its meta reference equals 57402, and then it is
               // wrapped as a BlastComputation; any other kind of model gives null.
@@ -339,7 +336,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
           get
           {
-              var parentFolder = ((global::GME.MGA.IMgaFCO)Impl).ParentFolder; // direct parent folder
               var parentModel = ((global::GME.MGA.IMgaFCO)Impl).ParentModel as global::GME.MGA.MgaObject;
               // Only a parent model with meta reference 57416 is taken to be a BlastTestBench; any
               // other parent, or a parent folder, gives null.
@@ -677,8 +673,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
           get
           {
-              // The parent folder is not used; a connection whose parent is a folder returns null.
-              var parentFolder = ((global::GME.MGA.IMgaFCO)Impl).ParentFolder; // direct parent folder
               var parentModel = ((global::GME.MGA.IMgaFCO)Impl).ParentModel as global::GME.MGA.MgaObject;
               // The two meta references 58610 and 58143 pick the wrapper type for the parent, and
               // they are checked in this order. Any other container gives null.

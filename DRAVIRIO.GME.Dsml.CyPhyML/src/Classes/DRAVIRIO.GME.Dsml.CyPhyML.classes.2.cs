@@ -90,7 +90,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        var parentfolder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
         var parent = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
         // A parent whose meta reference is 58610 is wrapped as a DesignContainer, and one whose
         // meta reference is 58143 is wrapped as a ComponentAssembly; these two are the only parent
@@ -99,8 +98,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         if (parent != null && parent.MetaBase.MetaRef == 58610) return Utils.CreateObject<DesignContainer>(parent);
         if (parent != null && parent.MetaBase.MetaRef == 58143) return Utils.CreateObject<ComponentAssembly>(parent);
         // Any other parent, or no parent model at all (for example a link held directly in a
-        // folder), gives null rather than an exception. The parentfolder value read above is never
-        // used in this decision.
+        // folder), gives null rather than an exception.
         return default(Classes.DesignContainer);
       }
     }

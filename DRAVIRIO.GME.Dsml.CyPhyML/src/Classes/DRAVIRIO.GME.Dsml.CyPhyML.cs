@@ -52,8 +52,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
         public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer {
             get
             {
-              // The folder is read but not used. The result depends only on ParentModel.
-              global::GME.MGA.IMgaFolder folder = (this.Impl as global::GME.MGA.MgaFCO).ParentFolder;
+              // The result depends only on ParentModel.
               global::GME.MGA.MgaObject model = (this.Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
               if (model != null) {
                 // The parent is wrapped only when its meta reference equals 59892, the only parent
@@ -465,8 +464,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
         public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer {
             get
             {
-              // The folder is read but not used. The result depends only on ParentModel.
-              global::GME.MGA.IMgaFolder folder = (this.Impl as global::GME.MGA.MgaFCO).ParentFolder;
+              // The result depends only on ParentModel.
               global::GME.MGA.MgaObject model = (this.Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
               if (model != null) {
                 // The parent is wrapped only when its meta reference equals 59252, and

@@ -146,7 +146,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                var parent = (this.Impl as global::GME.MGA.MgaFCO).ParentFolder;
                 var model = (this.Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
                 // Only a parent model whose meta reference equals this exact value is wrapped as a
                 // CADTestBench. A connection at folder level, or inside any other model kind,
@@ -379,7 +378,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                var parent = (this.Impl as global::GME.MGA.MgaFCO).ParentFolder;
                 var model = (this.Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
                 // Only a parent model with this exact meta reference is wrapped as a
                 // ThermalFEAComputation. Any other parent, or none, yields null, so callers must

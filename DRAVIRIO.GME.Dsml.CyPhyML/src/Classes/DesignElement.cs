@@ -1253,7 +1253,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        var parentFolder = ((MgaFCO)this.Impl).ParentFolder;
         // The as-cast gives null when ParentModel is null or is not an MgaObject. Every check
         // below then fails, so the getter returns null.
         var parentModel = ((MgaFCO)this.Impl).ParentModel as MgaObject;

@@ -173,9 +173,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				// parentFolder is read but never used below; only the parent model decides the
-				// result.
-				MgaFolder parentFolder = (Impl as MgaFCO).ParentFolder;
 				MgaObject parent = (Impl as MgaFCO).ParentModel as MgaObject;
 				// Each branch compares the parent model's MetaRef against a fixed value and wraps
 				// the parent as the matching test bench type. The first match wins, so the order

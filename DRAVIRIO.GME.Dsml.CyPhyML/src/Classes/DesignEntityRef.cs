@@ -105,14 +105,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
     /// <summary>
     /// The parent's meta reference picks the wrapper type, and the first matching id wins. A parent
-    /// model whose kind is not listed, or a parent that is only a folder, yields null. The folder
-    /// lookup is not used here.
+    /// model whose kind is not listed, or a parent that is only a folder, yields null.
     /// </summary>
     public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer
     {
       get
       {
-        MgaFolder parentFolder = ((IMgaFCO)this.Impl).ParentFolder as MgaFolder;
         MgaObject parentModel = ((IMgaFCO)this.Impl).ParentModel as MgaObject;
         // These ids must match the meta references of the paradigm. If a new container kind may
         // hold this reference, add its id here or ParentContainer will return null for it.

@@ -75,7 +75,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        MgaFolder parentFolder = ((IMgaFCO)this.Impl).ParentFolder as MgaFolder;
         MgaObject parentModel = ((IMgaFCO)this.Impl).ParentModel as MgaObject;
         // Only a DesignContainer may hold this reference. Any other parent model, or a folder
         // parent, yields null. The id 58610 must match the DesignContainer id used in AllReferred

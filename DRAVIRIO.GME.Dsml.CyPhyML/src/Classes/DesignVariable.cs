@@ -210,11 +210,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                MgaFolder realparent = ((MgaFCO)this.Impl).ParentFolder as MgaFolder;
                 MgaObject realparent2 = ((MgaFCO)this.Impl).ParentModel as MgaObject;
                 // A parent whose meta-ref matches neither check below, including an MDAODriver,
-                // yields null here even though the element may still have a parent model;
-                // ParentFolder is read but never consulted in this getter.
+                // yields null here even though the element may still have a parent model.
                 if (realparent2 != null && realparent2.MetaBase.MetaRef == 59245)
                 {
                     return Utils.CreateObject<ParameterStudy>(realparent2);

@@ -177,8 +177,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                // folder is unused, so a connection with no parent model returns null.
-                var folder = ((MgaFCO)this.Impl).ParentFolder;
                 var model = ((MgaFCO)this.Impl).ParentModel as MgaObject;
                 // Only a ParametricExploration parent is recognised. Any other parent gives null.
                 if (model != null && model.MetaBase.MetaRef == 59252)

@@ -278,8 +278,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        // This value is read but never returned; only a parent model can yield a container here.
-        var parent = (this.Impl as MGA.MgaFCO).ParentFolder;
         var parentModel = (this.Impl as MGA.MgaFCO).ParentModel as MGA.MgaObject;
         // 57542 is compared against the meta id of the parent model; only a parent with that id is
         // wrapped as a CADTestBench, so this link reports a null container when it sits in a

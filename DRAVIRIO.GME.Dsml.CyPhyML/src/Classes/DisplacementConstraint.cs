@@ -117,9 +117,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                // Read but never used in the result; a DisplacementConstraint directly inside a
-                // folder therefore still reports no ParentContainer.
-                var parentFolder = (Impl as MgaFCO).ParentFolder;
                 var parentModel = (Impl as MgaFCO).ParentModel as MgaObject;
                 // The parent is matched by the meta reference of its kind; only a CADTestBench
                 // parent yields a typed container. A folder parent, any other model kind, or no

@@ -84,8 +84,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        // The folder is read but not used; only a parent model can yield a container here.
-        MgaFolder parent = (this.Impl as MgaFCO).ParentFolder;
 
         MgaModel parentModel = (this.Impl as MgaFCO).ParentModel as MgaModel;
         // Only a parent whose meta reference is 57902 is wrapped as a Component. A marking in any

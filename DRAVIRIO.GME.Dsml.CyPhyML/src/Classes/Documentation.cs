@@ -191,7 +191,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				MgaObject parentAsGMEFolder = (Impl as MgaFCO).ParentFolder as MgaObject;
 		MgaObject parentAsGMEModel = (Impl as MgaFCO).ParentModel as MgaObject;
 		if (parentAsGMEModel != null && parentAsGMEModel.MetaBase.MetaRef == 59627)
 			return DRAVIRIO.GME.Common.Utils.CreateObject<Classes.TestComponent>(parentAsGMEModel);

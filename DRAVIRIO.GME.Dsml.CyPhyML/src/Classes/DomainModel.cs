@@ -122,7 +122,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var parentFolder = (Impl as MgaFCO).ParentFolder;
 				var parent = (Impl as MgaFCO).ParentModel as MgaObject;
 				// Parent kinds are matched by meta reference number. Each number maps to exactly
 				// one wrapper class, and these numbers must stay in step with the metamodel.
@@ -135,7 +134,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				if (parent != null && parent.MetaBase.MetaRef == 57902)
 					return Utils.CreateObject<Classes.Component>(parent);
 				// Returns null when there is no parent model, as for an object held directly in a
-				// folder, or when the parent is of an unlisted kind. parentFolder is not used.
+				// folder, or when the parent is of an unlisted kind.
 				return null;
 			}
 		}

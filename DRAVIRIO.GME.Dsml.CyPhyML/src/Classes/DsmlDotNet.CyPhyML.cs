@@ -45,7 +45,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
         }
         public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer {
             get {
-                global::GME.MGA.MgaFolder parentFolder = ((global::GME.MGA.IMgaFCO)(((global::GME.MGA.MgaFCO)(base.Impl)))).ParentFolder;
                 global::GME.MGA.MgaObject parentModel = ((global::GME.MGA.MgaObject)(((global::GME.MGA.IMgaFCO)(((global::GME.MGA.MgaFCO)(base.Impl)))).ParentModel));
                 // A container is returned only when the parent model's meta reference equals this
                 // fixed value, and then it is wrapped as a PropertyTGBA_Requirement. Any other
@@ -295,7 +294,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
         }
         public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer {
             get {
-                global::GME.MGA.MgaFolder parentFolder = ((global::GME.MGA.IMgaFCO)(((global::GME.MGA.MgaFCO)(base.Impl)))).ParentFolder;
                 global::GME.MGA.MgaObject parentModel = ((global::GME.MGA.MgaObject)(((global::GME.MGA.IMgaFCO)(((global::GME.MGA.MgaFCO)(base.Impl)))).ParentModel));
                 // Only a parent model whose meta reference matches this value is wrapped, here as
                 // a TestBench. Every other parent gives null.
@@ -633,7 +631,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
         }
         public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer {
             get {
-                global::GME.MGA.MgaFolder parentFolder = ((global::GME.MGA.IMgaFCO)(((global::GME.MGA.MgaFCO)(base.Impl)))).ParentFolder;
                 global::GME.MGA.MgaObject parentModel = ((global::GME.MGA.MgaObject)(((global::GME.MGA.IMgaFCO)(((global::GME.MGA.MgaFCO)(base.Impl)))).ParentModel));
                 // Same rule as for the state: only a matching parent model is wrapped as a
                 // PropertyTGBA_Requirement. Otherwise the result is null.

@@ -118,7 +118,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var tmpVar = ((MgaFCO)Impl).ParentFolder;
 				var parent = ((MgaFCO)Impl).ParentModel as MgaObject;
 
 				// Parent kinds are matched by meta reference in a fixed order, and the first match

@@ -100,7 +100,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
          get
          {
-            MgaFolder folder = (Impl as MgaFCO).ParentFolder;
             MgaObject model = (Impl as MgaFCO).ParentModel as MgaObject;
             if (model != null && model.MetaBase.MetaRef == 39612)
             {

@@ -388,14 +388,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       }
       /// <summary>
       /// The parent is wrapped only when its meta reference is TestComponent or Component. A
-      /// connection held in a folder, or in any other model kind, yields null. The folder is read
-      /// but never used.
+      /// connection held in a folder, or in any other model kind, yields null.
       /// </summary>
       public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer
       {
          get
          {
-            MgaFolder folder = (Impl as MgaFCO).ParentFolder;
             MgaObject model = (Impl as MgaFCO).ParentModel as MgaObject;
             if (model != null && model.MetaBase.MetaRef == 59627)
             {

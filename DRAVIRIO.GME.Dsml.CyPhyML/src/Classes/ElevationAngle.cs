@@ -133,9 +133,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			get
 			{
 				#region Child of referenced object = folder
-				// The parent folder is read but never used. A folder parent falls through to the
+				// A folder parent falls through to the
 				// final null.
-				MgaFolder pf = (Impl as MgaFCO).ParentFolder;
 				#endregion
 				
 				#region Child of referenced object = model

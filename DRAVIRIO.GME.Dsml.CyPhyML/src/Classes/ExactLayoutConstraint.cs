@@ -216,13 +216,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
         /// <summary>
         /// Only a ComponentAssembly parent model is recognized. A folder parent, or any other model
-        /// kind, yields null. parentFolder is read but not used in the decision.
+        /// kind, yields null.
         /// </summary>
         public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer
         {
             get
             {
-                var parentFolder = ((global::GME.MGA.MgaFCO)Impl).ParentFolder;
                 var parentModel = ((global::GME.MGA.MgaFCO)Impl).ParentModel as global::GME.MGA.MgaObject;
 
                 // 58143 is compared against the parent's meta reference, so it must match the

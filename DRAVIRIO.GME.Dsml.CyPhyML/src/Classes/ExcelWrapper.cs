@@ -156,8 +156,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
         get
         {
-          // The parent folder is read, but it is never used to build a result.
-          global::GME.MGA.IMgaFolder parent = (Impl as global::GME.MGA.MgaFCO)?.ParentFolder;
 
           // Only a parent model is looked at; a child placed straight in a folder falls through to
           // null.

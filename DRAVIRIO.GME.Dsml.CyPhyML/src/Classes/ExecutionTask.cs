@@ -67,13 +67,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		
 		/// <summary>
 		/// The only recognised parent is a model with meta reference 59877, wrapped as a Workflow;
-		/// every other case gives null. The parent folder read here is not used.
+		/// every other case gives null.
 		/// </summary>
 		public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer
 		{
 			get
 			{
-				MgaObject parentFolder = ((MGA.IMgaFCO)Impl as MgaFCO).ParentFolder as MgaObject;
 				MgaObject parentModel = (MgaObject)((MGA.IMgaFCO)Impl as MGA.MgaFCO).ParentModel;
 				if(parentModel != null && parentModel.MetaBase.MetaRef == 59877)
 					return Utils.CreateObject<Workflow>(parentModel);

@@ -109,9 +109,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
     {
       get
       {
-        // parentFolder is read but never used in the decision. Only a model parent can yield a
+        // Only a model parent can yield a
         // container.
-        global::GME.MGA.MgaFolder parentFolder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
         global::GME.MGA.MgaObject parentModel = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
         // 58143 is compared with the parent's meta reference. If it matches, the parent is wrapped
         // as a ComponentAssembly. For any other parent kind, or a folder parent, this returns

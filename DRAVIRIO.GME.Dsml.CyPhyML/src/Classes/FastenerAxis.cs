@@ -200,7 +200,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
     {
       get
       {
-        global::GME.MGA.MgaFolder parentFolder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
         global::GME.MGA.MgaObject parentModel = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
         // Only a parent model whose meta reference is 58440 is wrapped, and it is wrapped as a
         // Connector. Any other parent yields null.

@@ -441,7 +441,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 		public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer {
 			get
 			{
-				MgaFolder folder = ((IMgaFCO)(Impl as MgaFCO)).ParentFolder as MgaFolder;
 				MgaObject model = ((IMgaFCO)(Impl as MgaFCO)).ParentModel as MgaObject;
 				// Checked before the design-container value. The two values differ, so the order
 				// only affects which comparison runs first.

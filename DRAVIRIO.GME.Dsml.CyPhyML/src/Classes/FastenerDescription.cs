@@ -122,9 +122,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get { 
     
-            // parentFolder is read but not used for the result: only a parent model of a known
-            // kind produces a container.
-            MgaFolder parentFolder = ((IMgaFCO)(Impl as MgaFCO)).ParentFolder;
     
             MgaObject parentModel = ((IMgaFCO)(Impl as MgaFCO)).ParentModel as MgaObject;
     

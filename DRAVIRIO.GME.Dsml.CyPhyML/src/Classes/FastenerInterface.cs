@@ -146,7 +146,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get { 
     
-            MgaFolder parentFolder = ((IMgaFCO)(Impl as MgaFCO)).ParentFolder;
     
             MgaObject parentModel = ((IMgaFCO)(Impl as MgaFCO)).ParentModel as MgaObject;
     

@@ -127,9 +127,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        // parentFolder is read but never used in the checks below; only the parent model decides
-        // the result.
-        MGA.MgaObject parentFolder = (Impl as MGA.MgaFCO).ParentFolder as MGA.MgaObject;
         MGA.MgaObject parentModel = (Impl as MGA.MgaFCO).ParentModel as MGA.MgaObject;
         // Parents are matched by meta reference number, checked in this order; an object inside a
         // folder, or inside a model kind not listed, gives null.

@@ -58,14 +58,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             public DstConnectionsClass(IMgaObject impl) { Impl = impl; }
         }
         /// <summary>
-        /// Always returns null, because no parent kinds are mapped for Feature. The parent folder
-        /// and model are read but not used.
+        /// Always returns null, because no parent kinds are mapped for Feature.
         /// </summary>
         public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer
         {
             get
             {
-                var foParent = ((FCO)Impl).ParentFolder;
                 var moParent = ((FCO)Impl).ParentModel as Object;
                     return null;
             }

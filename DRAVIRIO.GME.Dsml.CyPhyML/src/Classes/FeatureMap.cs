@@ -486,7 +486,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get 
 			{
-				var parentfolder = (Impl as MgaFCO).ParentFolder;
 				IMgaObject parentmodel = (Impl as MgaFCO).ParentModel as IMgaObject;
 				// The parent model is matched by its meta reference number. Only these two numbers
 				// map to a container type. Any other parent model gives null, and so does an

@@ -152,9 +152,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
         get
         {
-          // The folder is fetched but not used in the result, so a folder-level parent never
-          // yields a container here.
-          IMgaFolder folder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
           MgaObject parentObj = (Impl as global::GME.MGA.MgaFCO).ParentModel as MgaObject;
           // Parents are matched by meta reference number, and the first match wins; an unknown or
           // absent parent model (for example when the atom sits directly in a folder) falls

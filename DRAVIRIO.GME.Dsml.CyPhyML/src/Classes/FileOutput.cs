@@ -81,12 +81,10 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        IMgaFolder folder = ((IMgaFCO)(Impl as MgaFCO)).ParentFolder;
         MgaObject obj = ((IMgaFCO)(Impl as MgaFCO)).ParentModel as MgaObject;
         // Parent kinds are told apart by meta reference number, checked one by one; the first
         // match decides the wrapper type. A parent kind not in this list yields null, and so does
-        // an element held in a folder instead of a model, because the parent folder is read but
-        // never used.
+        // an element held in a folder instead of a model.
         if(   obj != null && obj.MetaBase.MetaRef ==  60069)
         return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ExcelWrapper>(obj as MgaObject);
         if(   obj != null && obj.MetaBase.MetaRef ==  60078)

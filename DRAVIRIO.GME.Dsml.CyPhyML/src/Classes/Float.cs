@@ -514,9 +514,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				{
 		return Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.DataTypes>(_p);
 				}
-				// The parent model is fetched but not used; the getter returns null whenever the
-				// folder check above fails.
-				_p = (Impl as MgaFCO).ParentModel as MgaObject;
 				return null;
 			}
 		}

@@ -211,13 +211,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
         /// <summary>
         /// Only a Workflow parent, meaning meta reference 59877, yields a container. Any other
-        /// parent yields null, and parentFolder is not used.
+        /// parent yields null.
         /// </summary>
         public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer
         {
             get
             {
-                var parentFolder = ((global::GME.MGA.IMgaFCO)(MgaFCO) Impl).ParentFolder;
                 MgaObject parentModel = ((global::GME.MGA.IMgaFCO)(MgaFCO) Impl).ParentModel as MgaObject;
                 if (parentModel != null && parentModel.MetaBase.MetaRef == 59877) {
                     return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Workflow>((IMgaObject)parentModel);

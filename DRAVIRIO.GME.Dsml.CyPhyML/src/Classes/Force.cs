@@ -68,9 +68,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				// The parent folder is read but never used. A Force whose parent is a folder still
+				// A Force whose parent is a folder still
 				// returns null.
-				var parent = (this.Impl as MgaFCO).ParentFolder;
 				var parentModel = (this.Impl as MgaFCO).ParentModel as MgaObject;
 				// Only a parent model whose meta reference is 58971 is wrapped as a ForceLoad. Any
 				// other parent model, and a Force held directly in a folder, yields null.

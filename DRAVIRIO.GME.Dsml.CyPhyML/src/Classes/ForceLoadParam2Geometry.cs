@@ -84,12 +84,10 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		DRAVIRIO.GME.Dsml.CyPhyML.Classes.FEAConnection.DstEndsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FEAConnection.DstEnds { get { return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.FEAConnection.DstEndsClass(Impl); } }
 		public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer
 		{ get {
-			// Read but not used in deciding the result.
-			var parentFolder = (Impl as MgaFCO).ParentFolder;
 			var parentModel = (Impl as MgaFCO).ParentModel as MgaObject;
 			// Only a parent model whose meta reference equals this value is wrapped, and it is
 			// wrapped as a CADTestBench. Any other parent yields null, and so does a connection
-			// with no parent model. The parent folder read above is never consulted.
+			// with no parent model.
 			if (parentModel != null && parentModel.MetaBase.MetaRef == 57542)
 				return Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.CADTestBench>(parentModel);
 			return null;

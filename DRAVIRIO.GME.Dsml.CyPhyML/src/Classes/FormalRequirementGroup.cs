@@ -144,12 +144,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
         // Both parents are read through IMgaFCO, so Impl must be an MgaFCO; otherwise the cast
         // yields null and the property access throws.
-        MgaGateway.MgaFolder parentFolder = ((MgaGateway.IMgaFCO)(Impl as MgaGateway.MgaFCO)).ParentFolder;
         MgaGateway.MgaObject parentModel = ((MgaGateway.IMgaFCO)(Impl as MgaGateway.MgaFCO)).ParentModel as MgaGateway.MgaObject;
 
         // The parent is typed by its meta reference: 58990 gives a FormalRequirementGroup, 59627 a
         // TestComponent, 57902 a Component. Any other parent model, or a parent folder alone,
-        // gives null, because parentFolder is read but never returned.
+        // gives null.
         return
           (parentModel != null && parentModel.MetaBase.MetaRef == 58990) ? DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.FormalRequirementGroup>(parentModel) :
           (parentModel != null && parentModel.MetaBase.MetaRef == 59627) ? DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestComponent>(parentModel) :

@@ -88,9 +88,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                // The parent folder is read but never used. A GenericArray placed directly in a
+                // A GenericArray placed directly in a
                 // folder therefore yields null.
-                var foParent = ((FCO)Impl).ParentFolder;
                 var moParent = ((FCO)Impl).ParentModel as Object;
                 // Checks are tried in order and the first match wins. A parent with any other meta
                 // reference falls through to null, as does a missing parent model.

@@ -64,7 +64,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                var foParent = ((FCO)Impl).ParentFolder;
                 var moParent = ((FCO)Impl).ParentModel as Object;
                 if (moParent != null && moParent.MetaBase.MetaRef == 57902)
                     return Utils.CreateObject<Component>(moParent);

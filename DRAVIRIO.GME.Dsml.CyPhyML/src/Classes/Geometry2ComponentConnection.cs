@@ -129,13 +129,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     #region Parent Container
     /// <summary>
     /// As in the thermal connection, only a parent with meta reference 57542 yields a CADTestBench
-    /// wrapper. Any other parent yields null, and parentFolder is unused.
+    /// wrapper. Any other parent yields null.
     /// </summary>
     public override Common.Interfaces.Container ParentContainer
     {
       get
       {
-        var parentFolder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
         var parentModel  = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
         if (parentModel != null && parentModel.MetaBase.MetaRef == 57542)
           return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.CADTestBench>(parentModel);

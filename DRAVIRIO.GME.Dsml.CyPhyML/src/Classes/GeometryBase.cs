@@ -176,7 +176,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var parentFolder = ((IMgaFCO)Impl).ParentFolder;
 				var parentModel = ((IMgaFCO)Impl).ParentModel;
 				return null;
 			}

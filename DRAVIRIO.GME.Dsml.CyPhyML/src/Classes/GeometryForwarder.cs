@@ -160,9 +160,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                // parentFolder is read but never consulted. A relay that sits directly in a folder
+                // A relay that sits directly in a folder
                 // falls through to null.
-                MgaFolder parentFolder = (this.Impl as MgaFCO).ParentFolder;
                 MgaObject parentModel = (this.Impl as MgaFCO).ParentModel as MgaObject;
                 // The parent kind is matched by meta reference number, not by name. These numbers
                 // must match the loaded paradigm, or every parent yields null.

@@ -94,7 +94,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				IMgaFolder parentFolder = (Impl as MgaFCO).ParentFolder;
 				MgaObject parentModel = (Impl as MgaFCO).ParentModel as MgaObject;
 				// Only a parent model whose meta ref equals one of these two ids yields a
 				// container. Any other parent model, or an element that sits directly in a folder,

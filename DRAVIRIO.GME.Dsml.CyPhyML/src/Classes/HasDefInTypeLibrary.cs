@@ -83,9 +83,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				// The parent values are fetched but ignored, and the getter always returns null.
-				var parentFolder = (Impl as MgaFCO).ParentFolder;
-				var parent = (Impl as MgaFCO).ParentModel;
 				return null;
 			}
 		}

@@ -86,12 +86,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		///</summary>
 		public override Common.Interfaces.Container ParentContainer
 		{
-			// Both parent lookups run, but their results are not used and this getter always
-			// returns null.
 			get
 			{
-				var parentFolder = (Impl as MgaFCO).ParentFolder;
-				var parent = (Impl as MgaFCO).ParentModel;
 				return null;
 			}
 		}

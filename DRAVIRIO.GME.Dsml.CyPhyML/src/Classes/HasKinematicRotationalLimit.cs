@@ -76,7 +76,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        object parentFolder = ((global::GME.MGA.IMgaFCO)this.Impl).ParentFolder;
         object parentModel = ((global::GME.MGA.IMgaFCO)this.Impl).ParentModel;
         // This type has no container it can be placed in, so the parent is always reported as null
         // even when the object has a folder or model parent.

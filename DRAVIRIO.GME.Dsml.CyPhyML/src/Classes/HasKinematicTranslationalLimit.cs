@@ -40,10 +40,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        // Both parents are read, but neither affects the result. This element never reports a
+        // This element never reports a
         // parent container.
-        MgaFolder folder = (Impl as GME.MGA.MgaFCO).ParentFolder;
-        MgaModel parent = (Impl as GME.MGA.MgaFCO).ParentModel as MgaModel;
         // Callers that walk up the container tree stop at this element.
         return null;
       }

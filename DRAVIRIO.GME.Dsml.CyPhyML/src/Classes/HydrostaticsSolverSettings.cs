@@ -122,8 +122,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				// The parent folder is read but takes no part in the result.
-				var parentFolder = (this.Impl as MgaFCO).ParentFolder;
 				MgaObject parent = (this.Impl as MgaFCO).ParentModel as MgaObject;
 				if (parent != null)
 				{
