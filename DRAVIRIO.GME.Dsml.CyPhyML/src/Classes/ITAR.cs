@@ -96,7 +96,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        MgaFolder parent = (this.Impl as MgaFCO).ParentFolder;
         MgaModel parentModel = (this.Impl as MgaFCO).ParentModel as MgaModel;
         // A marking is only contained in a Component, the kind with meta reference 57902; any
         // other parent gives null.

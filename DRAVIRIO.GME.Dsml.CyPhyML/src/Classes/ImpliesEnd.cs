@@ -21,7 +21,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                MGA.IMgaFolder parent = (this.Impl as MGA.MgaFCO).ParentFolder;
                 MGA.MgaObject parentModel = (this.Impl as MGA.MgaFCO).ParentModel as MGA.MgaObject;
                 // These MetaRef tests must stay in step with
                 // PropertyConstraintRef.ParentContainer, which maps the same four parent kinds.

@@ -107,8 +107,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        // The parent folder is read but never used; only a parent model is returned.
-        var parent = ((IMgaFCO)this.Impl).ParentFolder;
         var model = ((IMgaFCO)this.Impl).ParentModel as MgaObject;
 
         // The parent is matched by meta reference. A match on the first value returns a TestBench

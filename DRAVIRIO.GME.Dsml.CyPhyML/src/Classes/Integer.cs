@@ -191,9 +191,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					return Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.DataTypes>(parent);
 				}
 
-				// The parent model is read but never used, so this property returns null for every
-				// element that is not directly inside that DataTypes folder.
-				var parent2 = ((MgaFCO)Impl).ParentModel;
 				// Callers must handle null: this getter never walks further up the hierarchy and
 				// never throws for an unexpected parent.
 				return null;

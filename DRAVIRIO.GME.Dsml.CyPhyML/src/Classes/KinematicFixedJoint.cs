@@ -205,11 +205,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				global::GME.MGA.MgaFolder parentFolder = ((global::GME.MGA.IMgaFCO)Impl as global::GME.MGA.MgaFCO).ParentFolder;
 				global::GME.MGA.MgaObject parentModel = ((global::GME.MGA.IMgaFCO)Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
 				// Only a parent model whose meta reference is 58440 yields a Connector, and any
-				// other parent model yields null. A parent folder also yields null, since
-				// parentFolder is read but never used to build a result.
+				// other parent model yields null. A parent folder also yields null.
 				if (parentModel != null && parentModel.MetaBase.MetaRef == 58440)
 					return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Connector> (parentModel);
 				return null;

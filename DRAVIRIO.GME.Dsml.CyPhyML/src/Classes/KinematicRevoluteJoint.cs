@@ -194,8 +194,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        // The parent folder is read but never used; only a model parent can produce a container.
-        object parentFolder = ((global::GME.MGA.IMgaFCO)this.Impl).ParentFolder;
         global::GME.MGA.MgaObject parent = ((global::GME.MGA.IMgaFCO)this.Impl).ParentModel as global::GME.MGA.MgaObject;
         // Only a parent model whose meta reference is 58440 is wrapped as a Connector; any other
         // parent, or a parent folder, gives null.

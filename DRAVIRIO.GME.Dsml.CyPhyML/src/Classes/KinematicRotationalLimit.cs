@@ -78,9 +78,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        // The folder and model are both read, but only the parent model decides the result; a
-        // connection that sits directly in a folder returns null.
-        MgaFolder folder = (Impl as GME.MGA.MgaFCO).ParentFolder;
         MgaObject parent = (Impl as GME.MGA.MgaFCO).ParentModel as MgaObject;
         // Only a parent whose meta reference is 58440 is wrapped, and always as a Connector; any
         // other parent model also yields null.

@@ -198,7 +198,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var parent = (this.Impl as GME.MGA.MgaFCO).ParentFolder;
 				var obj = (this.Impl as GME.MGA.MgaFCO).ParentModel as GME.MGA.MgaObject;
 				return obj != null && obj.MetaBase.MetaRef == 58440 ? DRAVIRIO.GME.Common.Utils.CreateObject<Connector>(obj) : null;
 			}

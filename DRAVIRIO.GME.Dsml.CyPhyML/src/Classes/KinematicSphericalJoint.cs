@@ -149,7 +149,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var parent = (this.Impl as global::GME.MGA.MgaFCO).ParentFolder;
 				var obj = (this.Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
 				return obj != null && obj.MetaBase.MetaRef == 58440 ? DRAVIRIO.GME.Common.Utils.CreateObject<Connector>(obj) : null;
 			}

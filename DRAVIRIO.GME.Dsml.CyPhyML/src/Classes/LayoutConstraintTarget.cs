@@ -99,9 +99,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				temp = (Impl as MgaFCO).ParentFolder;
 				if (temp != null)
 					return null;
-				// The parent model is read but never wrapped, so this property yields null in
-				// every case.
-				temp = (Impl as MgaFCO).ParentModel;
 				return null;
 			}
 		}

@@ -132,7 +132,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var folderItem = ((MgaFCO)this.Impl).ParentFolder;
 				var containerItem = ((MgaFCO)this.Impl).ParentModel as MgaObject;
 				// The parent is chosen by comparing the meta reference number with the three
 				// container kinds that accept this atom. A parent folder, or a model of any other

@@ -98,9 +98,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 		{
 			get
 			{
-				// The parent folder is read but never consulted below, so an element living
-				// directly in a folder always reports no container.
-				var containerParentFolder = (Impl as MGA.MgaFCO).ParentFolder;
 				var containerParentModel = (Impl as MGA.MgaFCO).ParentModel as MGA.MgaObject;
 
 				// The parent is matched by the numeric meta reference of its kind, so these

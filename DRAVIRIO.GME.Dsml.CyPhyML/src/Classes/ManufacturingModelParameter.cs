@@ -58,9 +58,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                // The folder value is read but does not affect the result; only the parent model
-                // is examined.
-                var folder = (base.Impl as global::GME.MGA.MgaFCO).ParentFolder;
                 var model = (base.Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
                 // The parent is wrapped as a ManufacturingModel only when its meta reference
                 // equals 59154. Any other parent model, or a parent folder, yields null, so

@@ -148,7 +148,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				MgaObject parentAsGMEModel = (Impl as MgaFCO).ParentFolder as MgaObject;
 		if (parentAsGMEModel != null && parentAsGMEModel.MetaBase.MetaRef == 19427)
 			return DRAVIRIO.GME.Common.Utils.CreateObject<Classes.MaterialsDefinition>(parentAsGMEModel);
-		MgaObject parentAsGMEModel1 = (Impl as MgaFCO).ParentModel as MgaObject;
 		return null;
 			}
 		}

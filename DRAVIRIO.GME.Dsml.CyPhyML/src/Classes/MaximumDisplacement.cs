@@ -72,8 +72,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-    // This value is read but never used afterwards. Only the parent model decides the result.
-    var parentFolder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
+    // Only the parent model decides the result.
     var parentModel = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
     // The MetaRef must be the StructuralFEAComputation kind, the same one checked by the sibling
     // metric wrappers. Any other parent kind, or a parent folder, gives null.

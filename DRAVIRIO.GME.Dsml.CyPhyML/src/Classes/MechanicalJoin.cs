@@ -111,7 +111,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			get
 			{
 
-				var parentFolder = ((MGA.IMgaFCO)(Impl as MGA.MgaFCO)).ParentFolder;
 				var parentModel = ((MGA.IMgaFCO)(Impl as MGA.MgaFCO)).ParentModel as MGA.MgaObject;
 				// Dispatch is by the parent's metamodel reference number, so each branch must
 				// match one of the three container kinds a join can sit in; any other parent kind

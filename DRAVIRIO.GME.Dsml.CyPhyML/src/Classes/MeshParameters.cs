@@ -109,7 +109,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
             get
                 {
-                MgaFolder parentFolder = (Impl as MgaFCO).ParentFolder as MgaFolder;
                 MgaObject parentModel = (Impl as MgaFCO).ParentModel as MgaObject;
                 // 57542 is the meta reference this check treats as CADTestBench; any other parent
                 // yields null.

@@ -239,11 +239,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        MgaFCO mgaFCO = (this.Impl as global::GME.MGA.MgaFCO).ParentFolder as global::GME.MGA.MgaFCO;
         MgaObject mgaObject = (this.Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
         // ParentModel is tested against a fixed list of meta references, and the first match picks
-        // the wrapper type. The ParentFolder value read just above is never used, so a metric that
-        // sits directly in a folder gets null, not a folder wrapper.
+        // the wrapper type.
         if (mgaObject != null && mgaObject.MetaBase.MetaRef == 59050)
         {
           return global::DRAVIRIO.GME.Common.Utils.CreateObject<global::DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicTestBench>(mgaObject);

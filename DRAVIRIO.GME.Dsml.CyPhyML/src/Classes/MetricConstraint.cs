@@ -113,10 +113,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
         get
         {
-            var folder = ((global::GME.MGA.MgaFCO)Impl as global::GME.MGA.IMgaFCO).ParentFolder;
             // Switches on the MetaRef of the parent model's kind. When the parent is a folder or
             // is of a kind not listed here, the null-conditional chain or the missing case falls
-            // through to return null. The local folder is read but never used in the switch.
+            // through to return null.
             switch ((((global::GME.MGA.MgaFCO)Impl as global::GME.MGA.IMgaFCO).ParentModel as global::GME.MGA.MgaObject)?.MetaBase?.MetaRef)
             {
                 // The numbers in these cases are MetaRefs from the loaded paradigm. They must

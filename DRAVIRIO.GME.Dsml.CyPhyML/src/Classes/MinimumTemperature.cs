@@ -171,8 +171,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
             get
                 {
-                // Read but not used in the result.
-                MgaFolder parentFolder = (Impl as MgaFCO).ParentFolder as MgaFolder;
                 MgaObject parentModel = (Impl as MgaFCO).ParentModel as MgaObject;
                 // 59836 is the meta reference this check treats as ThermalFEAComputation; it must
                 // follow the metamodel.

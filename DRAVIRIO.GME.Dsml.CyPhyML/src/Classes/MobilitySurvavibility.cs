@@ -187,9 +187,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				// The folder is read but never used to pick a return type. This kind is recognized
+				// This kind is recognized
 				// only under a model parent.
-				var folder = (this.Impl as MgaFCO).ParentFolder;
 				var parent = (this.Impl as MgaFCO).ParentModel as MgaObject;
 				// Only a parent model whose MetaRef equals 57281 is wrapped, as
 				// BallisticComputation. Any other parent, and a folder parent, gives null.

@@ -196,9 +196,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				// The folder is read but never used; a ModelicaModel at folder level gets a null
-				// parent.
-				var folder = (Impl as MgaFCO).ParentFolder as MgaObject;
 				var model = (Impl as MgaFCO).ParentModel as MgaObject;
 				// Checks run in order against four meta references, and the first match decides
 				// the wrapper type; an unmatched parent gives null.

@@ -129,7 +129,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var folder = ((MGA.IMgaFCO) Impl as MGA.MgaFCO).ParentFolder;
 
 				var parent = ((MGA.IMgaFCO) Impl as MGA.MgaFCO).ParentModel as MGA.MgaObject;
 				// The parent model's meta reference is compared with fixed ids; only a test

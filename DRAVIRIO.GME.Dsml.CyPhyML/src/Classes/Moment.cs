@@ -116,9 +116,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				// The parent folder is read but never used to build the result, so a Moment that
-				// sits directly in a folder still returns null.
-				var parentFolder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
 				var parentObject = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
 				// Only a parent model whose meta reference equals this one number yields a
 				// ForceLoad wrapper; a Moment with no parent model, or inside any other kind of

@@ -185,7 +185,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 		  get
 		  {
-			var parent = ((Impl)Impl).ParentFolder;
 			var parent2 = ((Impl)Impl).ParentModel;
 			// Only a parent model whose meta reference is 59349 yields a container; a connection
 			// under a folder, or under any other model kind, reports null instead of a container.

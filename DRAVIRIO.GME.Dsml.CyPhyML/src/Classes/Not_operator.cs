@@ -120,7 +120,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get 
 			{
-                var folder = (this.Impl as global::GME.MGA.MgaFCO).ParentFolder;
                 var model = (this.Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
                 // The parent model is identified by its MetaRef, and only these four kinds are
                 // recognised. An element with no parent model, or whose parent is of another kind,

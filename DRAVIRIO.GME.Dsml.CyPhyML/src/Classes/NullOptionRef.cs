@@ -108,8 +108,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				// The folder is unused; only a parent model can give a container.
-				var folder = ((IMgaFCO) Impl).ParentFolder;
 				var parentObjectAsMgaObject = ((IMgaFCO) Impl).ParentModel as MgaObject;
 				// Each metaref is tested in turn and the parent is wrapped as the kind it matches;
 				// any other parent, or none, gives null. The five kinds are the same as the Create

@@ -189,13 +189,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer
 		{
 			// Only a DataTypes folder (meta reference 19425) counts as a parent. A Number placed
-			// inside a model, or in any other folder kind, yields null. The parent model value is
-			// fetched but never tested.
+			// inside a model, or in any other folder kind, yields null.
 			get
 			{
 			var fco = Impl as MgaFCO;
 			var fld = fco.ParentFolder as MgaObject;
-			var mdl = fco.ParentModel as MgaObject;
 			if (fld?.MetaBase.MetaRef == 19425 /* DataTypes */)
 			{
 			return Utils.CreateObject<DataTypes>(fld as MgaObject);

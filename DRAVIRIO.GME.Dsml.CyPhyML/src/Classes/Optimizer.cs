@@ -118,7 +118,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var fldParent = (Impl as MGA.MgaFCO).ParentFolder;
 				var modelParent = (Impl as MGA.MgaFCO).ParentModel;
 
 				// Only a ParametricExploration parent, recognised by meta reference 59252, is

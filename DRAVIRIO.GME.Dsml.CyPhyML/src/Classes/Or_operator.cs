@@ -146,14 +146,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		/// <summary>
 		/// The parent is chosen by the parent model's meta reference number. A folder parent, or a
-		/// model whose meta reference is not one of the four listed, yields null. The parentFolder
-		/// value is read but never used in the result.
+		/// model whose meta reference is not one of the four listed, yields null.
 		/// </summary>
 		public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer
         {
             get
             {
-                MGA.MgaFolder parentFolder = ( (MGA.IMgaFCO) (Impl as MGA.MgaFCO) ).ParentFolder as MGA.MgaFolder;
                 MGA.MgaModel parentModel = ( (MGA.IMgaFCO) (Impl as MGA.MgaFCO) ).ParentModel as MGA.MgaModel;
                 // 57263 is the same number that AllChildren maps to And_operator, so these two
                 // tables must be kept in step.

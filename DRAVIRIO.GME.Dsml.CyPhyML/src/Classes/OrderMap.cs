@@ -148,7 +148,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			get
 			{
 			var fco = Impl as MgaFCO;
-			var fld = fco.ParentFolder as MgaObject;
 			var mdl = fco.ParentModel as MgaObject;
 			// 59856 is compared with the parent model's MetaBase.MetaRef. It differs from
 			// Roles.Vector.OrderMap (59857), which identifies the role rather than the container.

@@ -150,9 +150,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         // a null folder or any other folder kind falls through.
         if (r != null && r.MetaBase.MetaRef == (int)DRAVIRIO.GME.Dsml.CyPhyML.Metadata.Container.Folder_DataTypes)
           return Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.DataTypes>(r);
-        // The parent model is read but not used; every parent other than a DataTypes folder yields
-        // null, so callers must handle null here.
-        MgaModel p = ((MgaFCO)Impl).ParentModel;
         return null;
       }
     }

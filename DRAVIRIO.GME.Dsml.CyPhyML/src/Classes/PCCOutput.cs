@@ -153,7 +153,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 	{
 		get
 		{
-			var parentFolder = ((global::GME.MGA.MgaFCO)Impl).ParentFolder;
 			var parentModel = ((global::GME.MGA.MgaFCO)Impl).ParentModel as global::GME.MGA.MgaObject;
 			// A parent is wrapped only when it is a PCCDriver, meta id 59234. Anything else
 			// returns null.

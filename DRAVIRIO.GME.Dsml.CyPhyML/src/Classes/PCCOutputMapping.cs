@@ -164,7 +164,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             get
             {
                 
-                var parent_as_folder = (Impl as MgaFCO).ParentFolder;
                 var parent_as_model = (Impl as MgaFCO).ParentModel as MgaObject;
                 // A parent model is only accepted when its meta reference is 59252, and it is then
                 // wrapped as a ParametricExploration. Any other parent gives null.

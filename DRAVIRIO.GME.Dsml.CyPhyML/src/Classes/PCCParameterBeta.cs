@@ -158,11 +158,10 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             get
             {
                 
-                var parent_as_folder = (Impl as MgaFCO).ParentFolder;
                 var parent_as_model = (Impl as MgaFCO).ParentModel as MgaObject;
                 // A parent model is only accepted when its meta reference is 59234.
                 // Utils.CreateObject<PCCDriver> is then applied to it. Any other parent model, or
-                // a parent folder, yields null, and parent_as_folder is never read.
+                // a parent folder, yields null.
                 if (parent_as_model != null && parent_as_model.MetaBase.MetaRef == 59234) return Utils.CreateObject<PCCDriver>(parent_as_model);
                  return null;
             }

@@ -185,8 +185,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 	{
 		get
 		{
-			// parentFolder is read but never used. Only a parent model decides the result.
-			var parentFolder = ((global::GME.MGA.MgaFCO)Impl).ParentFolder;
+			// Only a parent model decides the result.
 			var parentModel = ((global::GME.MGA.MgaFCO)Impl).ParentModel as global::GME.MGA.MgaObject;
 			// 59234 is the meta id this class uses for PCCDriver. Any other parent, including a
 			// folder or a model of another kind, yields null instead of a wrapper of the wrong

@@ -184,13 +184,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// <summary>
         /// Only a parent model whose meta reference is 59234 is treated as a container, and it is
         /// wrapped as a PCCDriver. If the object sits in a folder or in a model of any other kind,
-        /// the result is null. parentFolder is read but does not affect the result.
+        /// the result is null.
         /// </summary>
         public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer
         {
             get
             {
-                var parentFolder = ((global::GME.MGA.IMgaFCO)(MgaFCO) Impl).ParentFolder;
                 MgaObject parentModel = ((global::GME.MGA.IMgaFCO)(MgaFCO) Impl).ParentModel as MgaObject;
                 if (parentModel != null && parentModel.MetaBase.MetaRef == 59234) {
                     return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.PCCDriver>((IMgaObject)parentModel);

@@ -124,7 +124,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 
 		public override global::DRAVIRIO.GME.Common.Interfaces.Container ParentContainer {
 			get { 
-				var parentFolder = ((global::GME.MGA.IMgaFCO)(Impl as MgaFCO)).ParentFolder; 
 				var container = ((global::GME.MGA.IMgaFCO)(Impl as MgaFCO)).ParentModel as MgaObject; 
 				// Only a parent model whose meta reference is 59234 is wrapped as a PCCDriver. A
 				// parent model of any other kind, or an element that sits directly in a folder,

@@ -166,7 +166,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                var parentFolder = (Impl as MgaFCO).ParentFolder;
                 var parentModel = (Impl as MgaFCO).ParentModel as MgaObject;
 
                 // Only a TestBench parent is recognised here; a PPComposition in a CAD or CFD test

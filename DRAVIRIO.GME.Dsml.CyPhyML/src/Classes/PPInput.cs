@@ -146,7 +146,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                var parentFolder = (Impl as MgaFCO).ParentFolder;
                 var parentModel = (Impl as MgaFCO).ParentModel as MgaObject;
 
                 // An input has a typed parent only when it sits inside a PostProcessing model;

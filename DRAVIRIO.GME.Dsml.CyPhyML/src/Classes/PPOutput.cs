@@ -218,9 +218,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				// The parent folder is read but never used below; the result depends only on the
-				// parent model.
-				global::GME.MGA.MgaFolder parentAsFolder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
 				global::GME.MGA.MgaModel parentAsModel = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaModel;
 				// Only a parent model whose meta reference is 59281 maps to PostProcessing; a
 				// parent folder or any other model kind gives null, so callers must handle a null

@@ -177,13 +177,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     /// <summary>
     /// A parent is returned only when the parent model's meta reference is 59358, the value that
     /// selects TestBench here. Any other parent, or a connection placed directly in a folder, gives
-    /// null. The folder value is read but never used in the result.
+    /// null.
     /// </summary>
     public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer
     {
       get
       {
-        var folder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
         var model = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
         if (model != null &&  model.MetaBase.MetaRef == 59358)
           return Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestBench>(model);

@@ -170,14 +170,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     
     /// <summary>
     /// Only a parent model whose meta reference is 59358, the TestBench kind used here, gives a
-    /// container. Any other parent, or a folder, gives null. The folder value is read but never
-    /// used.
+    /// container. Any other parent, or a folder, gives null.
     /// </summary>
     public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer
     {
       get
       {
-        var folder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
         var model = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
         if (model != null &&  model.MetaBase.MetaRef == 59358)
           return Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestBench>(model);

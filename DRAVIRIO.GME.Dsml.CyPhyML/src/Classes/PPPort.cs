@@ -106,7 +106,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                var parentFolder = (Impl as MgaFCO).ParentFolder;
                 var parentModel = (Impl as MgaFCO).ParentModel as MgaObject;
 
                 // A port has a typed parent only inside a PostProcessing model, the same rule

@@ -113,7 +113,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				MgaFolder parentFolder = ((global::GME.MGA.IMgaFCO)Impl).ParentFolder as MgaFolder;
 				MgaObject parent = ((global::GME.MGA.IMgaFCO)Impl).ParentModel as MgaObject;
 
 				// Only a parent whose meta reference is 57294 is wrapped, and it is wrapped as a
@@ -454,7 +453,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				MgaFolder parentFolder = ((global::GME.MGA.IMgaFCO)Impl).ParentFolder as MgaFolder;
 				MgaObject parent = ((global::GME.MGA.IMgaFCO)Impl).ParentModel as MgaObject;
 
 				// Same rule as the shaped-charge threat: only a parent with meta reference 57294
@@ -742,7 +740,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				MgaFolder parentFolder = ((global::GME.MGA.IMgaFCO)Impl).ParentFolder as MgaFolder;
 				MgaObject parent = ((global::GME.MGA.IMgaFCO)Impl).ParentModel as MgaObject;
 
 				// Only a parent with meta reference 57281 is wrapped as a BallisticComputation; a

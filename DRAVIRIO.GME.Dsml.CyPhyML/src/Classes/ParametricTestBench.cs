@@ -62,9 +62,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				// The parent folder is read but never consulted; only a model parent can yield a
-				// container here.
-				var fldParent = (Impl as MGA.MgaFCO).ParentFolder;
 				var modelParent = (Impl as MGA.MgaFCO).ParentModel;
 
 				// The parent is wrapped only when its meta reference is 59252, the value

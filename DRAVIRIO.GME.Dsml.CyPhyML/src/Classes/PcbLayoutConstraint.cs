@@ -82,8 +82,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        // Read here but not used for the result.
-        var m_parent = (((global::GME.MGA.IMgaFCO) Impl as global::GME.MGA.MgaFCO).ParentFolder);
         var m_parentmodel = (((global::GME.MGA.IMgaFCO) Impl as global::GME.MGA.MgaFCO).ParentModel) as global::GME.MGA.MgaObject;
         // If that meta reference changes in the metamodel, this test fails and every caller gets
         // null.

@@ -257,7 +257,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// <summary>
 		/// Returns the parent <see cref="DRAVIRIO.GME.Common.Interfaces.Container"/> object of the <see cref="DRAVIRIO.GME.Common.Interfaces.FCO"/>.
 		/// </summary>
-		public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer { get { var parentFolder = (Impl as global::GME.MGA.MgaFCO).ParentFolder as global::GME.MGA.MgaFolder; var parentModel = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaModel; if (parentModel != null && parentModel.MetaBase.MetaRef == 59358) {  return DRAVIRIO.GME.Common.Utils.CreateObject<TestBench>(parentModel); } return null; } }
+		public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer { get { var parentModel = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaModel; if (parentModel != null && parentModel.MetaBase.MetaRef == 59358) {  return DRAVIRIO.GME.Common.Utils.CreateObject<TestBench>(parentModel); } return null; } }
 		#endregion Connections
 
 		#region "Attributes"

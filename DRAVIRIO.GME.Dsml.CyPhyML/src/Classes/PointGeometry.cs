@@ -223,12 +223,10 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        var parentFolder = (Impl as MgaFCO).ParentFolder;
         var parentModel = (Impl as MgaFCO).ParentModel as MgaObject;
     
         // Only a parent whose meta reference is 57519 yields a wrapper, typed as CADModel; any
-        // other parent model, or a folder parent, gives null. The folder read just above never
-        // feeds the result.
+        // other parent model, or a folder parent, gives null.
         if (parentModel != null && parentModel.MetaBase.MetaRef == 57519)
         {
           return Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.CADModel>(parentModel);

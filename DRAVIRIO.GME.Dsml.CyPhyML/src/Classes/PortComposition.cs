@@ -164,10 +164,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                // The parent folder is read here, but the result below depends only on
-                // ParentModel. When the connection sits directly in a folder, the method returns
+                // When the connection sits directly in a folder, the method returns
                 // null.
-                var @__parent = (this.Impl as MgaFCO).ParentFolder;
                 var @__parentModel = (this.Impl as MgaFCO).ParentModel as MgaObject;
                 // Each branch compares the parent's meta reference number with the fixed number of
                 // one container kind and wraps the parent in that class. The checks run in order

@@ -146,12 +146,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var folder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
 				var model = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
 				// Only a parent model whose meta reference equals this exact value is wrapped, and
 				// always as a TaxonomySheet. Any other parent model, or none at all, gives null.
-				// The parent folder read just above never affects the result, so an element placed
-				// directly in a folder also yields null.
 				if (model != null && model.MetaBase.MetaRef == 59349)
 				{
 					return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.TaxonomySheet>(model);

@@ -110,7 +110,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                var parentFolder = (Impl as MgaFCO).ParentFolder;
                 var parentModel = (Impl as MgaFCO).ParentModel as MgaObject;
 
                 // Parent kinds are matched by meta reference rather than by name; each number

@@ -579,7 +579,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				MgaFolder folder = (Impl as MgaFCO).ParentFolder;
 				MgaObject model = (Impl as MgaFCO).ParentModel as MgaObject;
 				// The MetaRef comparison is what selects the CADTestBench wrapper. It has to stay
 				// in step with the meta reference of that kind in the loaded paradigm.

@@ -248,9 +248,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				// The parent folder is fetched but never decides the result; only a parent model
-				// of the matching meta kind produces a container.
-				var folder = ((MgaFCO) base.Impl).ParentFolder as MgaObject;
 				var model = ((MgaFCO) base.Impl).ParentModel as MgaObject;
 				// The parent model is checked against one meta reference number, which the
 				// generated map treats as CADTestBench. Any other parent kind, or a parent folder,
@@ -317,21 +314,21 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-				global::GME.MGA.MgaFCO impl2 = ((global::GME.MGA.MgaFCO)(Impl as global::GME.MGA.MgaFCO));
+				global::GME.MGA.MgaFCO fco = (Impl as global::GME.MGA.MgaFCO);
 					// The instance is cast to MgaFCO with "as", so a wrapped object that is not an
 					// FCO reaches this check and is reported as a missing attribute rather than as
 					// a cast failure.
-					if (impl2 is null)
+					if (fco is null)
 						throw new Exception("Attribute 'Value' cannot be found.");
 				// The attribute is read by name; renaming "Value" in the metamodel would break
 				// both this getter and the setter below at run time, not at compile time.
-				return impl2.get_FloatAttrByName("Value");
+				return fco.get_FloatAttrByName("Value");
 				}
 				// The setter has no null check, so an object that is not an FCO throws a null
 				// reference exception here instead of the message used by the getter.
 				set
 				{
-				((global::GME.MGA.MgaFCO)(this.Impl as global::GME.MGA.MgaFCO)).set_FloatAttrByName("Value", (double)value);
+				(this.Impl as global::GME.MGA.MgaFCO).set_FloatAttrByName("Value", (double)value);
 				}
 			}
 		}

@@ -158,7 +158,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        var parentFolder = ((IMgaFCO)this.Impl).ParentFolder as MgaFolder;
         var parentModel = ((IMgaFCO)this.Impl).ParentModel as MgaModel;
 
         if ((parentModel != null) && (parentModel.MetaBase.MetaRef == 57542))

@@ -103,8 +103,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        // Not used; only a parent model of the TestBench kind produces a result.
-        var parent = ((IMgaFCO)this.Impl).ParentFolder;
         var model = ((IMgaFCO)this.Impl).ParentModel as MgaObject;
 
         // TestBench is the only parent kind recognised; any other parent model, or a folder,

@@ -101,8 +101,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        // Read but unused; a requirement placed directly in a folder reports a null parent.
-        var parent = ((IMgaFCO)this.Impl).ParentFolder;
         var model = ((IMgaFCO)this.Impl).ParentModel as MgaObject;
 
         // Only a TestBench parent is recognised; any other meta reference returns null.

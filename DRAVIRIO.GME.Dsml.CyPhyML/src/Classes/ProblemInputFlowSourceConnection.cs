@@ -151,14 +151,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                var parentFolder = ((global::GME.MGA.MgaFCO)Impl).ParentFolder as global::GME.MGA.MgaFolder;
                 var parentModel = ((global::GME.MGA.MgaFCO)Impl).ParentModel as global::GME.MGA.MgaModel;
 
                 // The parent is returned only when the containing model's meta reference is the
                 // one marked ParametricExploration. A connection in a folder, or in any other
                 // model kind, yields null. The null-conditional operator gives null for a missing
-                // parent model, and that null never equals the constant. parentFolder is read but
-                // has no effect on the result.
+                // parent model, and that null never equals the constant.
                 if (parentModel?.MetaBase.MetaRef == 59252 /* ParametricExploration */)
                 {
                     return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ParametricExploration>(parentModel);

@@ -204,11 +204,10 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get 
 			{
-					var parent = ((Impl as MgaFCO).ParentFolder);
 					var parentModel = (Impl as MgaFCO).ParentModel as MgaObject;
 					// Only a parent model whose meta reference is 59252 yields a
 					// ParametricExploration; any other parent, or a connection sitting directly in
-					// a folder, gives null. The ParentFolder value read above is not used.
+					// a folder, gives null.
 					if(parentModel != null && parentModel.MetaBase.MetaRef == 59252)
 						return Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ParametricExploration>(parentModel);
 					return null;

@@ -101,11 +101,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get 
 			{
-					var parent = ((Impl as MgaFCO).ParentFolder);
 					var parentModel = (Impl as MgaFCO).ParentModel as MgaObject;
 					// Only a parent model with meta reference 59252 is wrapped as a
-					// ParametricExploration; any other parent gives null. The folder read above is
-					// not used.
+					// ParametricExploration; any other parent gives null.
 					if(parentModel != null && parentModel.MetaBase.MetaRef == 59252)
 						return Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ParametricExploration>(parentModel);
 					return null;

@@ -128,11 +128,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get 
 			{
-					var parent = ((Impl as MgaFCO).ParentFolder);
 					var parentModel = (Impl as MgaFCO).ParentModel as MgaObject;
 					// A parent is returned only if it is a model with meta reference 59252,
-					// wrapped as a ParametricExploration; otherwise the result is null. The folder
-					// read above is not used.
+					// wrapped as a ParametricExploration; otherwise the result is null.
 					if(parentModel != null && parentModel.MetaBase.MetaRef == 59252)
 						return Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ParametricExploration>(parentModel);
 					return null;

@@ -146,14 +146,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
     /// <summary>
     /// Only a ParametricExploration model, meta reference 59252, counts as a parent; a folder
-    /// parent or any other model kind gives null. The folder value is read but never used to pick
-    /// the result.
+    /// parent or any other model kind gives null.
     /// </summary>
     public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer
     {
       get
       {
-        var mgaFolderParent =  (Impl as MgaFCO).ParentFolder;
         var mgaModelParent =  (Impl as MgaFCO).ParentModel;
         if (mgaModelParent != null && mgaModelParent.MetaBase.MetaRef == 59252) return DRAVIRIO.GME.Common.Utils.CreateObject<ParametricExploration>((MgaObject)mgaModelParent);
         return null;

@@ -110,9 +110,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                // The parent folder is fetched but no branch below reads it. A Property under a
-                // folder therefore still yields null from this getter.
-                IMgaFolder parentFolder = (this.Impl as MgaFCO).ParentFolder;
                 // The cast yields null when the object has no parent model. Every branch tests for
                 // null before it reads MetaBase, so that case cannot throw here.
                 MgaObject parentModel = (this.Impl as MgaFCO).ParentModel as MgaObject;

@@ -236,8 +236,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        // The parent folder is read but never used in the result.
-        MgaFolder folder = (this.Impl as MgaFCO).ParentFolder;
         MgaObject parent = (this.Impl as MgaFCO).ParentModel as MgaObject;
         if (parent != null && parent.MetaBase.MetaRef == 58610)
         {

@@ -99,8 +99,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				// The folder is read but not used; only a parent model can yield a container here.
-				var folder = ((IMgaFCO) Impl).ParentFolder;
 				var parentObjectAsMgaObject = ((IMgaFCO) Impl).ParentModel as MgaObject;
 				// 58610 is the metaref of DesignContainer, the only model this binding may sit in;
 				// a binding in a folder or in any other model gives null.

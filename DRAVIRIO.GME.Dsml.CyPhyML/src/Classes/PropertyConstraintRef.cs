@@ -22,7 +22,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                MGA.IMgaFolder parent = (this.Impl as MGA.MgaFCO).ParentFolder;
                 MGA.MgaObject parentModel = (this.Impl as MGA.MgaFCO).ParentModel as MGA.MgaObject;
                 // The parent model's MetaRef picks the wrapper type. Each value here must match
                 // the one tested in ImpliesEnd.ParentContainer, or the same model will resolve

@@ -103,9 +103,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                // parentFolder is read but never used; only the parent model decides the
-                // container.
-                var parentFolder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
                 var gmaModel = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
 
                 // A proposition held directly in a folder has no parent model, and then the result
