@@ -136,7 +136,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
  			{
  				get
  				{
- 					var parent = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
  					global::GME.MGA.MgaObject parent2 = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
  					// Each check compares the owning model's meta reference against one container
  					// kind and wraps it in the matching class. The first match wins, so each

@@ -99,10 +99,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
       {
         get
         {
-          // For this type, the parent folder and parent model are both read but neither is
-          // returned. Callers always get null as the container, so they must not rely on it to
+          // Callers always get null as the container, so they must not rely on it to
           // navigate upward.
-          var parentFolder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
           var parentModel = (Impl as global::GME.MGA.MgaFCO).ParentModel;
           
           return null;
@@ -460,11 +458,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
       {
         get
         {
-          var parentFolder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
           var parentModel = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
           // Only a parent model whose meta reference is 57542 is wrapped, and it is wrapped as a
-          // CADTestBench. A parent folder, or a model of any other kind, gives null. The
-          // parentFolder value is read but never used in the result.
+          // CADTestBench. A parent folder, or a model of any other kind, gives null.
           if (parentModel != null && parentModel.MetaBase.MetaRef == 57542)
               return DRAVIRIO.GME.Common.Utils.CreateObject<CADTestBench>(parentModel);
           
@@ -809,7 +805,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
       {
         get
         {
-          var parentFolder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
           var parentModel = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
           // This uses the same rule as ExtrusionSurface2Component. A connection is typed to its
           // container only when the parent model's meta reference is 57542, and then it is wrapped

@@ -99,10 +99,10 @@ public AttributesClass(IMgaObject impl)
 			           get {
 			               // Reads the raw string attribute by its metamodel name; the name must
 			               // match exactly.
-			               return ((MgaFCO)(Impl as MgaFCO)).StrAttrByName["Datum"];
+			               return (Impl as MgaFCO).StrAttrByName["Datum"];
 			           }
 			           set {
-			               ((MgaFCO)(Impl as MgaFCO)).StrAttrByName["Datum"] = value;
+			               (Impl as MgaFCO).StrAttrByName["Datum"] = value;
 			           }
 			       }
 }
@@ -206,10 +206,6 @@ public MembersOfSetClass(IMgaObject impl)
         }
     public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer {
                           get {
-                            // The parent folder is fetched but never consulted, so a
-                            // SurfaceGeometry placed directly in a folder still reports no
-                            // container.
-                            var fold = (this.Impl as MgaFCO).ParentFolder;
                             var model = (this.Impl as MgaFCO).ParentModel as MgaObject; 
                             if(model != null)
                             {
@@ -394,7 +390,6 @@ public MembersOfSetClass(IMgaObject impl)
         }
     public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer {
                           get {
-                            var fold = (this.Impl as MgaFCO).ParentFolder;
                             var model = (this.Impl as MgaFCO).ParentModel as MgaObject; 
                             if(model != null)
                             {
@@ -502,10 +497,10 @@ public AttributesClass(IMgaObject impl)
 			           get {
 			               // Float attributes are read by metamodel name; a mismatched name fails
 			               // at the call rather than at compile time.
-			               return ((MgaFCO)(Impl as MgaFCO)).FloatAttrByName["ThreatShapeHeight"];
+			               return (Impl as MgaFCO).FloatAttrByName["ThreatShapeHeight"];
 			           }
 			           set {
-			               ((MgaFCO)(Impl as MgaFCO)).FloatAttrByName["ThreatShapeHeight"] = value;
+			               (Impl as MgaFCO).FloatAttrByName["ThreatShapeHeight"] = value;
 			           }
 			       }
 			public enum ThreatType_enum {
@@ -528,28 +523,28 @@ public AttributesClass(IMgaObject impl)
 			public double TNTChargeSize
 			        {
 			           get {
-			               return ((MgaFCO)(Impl as MgaFCO)).FloatAttrByName["TNTChargeSize"];
+			               return (Impl as MgaFCO).FloatAttrByName["TNTChargeSize"];
 			           }
 			           set {
-			               ((MgaFCO)(Impl as MgaFCO)).FloatAttrByName["TNTChargeSize"] = value;
+			               (Impl as MgaFCO).FloatAttrByName["TNTChargeSize"] = value;
 			           }
 			       }
 			public double ThreatBurialDepth
 			        {
 			           get {
-			               return ((MgaFCO)(Impl as MgaFCO)).FloatAttrByName["ThreatBurialDepth"];
+			               return (Impl as MgaFCO).FloatAttrByName["ThreatBurialDepth"];
 			           }
 			           set {
-			               ((MgaFCO)(Impl as MgaFCO)).FloatAttrByName["ThreatBurialDepth"] = value;
+			               (Impl as MgaFCO).FloatAttrByName["ThreatBurialDepth"] = value;
 			           }
 			       }
 			public double ThreatShapeRadius
 			        {
 			           get {
-			               return ((MgaFCO)(Impl as MgaFCO)).FloatAttrByName["ThreatShapeRadius"];
+			               return (Impl as MgaFCO).FloatAttrByName["ThreatShapeRadius"];
 			           }
 			           set {
-			               ((MgaFCO)(Impl as MgaFCO)).FloatAttrByName["ThreatShapeRadius"] = value;
+			               (Impl as MgaFCO).FloatAttrByName["ThreatShapeRadius"] = value;
 			           }
 			       }
 }
@@ -608,7 +603,6 @@ public MembersOfSetClass(IMgaObject impl)
         }
     public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer {
                           get {
-                            var fold = (this.Impl as MgaFCO).ParentFolder;
                             var model = (this.Impl as MgaFCO).ParentModel as MgaObject; 
                             if(model != null)
                             {

@@ -116,11 +116,10 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
 			{
 				get
 				{
-					var parent = ((global::GME.MGA.IMgaFCO) Impl as global::GME.MGA.MgaFCO).ParentFolder;
 					var parentModel = ((global::GME.MGA.IMgaFCO) Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
 					// The parent is recognised only by its meta reference number: a model whose
 					// meta reference is not 57402 yields null, as does an object placed directly
-					// in a folder, since the folder read into parent is never used.
+					// in a folder.
 					return (parentModel == null) ? null : (
 						(parentModel.MetaBase.MetaRef == 57402) ? Common.Utils.CreateObject<Classes.BlastComputation>(parentModel) : null
 					);
@@ -344,7 +343,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
 			{
 				get
 				{
-					var parent = ((global::GME.MGA.IMgaFCO) Impl as global::GME.MGA.MgaFCO).ParentFolder;
 					var parentModel = ((global::GME.MGA.IMgaFCO) Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
 					// Same rule as the jump metric: only a parent model with meta reference 57402
 					// is wrapped as a BlastComputation; any other parent, or a folder-level
@@ -532,7 +530,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
 			{
 				get
 				{
-					var parent = ((global::GME.MGA.IMgaFCO) Impl as global::GME.MGA.MgaFCO).ParentFolder;
 					var parentModel = ((global::GME.MGA.IMgaFCO) Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
 					// A charge location is wrapped only when its parent model has meta reference
 					// 57410, giving a BlastModel; every other parent, and an object with no parent

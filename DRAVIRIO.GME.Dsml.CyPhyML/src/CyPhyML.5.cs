@@ -218,14 +218,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
       {
         get
         {
-          MgaObject folder = (Impl as MgaFCO).ParentFolder as MgaObject;
           MgaObject model = (Impl as MgaFCO).ParentModel as MgaObject;
           // The parent is identified by its meta reference number, not by name. The two numbers
           // here must match the paradigm's IDs for DesignContainer and ComponentAssembly.
           if (model != null && model.MetaBase.MetaRef == 58610) return Utils.CreateObject<DesignContainer>(model);
           if (model != null && model.MetaBase.MetaRef == 58143) return Utils.CreateObject<ComponentAssembly>(model);
-          // A connection held in a folder, or in any other model kind, gives null. The folder
-          // value is read but never decides the result.
+          // A connection held in a folder, or in any other model kind, gives null.
           return null;
         }
       }
@@ -493,7 +491,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
         {
           // Uses the same meta reference checks as the connection's ParentContainer. If an ID
           // changes in the paradigm, update both places.
-          MgaObject folder = (Impl as MgaFCO).ParentFolder as MgaObject;
           MgaObject model = (Impl as MgaFCO).ParentModel as MgaObject;
           if (model != null && model.MetaBase.MetaRef == 58610) return Utils.CreateObject<DesignContainer>(model);
           if (model != null && model.MetaBase.MetaRef == 58143) return Utils.CreateObject<ComponentAssembly>(model);

@@ -78,11 +78,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
       {
         get
         {
-          MgaFolder parent0 = (Impl as MgaFCO).ParentFolder;
           MgaObject parent1 = (Impl as MgaFCO).ParentModel as MgaObject;
           // Only a parent model whose meta reference is 57542 yields a parent; that is the
-          // CADTestBench kind here. A parent of any other kind, or a parent folder, gives null
-          // even though parent0 is read.
+          // CADTestBench kind here. A parent of any other kind, or a parent folder, gives null.
           if (parent1 != null && parent1.MetaBase.MetaRef == 57542)
             return Common.Utils.CreateObject<CADTestBench>(parent1);
           return null;
@@ -302,7 +300,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
       {
         get
         {
-          MgaFolder parent0 = (Impl as MgaFCO).ParentFolder;
           MgaObject parent1 = (Impl as MgaFCO).ParentModel as MgaObject;
           // Only a parent model whose meta reference is 34925 is wrapped, as a GenericDomainModel.
           // Any other parent model, or a parent folder, gives null.

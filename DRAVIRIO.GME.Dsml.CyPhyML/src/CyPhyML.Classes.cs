@@ -115,14 +115,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
 			#endregion
 
 			/// <summary>
-			/// This role never resolves a typed parent: the folder and model are read but neither
-			/// is used, so callers always get null here.
+			/// This role never resolves a typed parent: callers always get null here.
 			/// </summary>
 			public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer
 			{
 				get
 				{
-					var folder = (Impl as MgaFCO).ParentFolder;
 					var model = (Impl as MgaFCO).ParentModel;
 
 					return null;
@@ -320,14 +318,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
 			#endregion
 
 			/// <summary>
-			/// As with the source role, the parent folder and model are fetched and then ignored,
-			/// so this property always returns null.
+			/// As with the source role, this property always returns null.
 			/// </summary>
 			public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer
 			{
 				get
 				{
-					var folder = (Impl as MgaFCO).ParentFolder;
 					var model = (Impl as MgaFCO).ParentModel;
 
 					return null;
@@ -648,7 +644,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
 			{
 				get
 				{
-					var folder = (Impl as MgaFCO).ParentFolder;
 					// The parent model is cast to MgaObject so that its MetaBase can be read; when
 					// the object sits in a folder rather than a model, this is null and the check
 					// below is skipped.

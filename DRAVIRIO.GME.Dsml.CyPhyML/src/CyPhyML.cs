@@ -111,12 +111,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
       {
         get 
         {
-          MgaFolder parentFolder = (this.Impl as MgaFCO).ParentFolder as MgaFolder;
           MgaObject parentModel = (this.Impl as MgaFCO).ParentModel as MgaObject;
 
           // A typed wrapper is returned only when the parent model's meta reference is 59050,
           // which is the KinematicTestBench kind. An object placed directly in a folder, or inside
-          // any other model kind, gets null even though parentFolder is read.
+          // any other model kind, gets null.
           if (parentModel != null && parentModel.MetaBase.MetaRef == 59050)
           {
             return Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.KinematicTestBench>(parentModel);
@@ -474,7 +473,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
       {
         get 
         {
-          MgaFolder parentFolder = (this.Impl as MgaFCO).ParentFolder as MgaFolder;
           MgaObject parentModel = (this.Impl as MgaFCO).ParentModel as MgaObject;
 
           // The same rule holds for the connection: only a parent with meta reference 59050 yields
@@ -775,7 +773,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
       {
         get 
         {
-          MgaFolder parentFolder = (this.Impl as MgaFCO).ParentFolder as MgaFolder;
           MgaObject parentModel = (this.Impl as MgaFCO).ParentModel as MgaObject;
 
           // The base type resolves its parent by the same meta reference check. This means a

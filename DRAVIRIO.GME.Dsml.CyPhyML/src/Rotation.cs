@@ -96,8 +96,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
       {
         get
         {
-          // The folder is read before the model, but only the parent model decides the result.
-          MGA.MgaFolder parentFolder = (Impl as MGA.MgaFCO).ParentFolder;
 
           // This is null for an object whose parent is a folder rather than a model, and that case
           // falls through to return null.

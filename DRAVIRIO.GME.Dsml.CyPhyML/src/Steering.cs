@@ -73,9 +73,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
       {
         get
         {
-          // The folder is read but not used, because only a CarTestBench model is recognized as a
-          // parent.
-          MgaObject folder = (this.Impl as MgaFCO).ParentFolder;
           MgaObject parent = (this.Impl as MgaFCO).ParentModel as MgaObject;
           // 59904 is the meta reference checked for a CarTestBench; any other parent, or a folder
           // parent, yields null.

@@ -111,9 +111,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer {
 			get {
-				var f = (Impl as MGA.MgaFCO).ParentFolder;
 				var p = (Impl as MGA.MgaFCO).ParentModel as MGA.MgaObject;
-				// The folder read above is not used for the result. Only a parent model with meta
+				// Only a parent model with meta
 				// reference 59252 yields a container, wrapped as ParametricExploration; otherwise
 				// the result is null.
 				if (p != null && p.MetaBase.MetaRef == 59252)

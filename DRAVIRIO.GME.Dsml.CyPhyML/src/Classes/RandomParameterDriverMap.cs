@@ -98,15 +98,13 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     }
 
     /// <summary>
-    /// The parent folder is read but never used, so an object that sits directly in a folder gets
-    /// null here. Only a parent model whose meta reference matches one of the listed test bench
+    /// Only a parent model whose meta reference matches one of the listed test bench
     /// kinds is wrapped.
     /// </summary>
     public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer
     {
       get
       {
-        var parent = ((global::GME.MGA.IMgaFCO)(this.Impl as global::GME.MGA.MgaFCO)).ParentFolder;
 
         { // Parent could also be a Model, FCO or Reference
           var parentFco = ((global::GME.MGA.IMgaFCO)(this.Impl as global::GME.MGA.MgaFCO)).ParentModel as global::GME.MGA.MgaObject;

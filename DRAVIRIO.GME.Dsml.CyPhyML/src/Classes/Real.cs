@@ -175,9 +175,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         // any other folder, and any element held in a model rather than a folder, yields null.
         if (parent != null && parent.MetaBase.MetaRef == 19425)
           return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.DataTypes>(parent);
-        // The parent model is fetched but not used; the getter still returns null when the folder
-        // test above fails.
-        GME.MGA.MgaModel pmodel= (Impl as GME.MGA.MgaFCO).ParentModel as GME.MGA.MgaModel;
         return null;
       }
     }

@@ -163,7 +163,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var parentFolder = (this.Impl as MgaFCO).ParentFolder;
 				var parentModel = (this.Impl as MgaFCO).ParentModel as MgaObject;
 				// The parent's meta reference id selects the typed wrapper; each id must match the
 				// one the metamodel assigns, so the checks are tested in this order and the first

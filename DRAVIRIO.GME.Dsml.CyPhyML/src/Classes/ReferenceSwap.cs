@@ -244,8 +244,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         public override Common.Interfaces.Container ParentContainer
         {
             get { 
-              // Parent is fetched but never read. Only the parent model decides the result.
-              var Parent = (Impl as MgaFCO).ParentFolder; 
+              // Only the parent model decides the result.
               var ParentModel = (Impl as MgaFCO).ParentModel as MgaObject;
               // This returns a CarModel wrapper only when the parent's meta-ref is 59902. A
               // connection in a folder, or in a model of any other kind, gives null.

@@ -88,12 +88,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var parentFolder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
 				var parentObj = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
 
 				// Only a containing model whose meta reference equals that of Configurations is
 				// recognised; a reference placed in a folder or under any other model kind yields
-				// null, even though the folder has been read.
+				// null.
 				if (parentObj != null && parentObj.MetaBase.MetaRef == 58430)
 				{
 					return Utils.CreateObject<Configurations>(parentObj);
@@ -392,7 +391,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var parentFolder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
 				var parentObj = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
 
 				// Only a DesignContainer parent is recognised; a folder parent or any other model
@@ -646,7 +644,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var parentFolder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
 				var parentObj = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
 
 				// The parent is matched by the meta reference of the containing model; each branch

@@ -123,7 +123,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        var m_parent = (((global::GME.MGA.IMgaFCO) Impl as global::GME.MGA.MgaFCO).ParentFolder);
         var m_parentmodel = (((global::GME.MGA.IMgaFCO) Impl as global::GME.MGA.MgaFCO).ParentModel) as global::GME.MGA.MgaObject;
         if ((m_parentmodel != null) && (m_parentmodel.MetaBase.MetaRef) == 58143)
           return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentAssembly>(m_parentmodel);

@@ -81,9 +81,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        // parentFolder is not used; the parent model's meta reference alone picks the wrapper
-        // type.
-        MGA.MgaObject parentFolder = (Impl as MGA.MgaFCO).ParentFolder as MGA.MgaObject;
         MGA.MgaObject parentModel = (Impl as MGA.MgaFCO).ParentModel as MGA.MgaObject;
         // Checks run in this order; a folder parent or an unlisted model kind returns null.
         if (parentModel != null && parentModel.MetaBase.MetaRef == 58610)

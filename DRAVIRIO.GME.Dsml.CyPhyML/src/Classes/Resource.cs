@@ -128,9 +128,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     public override Common.Interfaces.Container ParentContainer
     {
       get {
-        // The parent folder is read but never consulted, so a folder parent never produces a
-        // container here.
-        var parentFolder = (Impl as MgaFCO).ParentFolder;
         var parentModel = (Impl as MgaFCO).ParentModel as MgaObject;
         // Each test compares the parent model's meta reference with one fixed container kind; a
         // parent of any other kind, or an object that sits directly in a folder, falls through and

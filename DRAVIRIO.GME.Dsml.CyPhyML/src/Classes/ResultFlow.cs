@@ -107,7 +107,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var fldParent = (Impl as MGA.MgaFCO).ParentFolder;
 				var modelParent = (Impl as MGA.MgaFCO).ParentModel;
 
 				// A connection is wrapped with a parent only when it lives in a

@@ -88,7 +88,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				MGA.MgaFolder folder = (this.Impl as MGA.MgaFCO).ParentFolder;
 				MGA.MgaObject parent = (this.Impl as MGA.MgaFCO).ParentModel as MGA.MgaObject;
 				if (parent != null && parent.MetaBase.MetaRef == 39873)
 				{

@@ -9,7 +9,6 @@ using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
 using MgaUtils = DRAVIRIO.GME.Common.Utils;
 using U = DRAVIRIO.GME.Common.Utils;
-using DRAVIRIO.GME.Common;
 
 
 
@@ -64,11 +63,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 
 		public  override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer { get {
-					var parentFolder = ((IMgaFCO)this.Impl as IMgaFCO).ParentFolder;
 					var parentModel = ((IMgaFCO)this.Impl as IMgaFCO).ParentModel;
-					// The parent is matched by meta reference number, checked in this order; the
-					// folder parent read above is never returned, so an element sitting in a
-					// folder yields null.
+					// The parent is matched by meta reference number, checked in this order.
 					if (parentModel != null && parentModel.MetaBase.MetaRef == 58610) 
 						return MgaUtils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignContainer>(parentModel); 
 					if (parentModel != null && parentModel.MetaBase.MetaRef == 58143) 

@@ -210,9 +210,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				{
 					return DRAVIRIO.GME.Common.Utils.CreateObject<CyPhyML.Classes.DataTypes>((MGA.IMgaObject)folder) as Common.Interfaces.Container;
 				}
-				// The parent model is read but not used, so a Set inside a model still reports no
-				// container.
-				MGA.IMgaModel model = ((MGA.IMgaFCO)(Impl as MGA.MgaFCO)).ParentModel;
 				return null;
 			}
 		}

@@ -120,7 +120,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			get
 			{
 				#region Child of referenced object = folder
-				MgaFolder pf = (Impl as MgaFCO).ParentFolder;
 				#endregion
 				
 				#region Child of referenced object = model

@@ -198,7 +198,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			get
 			{
 				var atomMgaFco = (MGA.MgaFCO)(Impl as MGA.MgaFCO) as MGA.IMgaFCO;
-				var parentFolder = atomMgaFco.ParentFolder;
 				var parentModel = atomMgaFco.ParentModel as MGA.MgaObject;
 				// Parent kinds are matched by the metamodel's numeric MetaRef, so these constants
 				// must track the paradigm; a parent whose MetaRef is not listed, or an element

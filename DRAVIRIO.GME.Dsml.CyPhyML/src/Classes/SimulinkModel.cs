@@ -275,7 +275,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
       // gets null, not only one at the root. It is also returned when the parent's meta reference
       // matches none of the four checks.
       get {
-        var parent_folder = (this.Impl as global::GME.MGA.MgaFCO).ParentFolder;
         var parent_model = (this.Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
         // The checks compare the parent's metamodel reference. The first match decides the wrapper
         // type, and each number must match the metamodel for the container to be recognised.

@@ -175,9 +175,9 @@ new DRAVIRIO.GME.Common.Interfaces.FCO[] {
 		/// <summary>
 		/// Only a TestComponent or Component parent model is recognised, by comparing its meta
 		/// reference. The result is null when the connection sits directly in a folder or under any
-		/// other model kind. The folder value read here plays no part in the result.
+		/// other model kind.
 		/// </summary>
-		public override Common.Interfaces.Container ParentContainer { get { { Common.Interfaces.Container retVal = null; MgaFolder folder = ((MgaFCO)base.Impl as IMgaFCO).ParentFolder; MgaObject parent = ((MgaFCO)base.Impl as IMgaFCO).ParentModel as MgaObject; if (parent != null && parent.MetaBase.MetaRef == 59627) { return Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestComponent>(parent); } if (parent != null && parent.MetaBase.MetaRef == 57902) { return Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Component>(parent); } return null; } } }
+		public override Common.Interfaces.Container ParentContainer { get { { MgaObject parent = ((MgaFCO)base.Impl as IMgaFCO).ParentModel as MgaObject; if (parent != null && parent.MetaBase.MetaRef == 59627) { return Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestComponent>(parent); } if (parent != null && parent.MetaBase.MetaRef == 57902) { return Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Component>(parent); } return null; } } }
 		#endregion
 
 

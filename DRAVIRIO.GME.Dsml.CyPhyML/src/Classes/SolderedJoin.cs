@@ -109,8 +109,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get 
             {
-                // The folder is read but never used; only a parent model decides the result.
-                global::GME.MGA.MgaFolder folder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
                 global::GME.MGA.MgaObject model = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
                 // Parent models are told apart by meta reference number. A SolderedJoin lying
                 // directly in a folder, or under a model of any other kind, yields null.

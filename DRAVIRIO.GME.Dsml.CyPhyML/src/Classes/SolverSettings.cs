@@ -67,7 +67,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
                 {
                     get 
                     {
-                        global::GME.MGA.IMgaFolder parentFolder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
                         global::GME.MGA.MgaObject parentModel = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
                         // Only a parent model whose meta reference is 59358 is wrapped, as a
                         // TestBench; inside any other model, or directly in a folder, the result

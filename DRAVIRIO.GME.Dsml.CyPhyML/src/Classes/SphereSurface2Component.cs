@@ -159,10 +159,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get 
 			{
-				var parentFolder = (this.Impl as MgaFCO).ParentFolder;
 				var parentModel = (this.Impl as MgaFCO).ParentModel as MgaObject;
 				// Only a parent model whose meta reference is 57542 yields a container, wrapped as
-				// a CADTestBench; a parent folder is read but never used, so a connection placed
+				// a CADTestBench; a connection placed
 				// directly in a folder, or in any other kind of model, gives null.
 				if (parentModel != null && parentModel.MetaBase.MetaRef == 57542)
 					return Util.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.CADTestBench>(parentModel);

@@ -87,7 +87,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var parentFolder = (Impl as MGA.MgaFCO).ParentFolder;
 				var parentModel = (Impl as MGA.MgaFCO).ParentModel as MGA.MgaObject;
 				if(parentModel != null && parentModel.MetaBase.MetaRef == 57542) return Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.CADTestBench >(parentModel);
 				return null;

@@ -196,8 +196,6 @@ public class SurfaceReverseMap : DRAVIRIO.GME.Common.Classes.Connection, DRAVIRI
 	{
 		get
 		{ 
-			// The value of parent is never read; only the containing model decides the result.
-			var parent = (Impl as MGA.MgaFCO).ParentFolder;
 			var parentInHierarchy = (Impl as MGA.MgaFCO).ParentModel as MGA.MgaObject;
 
 			// 57902 is the meta reference compared for Component. A connection held in a model of

@@ -199,9 +199,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get 
 			{
-				// The parent folder is read but not used; a SystemCModel placed directly in a
-				// folder gets null from this property.
-				MgaFolder parentFolder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
 
 				MgaModel parentModel = (Impl as global::GME.MGA.MgaFCO).ParentModel;
 

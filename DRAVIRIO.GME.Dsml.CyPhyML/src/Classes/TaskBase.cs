@@ -63,14 +63,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		
 		/// <summary>
 		/// Only a containing model whose meta reference is 59877 is recognised, and it is wrapped
-		/// as a Workflow; any other parent model, or no parent model at all, gives null. The parent
-		/// folder is read but plays no part in the result.
+		/// as a Workflow; any other parent model, or no parent model at all, gives null.
 		/// </summary>
 		public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer
 		{
 			get
 			{
-				MgaObject parentFolder = ((MGA.IMgaFCO)Impl as MgaFCO).ParentFolder as MgaObject;
 				MgaObject parentModel = (MgaObject)((MGA.IMgaFCO)Impl as MGA.MgaFCO).ParentModel;
 				if(parentModel != null && parentModel.MetaBase.MetaRef == 59877)
 					return Utils.CreateObject<Workflow>(parentModel);

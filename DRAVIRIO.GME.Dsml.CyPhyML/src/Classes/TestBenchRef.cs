@@ -101,9 +101,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                // folder is read but never used, so a reference that sits directly in a folder
-                // falls through and gets null.
-                var folder = ((MgaFCO)this.Impl).ParentFolder;
                 var model = ((MgaFCO)this.Impl).ParentModel as MgaObject;
                 // Parents are matched by their numeric meta reference, not by name. These numbers
                 // must stay in step with the meta reference values the interpreter sees for

@@ -95,7 +95,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				// result is null.
 				if (p != null && p.MetaBase.MetaRef == 26097)
 					return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestBenchSuiteFolder>(p);
-				var c = (Impl as MGA.MgaFCO).ParentModel as MGA.MgaObject;return null;
+				return null;
 			}
 		}
 

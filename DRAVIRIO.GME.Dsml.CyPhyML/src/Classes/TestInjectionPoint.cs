@@ -56,11 +56,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        var parentFolder = (Impl as MgaFCO).ParentFolder;
         var parentModel = (Impl as MgaFCO).ParentModel as MgaObject;
-        // Checks run in a fixed order and the first matching meta reference wins. The parent
-        // folder read above is never consulted, so a point held directly in a folder, or in any
-        // model kind not listed here, yields null rather than a container.
+        // Checks run in a fixed order and the first matching meta reference wins.
         if (parentModel != null && parentModel.MetaBase.MetaRef == 59050)
         {
           return Common.Utils.CreateObject<KinematicTestBench>(parentModel);

@@ -157,12 +157,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var parent_folder = ((IMgaFCO)(Impl as MgaFCO)).ParentFolder;
 				var parent_model = ((IMgaFCO)(Impl as MgaFCO)).ParentModel as global::GME.MGA.MgaObject;
 				
 				// Only a parent model whose meta reference is 57542 is wrapped, and it is wrapped
 				// as a CADTestBench; any other parent model, or a link held directly in a folder,
-				// gives null. The parent folder is read but never used.
+				// gives null.
 				if (parent_model != null && parent_model.MetaBase.MetaRef == 57542)
 				{
 					return DRAVIRIO.GME.Common.Utils.CreateObject<CADTestBench>(parent_model);
@@ -529,7 +528,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var parent_folder = ((IMgaFCO)(Impl as MgaFCO)).ParentFolder;
 				var parent_model = ((IMgaFCO)(Impl as MgaFCO)).ParentModel as global::GME.MGA.MgaObject;
 				
 				// Only a parent model whose meta reference is 57542 is wrapped, as a CADTestBench;

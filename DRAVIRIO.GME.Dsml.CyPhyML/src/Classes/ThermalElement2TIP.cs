@@ -181,14 +181,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     #region Parent Container
     /// <summary>
     /// Only a parent model whose meta reference is 57542 is wrapped, and it is wrapped as a
-    /// CADTestBench. A connection under any other model, or directly in a folder, gets null. The
-    /// parentFolder value is read but never used.
+    /// CADTestBench. A connection under any other model, or directly in a folder, gets null.
     /// </summary>
     public override Common.Interfaces.Container ParentContainer
     {
       get
       {
-        var parentFolder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
         var parentModel  = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
         // Comparing MetaRef means a change to that meta reference number in the paradigm would
         // make this silently return null.

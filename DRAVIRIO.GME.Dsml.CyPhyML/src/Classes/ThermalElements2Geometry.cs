@@ -66,7 +66,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     /// The wrapper is built only when the parent model's meta reference equals 57542. A parent
     /// folder, or a parent model of any other meta kind, gives null rather than an exception.
     /// </summary>
-    public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer { get { var parent = ((global::GME.MGA.IMgaFCO) Impl as global::GME.MGA.MgaFCO).ParentFolder;
+    public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer { get {
     var parentModel = ((global::GME.MGA.IMgaFCO) Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
     // The null check comes first because ParentModel is null for an object that sits directly in a
     // folder. Reading MetaBase on it would fail.

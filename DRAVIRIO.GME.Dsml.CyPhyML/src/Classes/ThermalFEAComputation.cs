@@ -275,7 +275,6 @@ public struct Roles
     {
       get 
       {
-        var folderParent = (Impl as MgaFCO).ParentFolder;
         var modelParent = (Impl as MgaFCO).ParentModel as MgaObject;
         // Only a CADTestBench counts as a parent; any other model, or a folder, gives null even
         // though the object has a parent.

@@ -243,7 +243,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get 
       {
-        var folderParent = (Impl as MgaFCO).ParentFolder;
         var modelParent = (Impl as MgaFCO).ParentModel as MgaObject;
         // Only a CADTestBench counts as a parent; any other parent gives null.
         if(modelParent != null && modelParent.MetaBase.MetaRef == (Int32) ObjType.CADTestBench)

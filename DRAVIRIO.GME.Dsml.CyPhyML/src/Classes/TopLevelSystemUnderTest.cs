@@ -132,7 +132,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
           get
             {
-              IMgaFolder parentFolder = ((Impl as MgaFCO).ParentFolder);
               MgaObject parentModel = ((MgaObject) (Impl as MgaFCO).ParentModel);
               // The parent's MetaRef is matched against one id per test bench kind. All seven ids
               // are different, so the order of the checks does not change the result. When the

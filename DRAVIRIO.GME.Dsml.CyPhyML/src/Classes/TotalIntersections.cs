@@ -129,7 +129,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				var p1 = (Impl as MgaFCO).ParentFolder;
 				var p2 = (Impl as MgaFCO).ParentModel as MgaObject;
                 // 57281 is compared with the parent model's MetaRef to decide that the parent is a
                 // BallisticComputation before it is wrapped as one.

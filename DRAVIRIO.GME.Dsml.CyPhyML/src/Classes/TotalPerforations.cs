@@ -181,8 +181,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				// The folder is not used. Only a model parent can be recognized.
-				var folder = (this.Impl as MgaFCO).ParentFolder;
+				// Only a model parent can be recognized.
 				var parent = (this.Impl as MgaFCO).ParentModel as MgaObject;
 				// Only a parent whose MetaRef is 57281 is returned, as BallisticComputation. Every
 				// other case returns null.

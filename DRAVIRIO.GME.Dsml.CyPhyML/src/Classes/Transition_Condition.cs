@@ -109,7 +109,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                var parentFolder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
                 var gmaModel = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
 
                 if (gmaModel != null)

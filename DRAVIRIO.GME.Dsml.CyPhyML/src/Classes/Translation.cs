@@ -92,7 +92,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				MgaFolder mgaFolder = ((MgaFCO)Impl).ParentFolder;
 				MgaObject mgaModel = ((MgaFCO)Impl).ParentModel as MgaObject;
 				// The parent is wrapped only when it is a model whose meta reference is 58911,
 				// which is the displacement constraint type. A null ParentModel makes the

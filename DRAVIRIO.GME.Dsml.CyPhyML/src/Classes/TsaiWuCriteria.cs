@@ -182,8 +182,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
             get
                 {
-                // The folder is read but not used in the result.
-                MgaFolder parentFolder = (Impl as MgaFCO).ParentFolder as MgaFolder;
                 MgaObject parentModel = (Impl as MgaFCO).ParentModel as MgaObject;
                 // 59333 is compared with the parent's meta reference to pick out
                 // StructuralFEAComputation; the value must track the metamodel.

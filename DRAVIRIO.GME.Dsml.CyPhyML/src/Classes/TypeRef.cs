@@ -93,12 +93,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
          get
          {
-            MgaFolder parentFolder = (((IMgaFCO)(Impl as MgaFCO)).ParentFolder);
             MgaObject parentModel = (((IMgaFCO)(Impl as MgaFCO)).ParentModel as MgaObject);
 
             // Tests the parent's meta reference against the five container kinds a TypeRef can sit
             // in; a parent of any other kind, or a TypeRef lying directly in a folder, falls
-            // through to null. parentFolder is read but never used in choosing the result.
+            // through to null.
             if(parentModel != null && parentModel.MetaBase.MetaRef == 59856)
                return Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Vector>(parentModel);
             if(parentModel != null && parentModel.MetaBase.MetaRef == 57277)

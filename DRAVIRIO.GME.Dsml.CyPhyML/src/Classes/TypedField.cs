@@ -122,7 +122,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get {
 				// auquired by role composition
-				IMgaFolder parentFolder = (Impl as MgaFCO).ParentFolder;
 				MgaObject parentModel = (Impl as MgaFCO).ParentModel as MgaObject;
 				// Compares the parent's meta reference id with CompositeType's meta id, so a
 				// parent of any other kind is not wrapped.

@@ -82,7 +82,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                var parentFolder = (Impl as global::GME.MGA.MgaFCO).ParentFolder;
                 var gmaModel = (Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
 
                 // A top-level object in a folder has no parent model and yields null.

@@ -117,7 +117,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-			    var parentFolder = (Impl as IMgaFCO).ParentFolder;
 			    var parentModel = (Impl as IMgaFCO).ParentModel as MgaObject;
 			    // The parentModel null test must come first, because MetaBase is read only after
 			    // it passes.

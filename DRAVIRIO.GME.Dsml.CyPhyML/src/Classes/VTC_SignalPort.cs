@@ -85,7 +85,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-			    var parentFolder = (Impl as IMgaFCO).ParentFolder;
 			    var parentModel = (Impl as IMgaFCO).ParentModel as MgaObject;
 			    if (parentModel != null && parentModel.MetaBase.MetaRef == 33677)
 			    {

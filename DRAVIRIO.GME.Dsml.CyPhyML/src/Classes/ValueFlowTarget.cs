@@ -101,7 +101,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				MgaFolder parentFolder = ((global::GME.MGA.IMgaFCO)(Impl as MgaFCO)).ParentFolder;
 				MgaModel parentModel = ((global::GME.MGA.IMgaFCO)(Impl as MgaFCO)).ParentModel as MgaModel;
 				// MetaRef numbers identify test bench kinds in the loaded paradigm; if the
 				// metamodel is regenerated and its references change, these checks stop matching
@@ -137,7 +136,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					return Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestBench>(parentModel as global::GME.MGA.IMgaObject);
 				}
 				// Null is returned when the element sits directly in a folder or in a model of any
-				// other kind; the parent folder read above is never returned.
+				// other kind.
 				return null;
 			}
 		}

@@ -241,7 +241,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				// ParentModel is null when the element sits in a folder rather than a model. Each
 				// check below therefore tests for null before reading the meta reference.
-				var folder = (Impl as MgaFCO).ParentFolder;
 				var model = (Impl as MgaFCO).ParentModel as MgaObject;
 				// The parent is identified by the numeric meta reference of the owning model's
 				// kind, and each number is paired with the wrapper type built for it. If the meta
@@ -257,8 +256,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				if (model != null && model.MetaBase.MetaRef == 58143) return Utils.CreateObject<ComponentAssembly>(model);
 				if (model != null && model.MetaBase.MetaRef == 59627) return Utils.CreateObject<TestComponent>(model);
 				// A parent that is a folder, or a model of any kind not listed above, yields null.
-				// The folder read above is never used, so a reference placed directly in a folder
-				// reports no container.
 				if (model != null && model.MetaBase.MetaRef == 57902) return Utils.CreateObject<Component>(model);return null;
 			}
 		}

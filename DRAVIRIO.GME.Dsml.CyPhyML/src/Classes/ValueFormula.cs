@@ -207,9 +207,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get 
 			{ 
-				// The parent folder is read but never used in deciding the result; only the parent
-				// model determines the container.
-				GME.IMgaFolder parent = (Impl as GME.MgaFCO).ParentFolder;
 				
 				GME.MgaObject parentFCO = (Impl as GME.MgaFCO).ParentModel as GME.MgaObject;
 				// The numbers compared against MetaRef are meta IDs of the parent kinds; each

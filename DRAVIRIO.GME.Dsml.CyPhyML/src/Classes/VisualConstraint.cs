@@ -165,7 +165,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				{ var p = (Impl as MgaFCO).ParentFolder; }
 				// Only a parent model whose meta-ref is 58610 is wrapped, as a DesignContainer; a
 				// folder parent, a root object or any other parent kind yields null.
 				var t_parent = (Impl as MgaFCO).ParentModel as MgaObject;

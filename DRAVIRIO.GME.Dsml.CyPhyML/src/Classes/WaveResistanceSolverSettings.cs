@@ -124,9 +124,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				// The parent folder is read but never used; the result depends on the parent model
-				// alone.
-				var parentFolder = (this.Impl as MgaFCO).ParentFolder;
 				MgaObject parent = (this.Impl as MgaFCO).ParentModel as MgaObject;
 				if (parent != null)
 				{

@@ -95,9 +95,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
                 if (parent != null && parent.MetaBase.MetaRef == 19441)
                     return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.WorkflowDefinitionFolder>( (MgaObject) parent);
                 
-                // The parent model is read but never matched, so a Workflow nested in a model
-                // reports no container.
-                MgaObject parentmodel = ((Impl as MgaFCO).ParentModel as MgaObject);
                 
                 return null;
             }

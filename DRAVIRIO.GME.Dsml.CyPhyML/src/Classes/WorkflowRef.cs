@@ -57,13 +57,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// <summary>
 		/// The parent model's meta reference is checked against seven test bench kinds in turn, and
 		/// the first match picks the wrapper. A parent of any other kind, or no parent model, gives
-		/// null. The parent folder plays no part in the result.
+		/// null.
 		/// </summary>
 		public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer
 		{
 			get
 			{
-				MgaObject parentFolder = ((MGA.IMgaFCO)Impl as MgaFCO).ParentFolder as MgaObject;
 				MgaObject parentModel = (MgaObject)((MGA.IMgaFCO)Impl as MGA.MgaFCO).ParentModel;
 				if(parentModel != null && parentModel.MetaBase.MetaRef == 59050)
 					return Utils.CreateObject<KinematicTestBench>(parentModel);

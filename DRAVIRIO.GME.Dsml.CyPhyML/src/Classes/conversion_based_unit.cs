@@ -188,7 +188,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         }
         // Whatever the parent model is, the getter still returns null below; only a Units folder
         // produces a typed container.
-        MgaModel PARENTMODEL = (Impl as MgaFCO).ParentModel;
         return null;
 
       }

@@ -60,7 +60,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        var parentRoot = (this.Impl as MgaFCO).ParentFolder;
         var parentObj = (this.Impl as MgaFCO).ParentModel as MgaObject;
         // The parent is returned only when it is a derived_unit, matched by meta reference id; a
         // parent of any other kind, or no parent model at all, gives null.

@@ -85,9 +85,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer
 		{
 			// The parent is wrapped as Units only when the parent folder's meta reference is
-			// 19439; every other case, including a unit placed inside a model, yields null. The
-			// parentModel local is read but never affects the result.
-			get { var parentFolder = ((global::GME.MGA.IMgaFCO)((base.Impl as global::GME.MGA.MgaFCO)).ParentFolder as global::GME.MGA.MgaObject); if (parentFolder != null && parentFolder.MetaBase.MetaRef == 19439) { return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Units>(parentFolder); } var parentModel = ((global::GME.MGA.IMgaFCO)((base.Impl as global::GME.MGA.MgaFCO)).ParentModel); return null; }
+			// 19439; every other case, including a unit placed inside a model, yields null.
+			get { var parentFolder = ((global::GME.MGA.IMgaFCO)((base.Impl as global::GME.MGA.MgaFCO)).ParentFolder as global::GME.MGA.MgaObject); if (parentFolder != null && parentFolder.MetaBase.MetaRef == 19439) { return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Units>(parentFolder); } return null; }
 		}
 
 		named_unit.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.named_unit.Attributes { get { return new named_unit.AttributesClass(base.Impl); } }

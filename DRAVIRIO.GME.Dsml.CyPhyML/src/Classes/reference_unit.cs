@@ -53,9 +53,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
     public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer {
       get {
         
-        // parentFolder is read but does not affect the result; only the parent model decides what
-        // is returned.
-        var parentFolder = (Impl as MGA.MgaFCO).ParentFolder;
         var parentModel = (Impl as MGA.MgaFCO).ParentModel as MGA.MgaObject;
         // 59884 is the meta reference that the Referred maps also bind to conversion_based_unit. A
         // parent of any other kind, or a placement directly in a folder, yields null instead of a

@@ -117,9 +117,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				if (parent_folder != null && (((global::GME.MGA.Meta.IMgaMetaBase)(((global::GME.MGA.IMgaObject)(parent_folder)).MetaBase)).MetaRef == 19439))
 					return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Units>(parent_folder);
 				
-				global::GME.MGA.MgaModel parent_model = (((global::GME.MGA.IMgaFCO)(Impl as global::GME.MGA.MgaFCO)).ParentModel as global::GME.MGA.MgaModel);
-				// A unit placed in a model rather than in the units folder also yields null,
-				// because the parent model is read but never wrapped.
+				// A unit placed in a model rather than in the units folder also yields null.
 				return null;
 			}
 		}

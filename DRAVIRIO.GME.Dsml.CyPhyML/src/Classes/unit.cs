@@ -92,9 +92,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				// callers must handle a null container.
 				if (folder != null && folder.MetaBase.MetaRef == 19439)
 					return Utils.CreateObject<Classes.Units>(folder);
-				// The parent model is fetched but never used, so a unit held in a model still gets
-				// no container from this property.
-				var model = (Impl as MGA.MgaFCO).ParentModel;
 				return null;
 		} }
 		#endregion

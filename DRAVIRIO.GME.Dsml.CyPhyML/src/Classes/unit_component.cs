@@ -49,8 +49,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
     public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer {
       get {
         
-        // parentFolder goes unused; only the parent model is looked at.
-        var parentFolder = (Impl as MGA.MgaFCO).ParentFolder;
         var parentModel = (Impl as MGA.MgaFCO).ParentModel as MGA.MgaObject;
         // 59892 identifies measure_with_unit. An element found elsewhere returns null rather than
         // a container of the wrong type.

@@ -55,8 +55,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             get
             {
                 // Null when the object is not an instance or subtype of another object.
-                if (((MgaFCO)(Impl as MgaFCO)).ArcheType != null)
-                    return Utils.CreateObject<GluedJoin>(((MgaFCO)(Impl as MgaFCO)).ArcheType as MgaObject);
+                if ((Impl as MgaFCO).ArcheType != null)
+                    return Utils.CreateObject<GluedJoin>((Impl as MgaFCO).ArcheType as MgaObject);
                 else
                     return null;
             }
@@ -69,8 +69,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                if (((MgaFCO)(Impl as MgaFCO)).ArcheType != null)
-                    return Utils.CreateObject<GluedJoin>(((MgaFCO)(Impl as MgaFCO)).ArcheType as MgaObject);
+                if ((Impl as MgaFCO).ArcheType != null)
+                    return Utils.CreateObject<GluedJoin>((Impl as MgaFCO).ArcheType as MgaObject);
                 else
                     return null;
             }
@@ -157,10 +157,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
                 DRAVIRIO.GME.Common.Interfaces.Container retVal = null;
 
-                // The folder is fetched but never used in deciding the result.
-                MgaFolder parentMgaFolder = (((MgaFCO)(Impl as MgaFCO)).ParentFolder);
 
-                var parentMgaModel = ((MgaFCO)(Impl as MgaFCO)).ParentModel as MgaObject;
+                var parentMgaModel = (Impl as MgaFCO).ParentModel as MgaObject;
                 // The parent is identified by its meta reference number, not by kind name, so
                 // these numbers must match the loaded paradigm. Any other parent model, and a join
                 // sitting directly in a folder, yields null rather than an exception.
@@ -538,8 +536,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                if (((MgaFCO)(Impl as MgaFCO)).ArcheType != null)
-                    return Utils.CreateObject<JoinData>(((MgaFCO)(Impl as MgaFCO)).ArcheType as MgaObject);
+                if ((Impl as MgaFCO).ArcheType != null)
+                    return Utils.CreateObject<JoinData>((Impl as MgaFCO).ArcheType as MgaObject);
                 else
                     return null;
             }
@@ -611,10 +609,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
                 DRAVIRIO.GME.Common.Interfaces.Container retVal = null;
 
-                // The folder is fetched but never used in deciding the result.
-                MgaFolder parentMgaFolder = (((MgaFCO)(Impl as MgaFCO)).ParentFolder);
 
-                var parentMgaModel = ((MgaFCO)(Impl as MgaFCO)).ParentModel as MgaObject;
+                var parentMgaModel = (Impl as MgaFCO).ParentModel as MgaObject;
                 // Same parent resolution as GluedJoin: only a DesignContainer, ComponentAssembly
                 // or Connector parent produces a result, and every other case returns null.
                 if (parentMgaModel != null && ((IMgaMetaBase)(parentMgaModel).MetaBase).MetaRef == 58610 /*DesignContainer*/)

@@ -9,7 +9,6 @@ using System.Runtime.InteropServices;
 using GME;
 using MgaUtils = DRAVIRIO.GME.Common.Utils;
 using U = DRAVIRIO.GME.Common.Utils;
-using DRAVIRIO.GME.Common;
 
 
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
