@@ -90,9 +90,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
         get
         {
           MgaObject parent = null;
-          // ParentFolder is read and then overwritten, so only ParentModel decides the result; an
-          // element that sits directly in a folder yields null here.
-          parent = (this.Impl as global::GME.MGA.MgaFCO).ParentFolder as MgaObject;
+          // Only ParentModel decides the result; an element that sits directly in a folder yields
+          // null here.
           parent = (this.Impl as global::GME.MGA.MgaFCO).ParentModel as MgaObject;
           // Only a parent whose meta reference is 57512 is wrapped as a CADComputationComponent;
           // any other parent model, or none, gives null rather than a wrapper of another type.
@@ -324,9 +323,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
         get
         {
           MgaObject parent = null;
-          // ParentFolder is read and then overwritten, so only ParentModel decides the result; an
-          // element that sits directly in a folder yields null here.
-          parent = (this.Impl as global::GME.MGA.MgaFCO).ParentFolder as MgaObject;
+          // Only ParentModel decides the result; an element that sits directly in a folder yields
+          // null here.
           parent = (this.Impl as global::GME.MGA.MgaFCO).ParentModel as MgaObject;
           // Only a parent whose meta reference is 57512 is wrapped as a CADComputationComponent;
           // any other parent model, or none, gives null rather than a wrapper of another type.

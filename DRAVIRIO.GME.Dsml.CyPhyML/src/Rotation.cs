@@ -96,7 +96,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML
       {
         get
         {
-
           // This is null for an object whose parent is a folder rather than a model, and that case
           // falls through to return null.
           MGA.MgaModel parentModel = (Impl as MGA.MgaFCO).ParentModel as MGA.MgaModel;

@@ -151,7 +151,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
         get
         {
-
           // Only a model parent is looked at; a folder parent leads to null.
           global::GME.MGA.MgaObject parentParentModel = ((Impl as global::GME.MGA.MgaFCO)?.ParentModel) as MgaObject;
           // Only a parent with meta reference 59252 is wrapped. Other parent kinds give null.

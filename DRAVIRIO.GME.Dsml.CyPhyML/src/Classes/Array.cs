@@ -178,7 +178,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
                if (parentFolder != null && parentFolder.MetaBase.MetaRef == (int)DRAVIRIO.GME.Dsml.CyPhyML.MetaRef.DataTypes)
                   return DRAVIRIO.GME.Common.Utils.CreateObject<DataTypes>(parentFolder as MgaObject);
 
-
               return null;
 
             }

@@ -217,7 +217,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Testing>(folderParent);
 				}
 
-
 				// Reached both for a non-matching folder and for an object inside a model, so
 				// callers cannot tell those two cases apart.
 				return null;	

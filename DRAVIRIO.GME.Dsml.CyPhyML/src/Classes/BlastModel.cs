@@ -145,7 +145,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-
         var candidateParentModel = (object)(Impl as global::GME.MGA.MgaFCO).ParentModel as global::GME.MGA.MgaObject;
         if(candidateParentModel != null && candidateParentModel.MetaBase.MetaRef == 57416)
           return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.BlastTestBench>(candidateParentModel);

@@ -95,7 +95,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
         // Whatever the containing model is, this getter returns null here. Callers get a container
         // only when the object sits directly in the matching folder.
-        parent = ((IMgaFCO) this.Impl).ParentModel;
         return null;
       }
     }

@@ -80,7 +80,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             get
             {
                 IMgaObject tempParent = null;
-                tempParent = (Impl as IMgaFCO).ParentFolder;
                 tempParent = (Impl as IMgaFCO).ParentModel as MgaObject;
 
                 if (tempParent != null && tempParent.MetaBase.MetaRef == 57519)

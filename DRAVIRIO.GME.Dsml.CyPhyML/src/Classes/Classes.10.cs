@@ -580,7 +580,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 			get
 			{
 
-				
 				var parentContainer2 = (Impl as MGA.MgaFCO).ParentModel as MGA.MgaObject;
 						
 				// This uses the same rule as ForceLoad. A constraint resolves to a container only

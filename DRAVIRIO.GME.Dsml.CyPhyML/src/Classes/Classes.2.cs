@@ -64,7 +64,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				
 				MgaObject parentModel = (Impl as MgaFCO).ParentModel as MgaObject;
  
 				// Only a parent model whose meta reference equals 57902 gets a container. That
@@ -384,7 +383,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				
 				MgaObject parentModel = (Impl as MgaFCO).ParentModel as MgaObject;
  
 				// The parent's meta reference picks the wrapper type, and each value maps to

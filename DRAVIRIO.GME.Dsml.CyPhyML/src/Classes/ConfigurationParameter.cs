@@ -125,7 +125,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
         get
         {
-
           // The parent is looked for among models only; an atom in a folder gives null.
           global::GME.MGA.MgaObject parentParentModel = ((Impl as global::GME.MGA.MgaFCO)?.ParentModel) as MgaObject;
           // The parent is wrapped as AnalysisBlock only when its meta reference is 60489. Any

@@ -247,8 +247,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             get
             {
                 {
-                }
-                {
                     var model = (Impl as MgaFCO).ParentModel as MgaObject;
                     // ParentModel is null when the object sits directly in a folder, so the null
                     // test must come before MetaBase is read.
@@ -395,8 +393,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                {
-                }
                 {
                     var model = (Impl as MgaFCO).ParentModel as MgaObject;
                     if (model != null && model.MetaBase.MetaRef == 57780)
@@ -647,8 +643,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get
             {
-                {
-                }
                 {
                     var model = (Impl as MgaFCO).ParentModel as MgaObject;
                     if (model != null && model.MetaBase.MetaRef == 58440)

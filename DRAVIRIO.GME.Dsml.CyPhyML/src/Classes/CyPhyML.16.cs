@@ -102,7 +102,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
     #region Parent
 
 public override Container ParentContainer { get {
-
                // The parent is matched on the meta reference of its kind, not on its name. If
                // those meta references change in the meta model, this method returns null for a
                // real parent. A WeldedJoin placed directly in a folder also returns null, because
@@ -392,7 +391,6 @@ public override Container ParentContainer { get {
     #region Parent
 
 public override Container ParentContainer { get {
-
                // Only a BlastTestBench or a BallisticTestBench parent model is recognised. Any
                // other parent, or a folder, yields null.
                MGA.MgaObject parentobj = ((MGA.MgaFCO)this.Impl).ParentModel as MgaObject;                if(parentobj != null && parentobj.MetaBase.MetaRef == 57416) { // BlastTestBench

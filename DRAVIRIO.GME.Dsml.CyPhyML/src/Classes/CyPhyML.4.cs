@@ -69,8 +69,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        var baseVal = Impl as global::GME.MGA.MgaFCO;
-        
         return null;
       }
     }

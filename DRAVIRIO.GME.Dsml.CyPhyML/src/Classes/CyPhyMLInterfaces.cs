@@ -292,9 +292,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
     }
     public override DRAVIRIO.GME.Common.Interfaces.Container ParentContainer {
       get {
-        var container = ((global::GME.MGA.MgaFCO)Impl as global::GME.MGA.IMgaFCO).ParentModel as global::GME.MGA.MgaObject;
-        // This always returns null, whatever the parent is; both parent lookups above are computed
-        // and discarded, so callers must handle a null container for every FileResultFlowTarget.
+        // This always returns null, whatever the parent is, so callers must handle a null container
+        // for every FileResultFlowTarget.
         return null;
       }
     }

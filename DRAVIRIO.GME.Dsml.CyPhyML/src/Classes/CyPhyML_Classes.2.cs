@@ -440,7 +440,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        var ffco = this.Impl as MGA.MgaFCO;
         // The base kind has no parent kind registered, so this always returns null. Derived
         // classes override this to report their actual container.
         return null;

@@ -179,7 +179,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       get
       {
         
-        
         MGA.MgaModel model = (this.Impl as MGA.MgaFCO).ParentModel as MGA.MgaModel;
         // Parent kinds are matched by meta reference number, so these numbers must stay in step
         // with the ones the paradigm assigns to TestComponent, Component, DesignContainer and

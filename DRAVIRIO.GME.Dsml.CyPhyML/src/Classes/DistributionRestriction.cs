@@ -84,7 +84,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-
         MgaModel parentModel = (this.Impl as MgaFCO).ParentModel as MgaModel;
         // Only a parent whose meta reference is 57902 is wrapped as a Component. A marking in any
         // other model, or directly in a folder, gives null.

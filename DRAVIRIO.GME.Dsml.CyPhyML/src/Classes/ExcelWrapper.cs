@@ -156,7 +156,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
         get
         {
-
           // Only a parent model is looked at; a child placed straight in a folder falls through to
           // null.
           global::GME.MGA.MgaObject parentParentModel = ((Impl as global::GME.MGA.MgaFCO)?.ParentModel) as MgaObject;

@@ -122,7 +122,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get { 
     
-    
             MgaObject parentModel = ((IMgaFCO)(Impl as MgaFCO)).ParentModel as MgaObject;
     
     		

@@ -146,7 +146,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         {
             get { 
     
-    
             MgaObject parentModel = ((IMgaFCO)(Impl as MgaFCO)).ParentModel as MgaObject;
     
     		

@@ -142,7 +142,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-        // Both parents are read through IMgaFCO, so Impl must be an MgaFCO; otherwise the cast
+        // The parent model is read through IMgaFCO, so Impl must be an MgaFCO; otherwise the cast
         // yields null and the property access throws.
         MgaGateway.MgaObject parentModel = ((MgaGateway.IMgaFCO)(Impl as MgaGateway.MgaFCO)).ParentModel as MgaGateway.MgaObject;
 

@@ -129,7 +129,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-
 				var parent = ((MGA.IMgaFCO) Impl as MGA.MgaFCO).ParentModel as MGA.MgaObject;
 				// The parent model's meta reference is compared with fixed ids; only a test
 				// component or a component parent yields a wrapper, and any other parent, or none,

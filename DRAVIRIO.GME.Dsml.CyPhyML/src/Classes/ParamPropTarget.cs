@@ -54,10 +54,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get
 			{
-				// Both parents are read, but the property always returns null, so callers cannot
-				// use it to navigate upward.
-				MGA.IMgaFolder folder = ((MGA.IMgaFCO)(Impl as MGA.MgaFCO)).ParentFolder;
-				MGA.IMgaModel model = ((MGA.IMgaFCO)(Impl as MGA.MgaFCO)).ParentModel;
+				// The property always returns null, so callers cannot use it to navigate upward.
 				return null;
 			}
 		}

@@ -73,7 +73,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-
         { // Parent could also be a Model, FCO or Reference
           var parentFco = ((global::GME.MGA.IMgaFCO)(this.Impl as global::GME.MGA.MgaFCO)).ParentModel as global::GME.MGA.MgaObject;
           // The meta reference numbers must stay in step with those used by the map's

@@ -105,7 +105,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
       get
       {
-
         { // Parent could also be a Model, FCO or Reference
           var parentFco = ((global::GME.MGA.IMgaFCO)(this.Impl as global::GME.MGA.MgaFCO)).ParentModel as global::GME.MGA.MgaObject;
           // Each check compares the parent model's meta reference with one fixed test bench kind.

@@ -199,7 +199,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get 
 			{
-
 				MgaModel parentModel = (Impl as global::GME.MGA.MgaFCO).ParentModel;
 
 				

@@ -207,7 +207,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		{
 			get 
 			{ 
-				
 				GME.MgaObject parentFCO = (Impl as GME.MgaFCO).ParentModel as GME.MgaObject;
 				// The numbers compared against MetaRef are meta IDs of the parent kinds; each
 				// branch maps one to its wrapper class. Order is irrelevant since at most one ID

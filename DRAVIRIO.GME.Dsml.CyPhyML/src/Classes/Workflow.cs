@@ -95,7 +95,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
                 if (parent != null && parent.MetaBase.MetaRef == 19441)
                     return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.WorkflowDefinitionFolder>( (MgaObject) parent);
                 
-                
                 return null;
             }
         }

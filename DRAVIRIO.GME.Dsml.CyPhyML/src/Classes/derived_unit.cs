@@ -155,7 +155,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
                 if(p != null && p.MetaBase.MetaRef == 19439)
                     return Common.Utils.CreateObject<Units>(p); 
 
-    
                 // A derived_unit held inside a model rather than a folder therefore has no
                 // ParentContainer here, and callers must handle null.
                 return null;

@@ -157,7 +157,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
                 DRAVIRIO.GME.Common.Interfaces.Container retVal = null;
 
-
                 var parentMgaModel = (Impl as MgaFCO).ParentModel as MgaObject;
                 // The parent is identified by its meta reference number, not by kind name, so
                 // these numbers must match the loaded paradigm. Any other parent model, and a join
@@ -608,7 +607,6 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
 
                 DRAVIRIO.GME.Common.Interfaces.Container retVal = null;
-
 
                 var parentMgaModel = (Impl as MgaFCO).ParentModel as MgaObject;
                 // Same parent resolution as GluedJoin: only a DesignContainer, ComponentAssembly
