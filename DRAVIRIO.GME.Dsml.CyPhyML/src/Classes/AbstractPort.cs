@@ -15,7 +15,7 @@ using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Common.Classes;
 using _Base = DRAVIRIO.GME.Common.Classes.Atom;
-using Core = DRAVIRIO.GME.Common;
+using Common = DRAVIRIO.GME.Common;
 
 using Attributes = DRAVIRIO.GME.Dsml.CyPhyML.Classes.AbstractPort.AttributesClass;
 using Impl = GME.MGA.MgaFCO;
@@ -36,7 +36,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             get
             {
                 if (((Impl)Impl).ArcheType != null)
-                    return Core.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.AbstractPort>(((Impl)Impl).ArcheType);
+                    return Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.AbstractPort>(((Impl)Impl).ArcheType);
                 else
                     return null;
             }
@@ -51,7 +51,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             get
             {
                 if (((Impl)Impl).ArcheType != null)
-                    return Core.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.AbstractPort>(((Impl)Impl).ArcheType);
+                    return Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.AbstractPort>(((Impl)Impl).ArcheType);
                 else
                     return null;
             }
@@ -62,7 +62,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             get
             {
                 if (((Impl)Impl).ArcheType != null)
-                    return Core.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.AbstractPort>(((Impl)Impl).ArcheType);
+                    return Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.AbstractPort>(((Impl)Impl).ArcheType);
                 else
                     return null;
             }
@@ -83,7 +83,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-                    return Core.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.PortComposition, Impl>(Impl as Impl, "PortComposition");
+                    return Common.Utils.CastSrcConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.PortComposition, Impl>(Impl as Impl, "PortComposition");
 				}
 			}
 		}
@@ -135,7 +135,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				get
 				{
-                    return Core.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.PortComposition, Impl>(Impl as Impl, "PortComposition");
+                    return Common.Utils.CastDstConnections<DRAVIRIO.GME.Dsml.CyPhyML.Classes.PortComposition, Impl>(Impl as Impl, "PortComposition");
 				}
 			}
 		}
@@ -185,24 +185,24 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			// The folder check runs first, so a port held in a folder with meta reference 59899
 			// resolves to Ports even when a parent model is also present.
 			if(parent is MgaObject && ((MgaObject)parent).MetaBase.MetaRef == 59899){
-			return Core.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Ports>(parent);
+			return Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Ports>(parent);
 			}
 			// Each parent model kind is matched by its meta reference; a parent of any kind not
 			// listed here gives null.
 			if(parent2 is MgaObject && ((MgaObject)parent2).MetaBase.MetaRef == 58440){
-			return Core.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Connector>(parent2);
+			return Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Connector>(parent2);
 			}
 			if(parent2 is MgaObject && ((MgaObject)parent2).MetaBase.MetaRef == 58143){
-			return Core.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentAssembly>(parent2);
+			return Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComponentAssembly>(parent2);
 			}
 			if(parent2 is MgaObject && ((MgaObject)parent2).MetaBase.MetaRef == 59627){
-			return Core.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestComponent>(parent2);
+			return Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.TestComponent>(parent2);
 			}
 			if(parent2 is MgaObject && ((MgaObject)parent2).MetaBase.MetaRef == 57902){
-			return Core.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Component>(parent2);
+			return Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Component>(parent2);
 			}
 			if(parent2 is MgaObject && ((MgaObject)parent2).MetaBase.MetaRef == 58610){
-			return Core.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignContainer>(parent2);
+			return Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.DesignContainer>(parent2);
 			}
 			return null;
 		  }
@@ -305,7 +305,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
                        {
                                // Only referrers with meta reference 57217 are mapped to
                                // PortReference wrappers before the cast to the interface.
-                               return Core.Utils.CastReferencedBy((Impl)Impl, new Dictionary<int, Type> { {57217, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.PortReference)} }).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PortReference>();
+                               return Common.Utils.CastReferencedBy((Impl)Impl, new Dictionary<int, Type> { {57217, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.PortReference)} }).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PortReference>();
                        }
                }
         }
@@ -316,7 +316,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
           {
             // The same one-entry map as the typed PortReference list, returned without the
             // interface cast.
-            return Core.Utils.CastReferencedBy((Impl)Impl, new Dictionary<int, Type> { {57217, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.PortReference)} });
+            return Common.Utils.CastReferencedBy((Impl)Impl, new Dictionary<int, Type> { {57217, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.PortReference)} });
           }
         }
         ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.AbstractPort.ReferencedBy
@@ -354,7 +354,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
           get
           {
             // No set kinds are registered, so no typed set wrappers are mapped for this atom.
-            return Core.Utils.CastMembersOfSet((Impl)Impl, new Dictionary<int, Type> {});
+            return Common.Utils.CastMembersOfSet((Impl)Impl, new Dictionary<int, Type> {});
           }
         }
         MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.AbstractPort.MembersOfSet
@@ -404,21 +404,21 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// A folder parent takes no role name, so null is passed as the role.
 		/// </summary>
 		public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.AbstractPort Create(DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Ports parent)
-		{ return Core.Utils.CreateObject<AbstractPort>(parent, null); }
+		{ return Common.Utils.CreateObject<AbstractPort>(parent, null); }
 		/// <summary>
 		/// The role is passed by the enum member's name, so that name must match the role name in
 		/// the model.
 		/// </summary>
 		public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.AbstractPort Create(DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Connector parent, DefaultRole roleStr = DefaultRole.AbstractPort)
-		{ return Core.Utils.CreateObject<AbstractPort>(parent, roleStr.ToString()); }
+		{ return Common.Utils.CreateObject<AbstractPort>(parent, roleStr.ToString()); }
 		public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.AbstractPort Create(DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ComponentAssembly parent, DefaultRole roleStr = DefaultRole.AbstractPort)
-		{ return Core.Utils.CreateObject<AbstractPort>(parent, roleStr.ToString()); }
+		{ return Common.Utils.CreateObject<AbstractPort>(parent, roleStr.ToString()); }
 		public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.AbstractPort Create(DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TestComponent parent, DefaultRole roleStr = DefaultRole.AbstractPort)
-		{ return Core.Utils.CreateObject<AbstractPort>(parent, roleStr.ToString()); }
+		{ return Common.Utils.CreateObject<AbstractPort>(parent, roleStr.ToString()); }
 		public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.AbstractPort Create(DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Component parent, DefaultRole roleStr = DefaultRole.AbstractPort)
-		{ return Core.Utils.CreateObject<AbstractPort>(parent, roleStr.ToString()); }
+		{ return Common.Utils.CreateObject<AbstractPort>(parent, roleStr.ToString()); }
 		public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.AbstractPort Create(DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.DesignContainer parent, DefaultRole roleStr = DefaultRole.AbstractPort)
-		{ return Core.Utils.CreateObject<AbstractPort>(parent, roleStr.ToString()); }
+		{ return Common.Utils.CreateObject<AbstractPort>(parent, roleStr.ToString()); }
 		public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.AbstractPort Cast(IMgaObject subject)
 		{ return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.AbstractPort>(subject); }
 		#endregion

@@ -4,7 +4,7 @@ using System.Linq;
 using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Common.Classes;
 using DRAVIRIO.GME.Common;
-using CP = DRAVIRIO.GME.Common.Utils;
+using Utils = DRAVIRIO.GME.Common.Utils;
 using GME.MGA;
 using GME.MGA.Meta;
 

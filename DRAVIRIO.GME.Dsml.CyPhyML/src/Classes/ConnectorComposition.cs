@@ -5,23 +5,23 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 	using System.Linq;
 	using System.Collections.Generic;
 
-	using Uml = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
-	using Interfaces = DRAVIRIO.GME.Common.Interfaces;
-	using Classes = DRAVIRIO.GME.Common.Classes;
+	using CyPhy = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
+	using CommonInterfaces = DRAVIRIO.GME.Common.Interfaces;
+	using CommonClasses = DRAVIRIO.GME.Common.Classes;
 
 	#endregion
 
-  public class ConnectorComposition : Classes.Connection, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ConnectorComposition
+  public class ConnectorComposition : CommonClasses.Connection, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ConnectorComposition
   {
 	
-	  Uml.ConnectorComposition Uml.ConnectorComposition.ArcheType
+	  CyPhy.ConnectorComposition CyPhy.ConnectorComposition.ArcheType
 	  {
 		// An instance with no archetype returns null; otherwise the archetype is wrapped as a
 		// ConnectorComposition, so the result stays typed to this class.
 		get { return ((this.Impl as global::GME.MGA.MgaFCO).ArcheType==null) ? (null) : (global::DRAVIRIO.GME.Common.Utils.CreateObject<ConnectorComposition>((global::GME.MGA.IMgaObject)((this.Impl as global::GME.MGA.MgaFCO).ArcheType as global::GME.MGA.MgaObject))); }		
 	  }
 	
-	  Uml.Composition Uml.Composition.ArcheType
+	  CyPhy.Composition CyPhy.Composition.ArcheType
 	  {
 		// Same lookup as the ConnectorComposition archetype, exposed through the inherited
 		// Composition interface.
@@ -34,18 +34,18 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
         // Always an empty sequence: this connection kind is never itself the endpoint of another
         // connection in this wrapper.
-        return (new Interfaces.Connection[]{});
+        return (new CommonInterfaces.Connection[]{});
       }
     }
 
-    ConnectorComposition.SrcConnectionsClass Uml.ConnectorComposition.SrcConnections
+    ConnectorComposition.SrcConnectionsClass CyPhy.ConnectorComposition.SrcConnections
     {
 	    get
 	    {
 	      return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.ConnectorComposition.SrcConnectionsClass(this.Impl);
 	    }
     }
-    Composition.SrcConnectionsClass Uml.Composition.SrcConnections
+    Composition.SrcConnectionsClass CyPhy.Composition.SrcConnections
     {
 	    get
 	    {
@@ -58,18 +58,18 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       get
       {
         // Always empty, for the same reason as AllSrcConnections.
-        return (new Interfaces.Connection[]{});
+        return (new CommonInterfaces.Connection[]{});
       }
     }
 
-    ConnectorComposition.DstConnectionsClass Uml.ConnectorComposition.DstConnections
+    ConnectorComposition.DstConnectionsClass CyPhy.ConnectorComposition.DstConnections
     {
 	    get
 	    {
 	      return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.ConnectorComposition.DstConnectionsClass(this.Impl);
 	    }
     }
-    Composition.DstConnectionsClass Uml.Composition.DstConnections
+    Composition.DstConnectionsClass CyPhy.Composition.DstConnections
     {
 	    get
 	    {
@@ -77,24 +77,24 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 	    }
     }
 
-	  public override Interfaces.FCO SrcEnd
+	  public override CommonInterfaces.FCO SrcEnd
 	  {
 		get
 		{
 		  // The single-element array filtered for null lets this return null when the source end
 		  // is not a Connector, instead of wrapping a missing end.
-		  return new Interfaces.FCO[] { ((Uml.ConnectorComposition)this).SrcEnds.Connector }.Where(x => x != null).FirstOrDefault();
+		  return new CommonInterfaces.FCO[] { ((CyPhy.ConnectorComposition)this).SrcEnds.Connector }.Where(x => x != null).FirstOrDefault();
 		}
 	  }
 
-    ConnectorComposition.SrcEndsClass Uml.ConnectorComposition.SrcEnds
+    ConnectorComposition.SrcEndsClass CyPhy.ConnectorComposition.SrcEnds
     {
 	    get
 	    {
 	      return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.ConnectorComposition.SrcEndsClass(this.Impl);
 	    }
     }
-    Composition.SrcEndsClass Uml.Composition.SrcEnds
+    Composition.SrcEndsClass CyPhy.Composition.SrcEnds
     {
 	    get
 	    {
@@ -102,23 +102,23 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 	    }
     }
 
-	  public override Interfaces.FCO DstEnd
+	  public override CommonInterfaces.FCO DstEnd
 	  {
 		get
 		{
 		  // Same pattern as SrcEnd: null when the destination end is not a Connector.
-		  return new Interfaces.FCO[] { ((Uml.ConnectorComposition)this).DstEnds.Connector }.Where(x => x != null).FirstOrDefault();
+		  return new CommonInterfaces.FCO[] { ((CyPhy.ConnectorComposition)this).DstEnds.Connector }.Where(x => x != null).FirstOrDefault();
 		}
 	  }
 
-    ConnectorComposition.DstEndsClass Uml.ConnectorComposition.DstEnds
+    ConnectorComposition.DstEndsClass CyPhy.ConnectorComposition.DstEnds
     {
 	    get
 	    {
 	      return new DRAVIRIO.GME.Dsml.CyPhyML.Classes.ConnectorComposition.DstEndsClass(this.Impl);
 	    }
     }
-    Composition.DstEndsClass Uml.Composition.DstEnds
+    Composition.DstEndsClass CyPhy.Composition.DstEnds
     {
 	    get
 	    {
@@ -126,7 +126,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 	    }
     }
 
-    public override Interfaces.Container ParentContainer
+    public override CommonInterfaces.Container ParentContainer
     {
       get
       {
@@ -163,14 +163,14 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     }
 
 
-    ConnectorComposition.AttributesClass Uml.ConnectorComposition.Attributes
+    ConnectorComposition.AttributesClass CyPhy.ConnectorComposition.Attributes
     {
       get
       {
         return new ConnectorComposition.AttributesClass(this.Impl);
       }
     }
-    Composition.AttributesClass Uml.Composition.Attributes
+    Composition.AttributesClass CyPhy.Composition.Attributes
     {
       get
       {
@@ -179,32 +179,32 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     }
 
     
-    public virtual IEnumerable<Interfaces.FCO> AllReferencedBy
+    public virtual IEnumerable<CommonInterfaces.FCO> AllReferencedBy
     {
       // The empty dictionary gives CastReferencedBy no meta-to-type mappings for referrers.
       get { return Common.Utils.CastReferencedBy(this.Impl as global::GME.MGA.MgaFCO, new System.Collections.Generic.Dictionary<int, Type>()); }
     }
     
-    ConnectorComposition.ReferencedByClass Uml.ConnectorComposition.ReferencedBy
+    ConnectorComposition.ReferencedByClass CyPhy.ConnectorComposition.ReferencedBy
     {
       get { return new ConnectorComposition.ReferencedByClass(this.Impl); }
     }
-    Composition.ReferencedByClass Uml.Composition.ReferencedBy
+    Composition.ReferencedByClass CyPhy.Composition.ReferencedBy
     {
       get { return new Composition.ReferencedByClass(this.Impl); }
     }
     
-    public virtual IEnumerable<Interfaces.FCO> AllMembersOfSet
+    public virtual IEnumerable<CommonInterfaces.FCO> AllMembersOfSet
     {
       // The empty dictionary gives CastMembersOfSet no meta-to-type mappings for containing sets.
       get { return Common.Utils.CastMembersOfSet(this.Impl as global::GME.MGA.MgaFCO, new System.Collections.Generic.Dictionary<int, Type>()); }
     }
     
-    ConnectorComposition.MembersOfSetClass Uml.ConnectorComposition.MembersOfSet
+    ConnectorComposition.MembersOfSetClass CyPhy.ConnectorComposition.MembersOfSet
     {
       get { return new ConnectorComposition.MembersOfSetClass(this.Impl); }
     }
-    Composition.MembersOfSetClass Uml.Composition.MembersOfSet
+    Composition.MembersOfSetClass CyPhy.Composition.MembersOfSet
     {
       get { return new Composition.MembersOfSetClass(this.Impl); }
     }
@@ -240,7 +240,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     /// <summary>
     /// Wraps an existing MGA object as a ConnectorComposition without checking its kind here.
     /// </summary>
-    public static Uml.ConnectorComposition Cast(global::GME.MGA.IMgaObject subject)
+    public static CyPhy.ConnectorComposition Cast(global::GME.MGA.IMgaObject subject)
     {
       return global::DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.ConnectorComposition>(subject);
     }
@@ -328,11 +328,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       /// Returns null when the source end cannot be cast to a Connector under the role name
       /// "Connector".
       /// </summary>
-      public virtual Uml.Connector Connector
+      public virtual CyPhy.Connector Connector
         {
 		      get
 		      {
-            Uml.Connector retVal = null;
+            CyPhy.Connector retVal = null;
         retVal = Common.Utils.CastSrcEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Connector, global::GME.MGA.MgaFCO>(this.Impl as global::GME.MGA.MgaFCO, "Connector");
         return retVal;
 		      }
@@ -352,11 +352,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       /// Returns null when the destination end cannot be cast to a Connector under the role name
       /// "Connector".
       /// </summary>
-      public virtual Uml.Connector Connector
+      public virtual CyPhy.Connector Connector
         {
 		      get
 		      {
-            Uml.Connector retVal = null;
+            CyPhy.Connector retVal = null;
         retVal = Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.Connector, global::GME.MGA.MgaFCO>(this.Impl as global::GME.MGA.MgaFCO, "Connector");
         return retVal;
 		      }

@@ -9,7 +9,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     using DRAVIRIO.GME.Common;
     using DRAVIRIO.GME.Common.Interfaces;
     using DRAVIRIO.GME.Common.Classes;
-    using uml = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
+    using CyPhy = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 
     public partial class CopyFiles : DRAVIRIO.GME.Common.Classes.Atom, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CopyFiles
     {
@@ -200,19 +200,19 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// Every overload passes the role by enum name, so each parent kind must name its
         /// containment role "CopyFiles".
         /// </summary>
-        public static uml.CopyFiles Create( DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ExcelWrapper parent, DRAVIRIO.GME.Dsml.CyPhyML.Classes.CopyFiles.DefaultRole roleStr = DefaultRole.CopyFiles )
+        public static CyPhy.CopyFiles Create( DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ExcelWrapper parent, DRAVIRIO.GME.Dsml.CyPhyML.Classes.CopyFiles.DefaultRole roleStr = DefaultRole.CopyFiles )
         {
             return DRAVIRIO.GME.Common.Utils.CreateObject<CopyFiles>( parent, roleStr.ToString() );
         }
-        public static uml.CopyFiles Create( DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MATLABWrapper parent, DRAVIRIO.GME.Dsml.CyPhyML.Classes.CopyFiles.DefaultRole roleStr = DefaultRole.CopyFiles )
+        public static CyPhy.CopyFiles Create( DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MATLABWrapper parent, DRAVIRIO.GME.Dsml.CyPhyML.Classes.CopyFiles.DefaultRole roleStr = DefaultRole.CopyFiles )
         {
             return DRAVIRIO.GME.Common.Utils.CreateObject<CopyFiles>( parent, roleStr.ToString() );
         }
-        public static uml.CopyFiles Create( DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.AnalysisBlock parent, DRAVIRIO.GME.Dsml.CyPhyML.Classes.CopyFiles.DefaultRole roleStr = DefaultRole.CopyFiles )
+        public static CyPhy.CopyFiles Create( DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.AnalysisBlock parent, DRAVIRIO.GME.Dsml.CyPhyML.Classes.CopyFiles.DefaultRole roleStr = DefaultRole.CopyFiles )
         {
             return DRAVIRIO.GME.Common.Utils.CreateObject<CopyFiles>( parent, roleStr.ToString() );
         }
-        public static uml.CopyFiles Create( DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PythonWrapper parent, DRAVIRIO.GME.Dsml.CyPhyML.Classes.CopyFiles.DefaultRole roleStr = DefaultRole.CopyFiles )
+        public static CyPhy.CopyFiles Create( DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PythonWrapper parent, DRAVIRIO.GME.Dsml.CyPhyML.Classes.CopyFiles.DefaultRole roleStr = DefaultRole.CopyFiles )
         {
             return DRAVIRIO.GME.Common.Utils.CreateObject<CopyFiles>( parent, roleStr.ToString() );
         }
@@ -220,7 +220,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// Unlike the other parents, ParametricTestBench has no Create overload, which matches its
         /// role id of 0.
         /// </summary>
-        public static uml.CopyFiles Create( DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Workflow parent, DRAVIRIO.GME.Dsml.CyPhyML.Classes.CopyFiles.DefaultRole roleStr = DefaultRole.CopyFiles )
+        public static CyPhy.CopyFiles Create( DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Workflow parent, DRAVIRIO.GME.Dsml.CyPhyML.Classes.CopyFiles.DefaultRole roleStr = DefaultRole.CopyFiles )
         {
             return DRAVIRIO.GME.Common.Utils.CreateObject<CopyFiles>( parent, roleStr.ToString() );
         }
@@ -229,7 +229,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// <summary>
         /// Wraps an existing object as CopyFiles without checking its kind here.
         /// </summary>
-        public static uml.CopyFiles Cast( IMgaObject subject ) => DRAVIRIO.GME.Common.Utils.CreateObject<CopyFiles>( subject );
+        public static CyPhy.CopyFiles Cast( IMgaObject subject ) => DRAVIRIO.GME.Common.Utils.CreateObject<CopyFiles>( subject );
         #endregion
         #region DefaultRole
         public enum DefaultRole

@@ -1,7 +1,7 @@
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 {
     using System.Linq;
-    using Uml = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
+    using CyPhy = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
     using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 	
 	using DRAVIRIO.GME.Common;
@@ -14,10 +14,10 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 	using System.Collections;
 	using System.Collections.Generic;
 
-public class ModelicaParameter : DRAVIRIO.GME.Common.Classes.Reference, Uml.ModelicaParameter
+public class ModelicaParameter : DRAVIRIO.GME.Common.Classes.Reference, CyPhy.ModelicaParameter
 {
 	new
-	public static Uml.ModelicaParameter Cast(IMgaObject subject)
+	public static CyPhy.ModelicaParameter Cast(IMgaObject subject)
 	{
 		return Utils.CreateObject<ModelicaParameter>(subject);
 	}
@@ -44,7 +44,7 @@ public class ModelicaParameter : DRAVIRIO.GME.Common.Classes.Reference, Uml.Mode
 	/// Yields the archetype as a ModelicaParameter when this object is an instance or subtype, and
 	/// null when it has no archetype.
 	/// </summary>
-	Uml.ModelicaParameter Uml.ModelicaParameter.ArcheType
+	CyPhy.ModelicaParameter CyPhy.ModelicaParameter.ArcheType
 	{
 		get
 		{
@@ -71,22 +71,22 @@ public class ModelicaParameter : DRAVIRIO.GME.Common.Classes.Reference, Uml.Mode
 	/// looked up in the paradigm.
 	/// </summary>
 	new
-	public static Uml.ModelicaParameter Create(Uml.Environment parent, DefaultRole roleStr = DefaultRole.ModelicaParameter)
+	public static CyPhy.ModelicaParameter Create(CyPhy.Environment parent, DefaultRole roleStr = DefaultRole.ModelicaParameter)
 	{
 	return Utils.CreateObject<ModelicaParameter>(parent, roleStr.ToString());
 	}
 	
-	public static Uml.ModelicaParameter Create(Uml.ModelicaModel parent, DefaultRole roleStr = DefaultRole.ModelicaParameter)
+	public static CyPhy.ModelicaParameter Create(CyPhy.ModelicaModel parent, DefaultRole roleStr = DefaultRole.ModelicaParameter)
 	{
 	return Utils.CreateObject<ModelicaParameter>(parent, roleStr.ToString());
 	}
 	
-	public static Uml.ModelicaParameter Create(Uml.CyberModel parent, DefaultRole roleStr = DefaultRole.ModelicaParameter)
+	public static CyPhy.ModelicaParameter Create(CyPhy.CyberModel parent, DefaultRole roleStr = DefaultRole.ModelicaParameter)
 	{
 	return Utils.CreateObject<ModelicaParameter>(parent, roleStr.ToString());
 	}
 	
-	public static Uml.ModelicaParameter Create(Uml.ModelicaConnector parent, DefaultRole roleStr = DefaultRole.ModelicaParameter)
+	public static CyPhy.ModelicaParameter Create(CyPhy.ModelicaConnector parent, DefaultRole roleStr = DefaultRole.ModelicaParameter)
 	{
 	return Utils.CreateObject<ModelicaParameter>(parent, roleStr.ToString());
 	}
@@ -104,7 +104,7 @@ public class ModelicaParameter : DRAVIRIO.GME.Common.Classes.Reference, Uml.Mode
         /// Lists outgoing ModelicaParameterPortMap connections only; other connection kinds
         /// attached to this object are not returned.
         /// </summary>
-        public virtual IEnumerable<Uml.ModelicaParameterPortMap> ModelicaParameterPortMapCollection
+        public virtual IEnumerable<CyPhy.ModelicaParameterPortMap> ModelicaParameterPortMapCollection
     	{ get { return Utils.CastSrcConnections<ModelicaParameterPortMap, MgaFCO>(Impl as MgaFCO, "ModelicaParameterPortMap"); } }	    }
 
     public class DstConnectionsClass 
@@ -122,9 +122,9 @@ public class ModelicaParameter : DRAVIRIO.GME.Common.Classes.Reference, Uml.Mode
 /// </summary>
 public override IEnumerable<Common.Interfaces.Connection> AllSrcConnections 
 	{ get {
-		return ((Uml.ModelicaParameter)this).SrcConnections.ModelicaParameterPortMapCollection.Cast<Common.Interfaces.Connection>(); } }
+		return ((CyPhy.ModelicaParameter)this).SrcConnections.ModelicaParameterPortMapCollection.Cast<Common.Interfaces.Connection>(); } }
 
-ModelicaParameter.SrcConnectionsClass Uml.ModelicaParameter.SrcConnections
+ModelicaParameter.SrcConnectionsClass CyPhy.ModelicaParameter.SrcConnections
 	{ get { return new ModelicaParameter.SrcConnectionsClass(this.Impl); } }
 
 
@@ -135,7 +135,7 @@ public override IEnumerable<Common.Interfaces.Connection> AllDstConnections
 	{ get {
 		return new Common.Interfaces.Connection[] {}; } }
 
-ModelicaParameter.DstConnectionsClass Uml.ModelicaParameter.DstConnections
+ModelicaParameter.DstConnectionsClass CyPhy.ModelicaParameter.DstConnections
 	{ get { return new ModelicaParameter.DstConnectionsClass(this.Impl); } }
 
 
@@ -174,7 +174,7 @@ public override Common.Interfaces.Container ParentContainer
 /// A new AttributesClass is made on each access; it keeps no state of its own, and every read and
 /// write goes straight to the model object.
 /// </summary>
-ModelicaParameter.AttributesClass Uml.ModelicaParameter.Attributes
+ModelicaParameter.AttributesClass CyPhy.ModelicaParameter.Attributes
 	{ get { return new ModelicaParameter.AttributesClass(Impl); } }
 
 public class AttributesClass 
@@ -238,7 +238,7 @@ public virtual Common.Interfaces.FCO AllReferred
 		});}
 }
 
-ModelicaParameter.ReferredClass Uml.ModelicaParameter.Referred
+ModelicaParameter.ReferredClass CyPhy.ModelicaParameter.Referred
 	{ get { return new ModelicaParameter.ReferredClass(this.Impl); } }
 
 	public class ReferredClass 
@@ -701,7 +701,7 @@ public virtual IEnumerable<Common.Interfaces.FCO> AllReferencedBy
 			}); }
 }
 
-ModelicaParameter.ReferencedByClass Uml.ModelicaParameter.ReferencedBy
+ModelicaParameter.ReferencedByClass CyPhy.ModelicaParameter.ReferencedBy
 	{ get { return new ModelicaParameter.ReferencedByClass(this.Impl); } }
 
 	public class ReferencedByClass 
@@ -726,7 +726,7 @@ public virtual IEnumerable<Common.Interfaces.FCO> AllMembersOfSet
 			}); }
 }
 
-ModelicaParameter.MembersOfSetClass Uml.ModelicaParameter.MembersOfSet
+ModelicaParameter.MembersOfSetClass CyPhy.ModelicaParameter.MembersOfSet
 	{ get { return new ModelicaParameter.MembersOfSetClass(this.Impl); } }
 
 	public class MembersOfSetClass 

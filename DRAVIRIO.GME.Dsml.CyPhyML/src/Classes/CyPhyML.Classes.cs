@@ -4,7 +4,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
   using System.Collections.Generic;
   using System.Linq;
   using DRAVIRIO.GME.Common;
-  using GME = global::GME.MGA;
+  using MGA = global::GME.MGA;
   using GME_MGA = global::GME.MGA.Meta;
   using DRAVIRIO.GME.Common.Interfaces;
   using Raw = DRAVIRIO.GME.Common.Classes;
@@ -19,15 +19,15 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     /// <summary>
     /// Wraps any MGA object as this class; the subject's kind is not checked here.
     /// </summary>
-    public new static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SimpleType Cast(GME.IMgaObject subject) => DRAVIRIO.GME.Common.Utils.CreateObject<SimpleType>(subject);
+    public new static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SimpleType Cast(MGA.IMgaObject subject) => DRAVIRIO.GME.Common.Utils.CreateObject<SimpleType>(subject);
     /// <summary>
     /// The three ArcheType getters repeat the same lookup because each interface declares its own
     /// ArcheType. The archetype is always wrapped as SimpleType whichever interface asks, and null
     /// is returned when the element has no archetype.
     /// </summary>
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SimpleType DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SimpleType.ArcheType { get => ((((this.Impl as GME.MgaFCO).ArcheType) != null) ? DRAVIRIO.GME.Common.Utils.CreateObject<SimpleType>((((this.Impl as GME.MgaFCO).ArcheType) as GME.MgaObject)) : null); }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TypeBase DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TypeBase.ArcheType { get => ((((this.Impl as GME.MgaFCO).ArcheType) != null) ? DRAVIRIO.GME.Common.Utils.CreateObject<SimpleType>((((this.Impl as GME.MgaFCO).ArcheType) as GME.MgaObject)) : null); }
-    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ParamPropTarget DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ParamPropTarget.ArcheType { get => ((((this.Impl as GME.MgaFCO).ArcheType) != null) ? DRAVIRIO.GME.Common.Utils.CreateObject<SimpleType>((((this.Impl as GME.MgaFCO).ArcheType) as GME.MgaObject)) : null); }
+    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SimpleType DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.SimpleType.ArcheType { get => ((((this.Impl as MGA.MgaFCO).ArcheType) != null) ? DRAVIRIO.GME.Common.Utils.CreateObject<SimpleType>((((this.Impl as MGA.MgaFCO).ArcheType) as MGA.MgaObject)) : null); }
+    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TypeBase DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TypeBase.ArcheType { get => ((((this.Impl as MGA.MgaFCO).ArcheType) != null) ? DRAVIRIO.GME.Common.Utils.CreateObject<SimpleType>((((this.Impl as MGA.MgaFCO).ArcheType) as MGA.MgaObject)) : null); }
+    DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ParamPropTarget DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ParamPropTarget.ArcheType { get => ((((this.Impl as MGA.MgaFCO).ArcheType) != null) ? DRAVIRIO.GME.Common.Utils.CreateObject<SimpleType>((((this.Impl as MGA.MgaFCO).ArcheType) as MGA.MgaObject)) : null); }
     #endregion
 
     #region All/SrcConnections
@@ -44,9 +44,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     /// </summary>
     public class SrcConnectionsClass
     {
-      private GME.IMgaObject Impl;
+      private MGA.IMgaObject Impl;
 
-      public SrcConnectionsClass(GME.IMgaObject impl)
+      public SrcConnectionsClass(MGA.IMgaObject impl)
       {
         this.Impl = impl;
       }
@@ -69,9 +69,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
     public class DstConnectionsClass
     {
-      private GME.IMgaObject Impl;
+      private MGA.IMgaObject Impl;
 
-      public DstConnectionsClass(GME.IMgaObject impl)
+      public DstConnectionsClass(MGA.IMgaObject impl)
       {
         this.Impl = impl;
       }
@@ -89,10 +89,10 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       {
         // The parent is wrapped as DataTypes only when the folder's meta reference is 19425; any
         // other folder, or an element held in a model rather than a folder, yields null.
-        if (((this.Impl as GME.MgaFCO).ParentFolder as GME.MgaObject) is GME.MgaObject newTargetParent && (newTargetParent.MetaBase as GME_MGA.IMgaMetaBase).MetaRef == 19425) return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.DataTypes>(newTargetParent as GME.MgaObject);
+        if (((this.Impl as MGA.MgaFCO).ParentFolder as MGA.MgaObject) is MGA.MgaObject newTargetParent && (newTargetParent.MetaBase as GME_MGA.IMgaMetaBase).MetaRef == 19425) return DRAVIRIO.GME.Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.DataTypes>(newTargetParent as MGA.MgaObject);
         // ParentModel is read but discarded, so a model parent never produces a container here;
         // the getter returns null for it.
-        _ = (this.Impl as GME.MgaFCO).ParentModel;
+        _ = (this.Impl as MGA.MgaFCO).ParentModel;
         return null;
       }
     }
@@ -106,9 +106,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     /// </summary>
     public class AttributesClass
     {
-      private GME.IMgaObject Impl;
+      private MGA.IMgaObject Impl;
 
-      public AttributesClass(GME.IMgaObject impl)
+      public AttributesClass(MGA.IMgaObject impl)
       {
         this.Impl = impl;
       }
@@ -126,7 +126,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     /// kind needs an entry here as well as its own property in ReferencedByClass, or it will not be
     /// wrapped as that class.
     /// </summary>
-    public virtual IEnumerable<DRAVIRIO.GME.Common.Interfaces.FCO> AllReferencedBy { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((GME.IMgaFCO)(this.Impl as GME.MgaFCO), (new Dictionary<int, Type>
+    public virtual IEnumerable<DRAVIRIO.GME.Common.Interfaces.FCO> AllReferencedBy { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((MGA.IMgaFCO)(this.Impl as MGA.MgaFCO), (new Dictionary<int, Type>
     {
       {57220, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.Property) },
       {57150, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComplexityMetric) },
@@ -154,9 +154,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     /// </summary>
     public class ReferencedByClass
     {
-      private GME.IMgaObject Impl;
+      private MGA.IMgaObject Impl;
 
-      public ReferencedByClass(GME.IMgaObject impl)
+      public ReferencedByClass(MGA.IMgaObject impl)
       {
         this.Impl = impl;
       }
@@ -166,7 +166,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       /// class that implements Interfaces.Property, or the Cast call throws when the sequence is
       /// enumerated.
       /// </summary>
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Property> Property { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((GME.IMgaFCO)(this.Impl as GME.MgaFCO), (new Dictionary<int, Type>
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Property> Property { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((MGA.IMgaFCO)(this.Impl as MGA.MgaFCO), (new Dictionary<int, Type>
     {
       {57220, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.Property) },
       {57150, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComplexityMetric) },
@@ -175,63 +175,63 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       /// Only complexity metrics count as calculated properties here, so this yields the same
       /// objects as ComplexityMetric, viewed through a different interface.
       /// </summary>
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CalculatedProperty> CalculatedProperty { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((GME.IMgaFCO)(this.Impl as GME.MgaFCO), (new Dictionary<int, Type>
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CalculatedProperty> CalculatedProperty { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((MGA.IMgaFCO)(this.Impl as MGA.MgaFCO), (new Dictionary<int, Type>
     {
       {57150, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComplexityMetric) },
     }).ToDictionary(pair => pair.Key, pair => pair.Value)).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CalculatedProperty>(); }
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ComplexityMetric> ComplexityMetric { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((GME.IMgaFCO)(this.Impl as GME.MgaFCO), (new Dictionary<int, Type>
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ComplexityMetric> ComplexityMetric { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((MGA.IMgaFCO)(this.Impl as MGA.MgaFCO), (new Dictionary<int, Type>
     {
       {57150, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.ComplexityMetric) },
     }).ToDictionary(pair => pair.Key, pair => pair.Value)).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ComplexityMetric>(); }
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Metric> Metric { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((GME.IMgaFCO)(this.Impl as GME.MgaFCO), (new Dictionary<int, Type>
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Metric> Metric { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((MGA.IMgaFCO)(this.Impl as MGA.MgaFCO), (new Dictionary<int, Type>
     {
       {57182, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.Metric) },
     }).ToDictionary(pair => pair.Key, pair => pair.Value)).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Metric>(); }
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Parameter> Parameter { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((GME.IMgaFCO)(this.Impl as GME.MgaFCO), (new Dictionary<int, Type>
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Parameter> Parameter { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((MGA.IMgaFCO)(this.Impl as MGA.MgaFCO), (new Dictionary<int, Type>
     {
       {57211, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.Parameter) },
     }).ToDictionary(pair => pair.Key, pair => pair.Value)).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Parameter>(); }
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ValueFlowTypeSpecification> ValueFlowTypeSpecification { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((GME.IMgaFCO)(this.Impl as GME.MgaFCO), (new Dictionary<int, Type>
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ValueFlowTypeSpecification> ValueFlowTypeSpecification { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((MGA.IMgaFCO)(this.Impl as MGA.MgaFCO), (new Dictionary<int, Type>
     {
       {57247, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.ValueFlowTypeSpecification) },
     }).ToDictionary(pair => pair.Key, pair => pair.Value)).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ValueFlowTypeSpecification>(); }
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Force> Force { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((GME.IMgaFCO)(this.Impl as GME.MgaFCO), (new Dictionary<int, Type>
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Force> Force { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((MGA.IMgaFCO)(this.Impl as MGA.MgaFCO), (new Dictionary<int, Type>
     {
       {57173, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.Force) },
     }).ToDictionary(pair => pair.Key, pair => pair.Value)).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Force>(); }
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.AccelerationLoad> AccelerationLoad { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((GME.IMgaFCO)(this.Impl as GME.MgaFCO), (new Dictionary<int, Type>
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.AccelerationLoad> AccelerationLoad { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((MGA.IMgaFCO)(this.Impl as MGA.MgaFCO), (new Dictionary<int, Type>
     {
       {57135, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.AccelerationLoad) },
     }).ToDictionary(pair => pair.Key, pair => pair.Value)).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.AccelerationLoad>(); }
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PressureLoad> PressureLoad { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((GME.IMgaFCO)(this.Impl as GME.MgaFCO), (new Dictionary<int, Type>
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PressureLoad> PressureLoad { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((MGA.IMgaFCO)(this.Impl as MGA.MgaFCO), (new Dictionary<int, Type>
     {
       {57218, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.PressureLoad) },
     }).ToDictionary(pair => pair.Key, pair => pair.Value)).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PressureLoad>(); }
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Translation> Translation { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((GME.IMgaFCO)(this.Impl as GME.MgaFCO), (new Dictionary<int, Type>
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Translation> Translation { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((MGA.IMgaFCO)(this.Impl as MGA.MgaFCO), (new Dictionary<int, Type>
     {
       {57238, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.Translation) },
     }).ToDictionary(pair => pair.Key, pair => pair.Value)).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Translation>(); }
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Rotation> Rotation { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((GME.IMgaFCO)(this.Impl as GME.MgaFCO), (new Dictionary<int, Type>
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Rotation> Rotation { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((MGA.IMgaFCO)(this.Impl as MGA.MgaFCO), (new Dictionary<int, Type>
     {
       {57228, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.Rotation) },
     }).ToDictionary(pair => pair.Key, pair => pair.Value)).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Rotation>(); }
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Moment> Moment { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((GME.IMgaFCO)(this.Impl as GME.MgaFCO), (new Dictionary<int, Type>
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Moment> Moment { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((MGA.IMgaFCO)(this.Impl as MGA.MgaFCO), (new Dictionary<int, Type>
     {
       {57187, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.Moment) },
     }).ToDictionary(pair => pair.Key, pair => pair.Value)).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Moment>(); }
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CADParameter> CADParameter { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((GME.IMgaFCO)(this.Impl as GME.MgaFCO), (new Dictionary<int, Type>
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CADParameter> CADParameter { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((MGA.IMgaFCO)(this.Impl as MGA.MgaFCO), (new Dictionary<int, Type>
     {
       {57143, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.CADParameter) },
     }).ToDictionary(pair => pair.Key, pair => pair.Value)).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CADParameter>(); }
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ManufacturingModelParameter> ManufacturingModelParameter { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((GME.IMgaFCO)(this.Impl as GME.MgaFCO), (new Dictionary<int, Type>
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ManufacturingModelParameter> ManufacturingModelParameter { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((MGA.IMgaFCO)(this.Impl as MGA.MgaFCO), (new Dictionary<int, Type>
     {
       {57177, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.ManufacturingModelParameter) },
     }).ToDictionary(pair => pair.Key, pair => pair.Value)).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ManufacturingModelParameter>(); }
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CarParameter> CarParameter { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((GME.IMgaFCO)(this.Impl as GME.MgaFCO), (new Dictionary<int, Type>
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CarParameter> CarParameter { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((MGA.IMgaFCO)(this.Impl as MGA.MgaFCO), (new Dictionary<int, Type>
     {
       {59909, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.CarParameter) },
     }).ToDictionary(pair => pair.Key, pair => pair.Value)).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CarParameter>(); }
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaParameter> ModelicaParameter { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((GME.IMgaFCO)(this.Impl as GME.MgaFCO), (new Dictionary<int, Type>
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaParameter> ModelicaParameter { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((MGA.IMgaFCO)(this.Impl as MGA.MgaFCO), (new Dictionary<int, Type>
     {
       {57184, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.ModelicaParameter) },
     }).ToDictionary(pair => pair.Key, pair => pair.Value)).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaParameter>(); }
@@ -239,11 +239,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       /// Referrers are filtered by meta reference, so a TypedField subtype whose meta reference
       /// differs from the key will not appear here.
       /// </summary>
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TypedField> TypedField { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((GME.IMgaFCO)(this.Impl as GME.MgaFCO), (new Dictionary<int, Type>
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TypedField> TypedField { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((MGA.IMgaFCO)(this.Impl as MGA.MgaFCO), (new Dictionary<int, Type>
     {
       {57246, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.TypedField) },
     }).ToDictionary(pair => pair.Key, pair => pair.Value)).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TypedField>(); }
-      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TypeRef> TypeRef { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((GME.IMgaFCO)(this.Impl as GME.MgaFCO), (new Dictionary<int, Type>
+      public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TypeRef> TypeRef { get => DRAVIRIO.GME.Common.Utils.CastReferencedBy((MGA.IMgaFCO)(this.Impl as MGA.MgaFCO), (new Dictionary<int, Type>
     {
       {57245, typeof(DRAVIRIO.GME.Dsml.CyPhyML.Classes.TypeRef) },
     }).ToDictionary(pair => pair.Key, pair => pair.Value)).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TypeRef>(); }
@@ -260,7 +260,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     /// The map is empty, so no set member is given a wrapper type; this element takes part in no
     /// sets.
     /// </summary>
-    public virtual IEnumerable<DRAVIRIO.GME.Common.Interfaces.FCO> AllMembersOfSet { get => DRAVIRIO.GME.Common.Utils.CastMembersOfSet((GME.IMgaFCO)(this.Impl as GME.MgaFCO), (new Dictionary<int, Type>
+    public virtual IEnumerable<DRAVIRIO.GME.Common.Interfaces.FCO> AllMembersOfSet { get => DRAVIRIO.GME.Common.Utils.CastMembersOfSet((MGA.IMgaFCO)(this.Impl as MGA.MgaFCO), (new Dictionary<int, Type>
     {
     }).ToDictionary(pair => pair.Key, pair => pair.Value)); }
 
@@ -270,9 +270,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     /// </summary>
     public class MembersOfSetClass
     {
-      private GME.IMgaObject Impl;
+      private MGA.IMgaObject Impl;
 
-      public MembersOfSetClass(GME.IMgaObject impl)
+      public MembersOfSetClass(MGA.IMgaObject impl)
       {
         this.Impl = impl;
       }

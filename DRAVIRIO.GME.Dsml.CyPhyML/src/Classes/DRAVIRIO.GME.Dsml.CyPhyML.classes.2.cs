@@ -2,7 +2,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 {
   using System.Linq;
   using DRAVIRIO.GME.Common;
-  using Uml = global::GME.MGA.Meta;
+  using MgaMeta = global::GME.MGA.Meta;
 
   public class Geometry2Forwarder :
     DRAVIRIO.GME.Common.Classes.Connection,

@@ -7,9 +7,9 @@ using DRAVIRIO.GME.Common.Interfaces;
 using GME.MGA;
 using GME;
 
-using Model = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Component;
+using CyPhyComponent = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Component;
 
-using Meta = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
+using CyPhy = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 using Classes = DRAVIRIO.GME.Dsml.CyPhyML.Classes;
 
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
@@ -17,7 +17,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 	/// <summary>
 	/// Typed wrapper over a documentation atom that can sit inside a Component or a TestComponent.
 	/// </summary>
-	public class Documentation : DRAVIRIO.GME.Common.Classes.Atom, Meta.Documentation
+	public class Documentation : DRAVIRIO.GME.Common.Classes.Atom, CyPhy.Documentation
 	{
 		public enum DefaultRole {Documentation};
 
@@ -117,7 +117,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// <summary>
 		/// Returns null when the element has no archetype.
 		/// </summary>
-		Meta.Documentation Meta.Documentation.ArcheType
+		CyPhy.Documentation CyPhy.Documentation.ArcheType
 		{
 			get
 			{
@@ -149,7 +149,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				this.Impl = impl;
 			}
 		}
-		Classes.Documentation.SrcConnectionsClass Meta.Documentation.SrcConnections
+		Classes.Documentation.SrcConnectionsClass CyPhy.Documentation.SrcConnections
 		{
 			get
 			{
@@ -172,7 +172,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				this.Impl = impl;
 			}
 		}
-		Classes.Documentation.DstConnectionsClass Meta.Documentation.DstConnections
+		Classes.Documentation.DstConnectionsClass CyPhy.Documentation.DstConnections
 		{
 			get
 			{
@@ -200,7 +200,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		Classes.Documentation.AttributesClass Meta.Documentation.Attributes
+		Classes.Documentation.AttributesClass CyPhy.Documentation.Attributes
 		{
 			get
 			{
@@ -240,7 +240,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				this.Impl = impl;
 			}
 		}
-		Classes.Documentation.ReferencedByClass Meta.Documentation.ReferencedBy
+		Classes.Documentation.ReferencedByClass CyPhy.Documentation.ReferencedBy
 		{
 			get
 			{
@@ -286,7 +286,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				this.Impl = impl;
 			}
 		}
-		Classes.Documentation.MembersOfSetClass Meta.Documentation.MembersOfSet
+		Classes.Documentation.MembersOfSetClass CyPhy.Documentation.MembersOfSet
 		{
 			get
 			{
@@ -302,7 +302,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// The role name comes from the enum's ToString, "Documentation". Renaming the enum member
 		/// changes the role that is looked up when the element is created.
 		/// </summary>
-		public static Meta.Documentation Create(Meta.TestComponent parent, Classes.Documentation.DefaultRole roleStr = Classes.Documentation.DefaultRole.Documentation)
+		public static CyPhy.Documentation Create(CyPhy.TestComponent parent, Classes.Documentation.DefaultRole roleStr = Classes.Documentation.DefaultRole.Documentation)
 		{
 			return DRAVIRIO.GME.Common.Utils.CreateObject<Classes.Documentation>(parent, roleStr.ToString());
 		}
@@ -310,7 +310,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// <summary>
 		/// Same as the TestComponent overload, but the element is created inside a Component.
 		/// </summary>
-		public static Meta.Documentation Create(Meta.Component parent, Classes.Documentation.DefaultRole roleStr = Classes.Documentation.DefaultRole.Documentation)
+		public static CyPhy.Documentation Create(CyPhy.Component parent, Classes.Documentation.DefaultRole roleStr = Classes.Documentation.DefaultRole.Documentation)
 		{
 			return DRAVIRIO.GME.Common.Utils.CreateObject<Classes.Documentation>(parent, roleStr.ToString());
 		}
@@ -318,7 +318,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// <summary>
 		/// Wraps an existing object as Documentation without checking its kind.
 		/// </summary>
-		public static Meta.Documentation Cast(IMgaObject subject)
+		public static CyPhy.Documentation Cast(IMgaObject subject)
 		{
 			return DRAVIRIO.GME.Common.Utils.CreateObject<Classes.Documentation>(subject);
 		}

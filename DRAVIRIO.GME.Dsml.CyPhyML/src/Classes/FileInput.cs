@@ -16,7 +16,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
   using xsi = System.Xml.Schema;
   using io = System.IO;
   using st = System.Text;
-  using cd = System.Drawing;
+  using Drawing = System.Drawing;
   using generator = System.CodeDom.Compiler;
 
   /// <summary>

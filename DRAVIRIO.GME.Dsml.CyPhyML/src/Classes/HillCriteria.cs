@@ -5,7 +5,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 	using DRAVIRIO.GME.Common;
 	using DRAVIRIO.GME.Common.Interfaces;
 
-	using Dravirio = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
+	using CyPhy = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 	/// <summary>
 	/// Wrapper over one MGA atom that can be a HillCriteria, a StructuralAnalysisComputationType
 	/// and a FEAMetrics. Every view shares the same Impl, so no view keeps state of its own.
@@ -23,7 +23,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// The three explicit implementations all wrap the same Impl. Any of the three interface
 		/// views reaches the same underlying object.
 		/// </summary>
-		Classes.HillCriteria.SrcConnectionsClass Dravirio.HillCriteria.SrcConnections { get { return new Classes.HillCriteria.SrcConnectionsClass(Impl); } }
+		Classes.HillCriteria.SrcConnectionsClass CyPhy.HillCriteria.SrcConnections { get { return new Classes.HillCriteria.SrcConnectionsClass(Impl); } }
 		Classes.StructuralAnalysisComputationType.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.StructuralAnalysisComputationType.SrcConnections { get { return new Classes.StructuralAnalysisComputationType.SrcConnectionsClass(Impl); } }
 		Classes.FEAMetrics.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FEAMetrics.SrcConnections { get { return new Classes.FEAMetrics.SrcConnectionsClass(Impl); } }
 		/// <summary>
@@ -40,14 +40,14 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		Classes.HillCriteria.DstConnectionsClass Dravirio.HillCriteria.DstConnections { get { return new Classes.HillCriteria.DstConnectionsClass(Impl); } }
+		Classes.HillCriteria.DstConnectionsClass CyPhy.HillCriteria.DstConnections { get { return new Classes.HillCriteria.DstConnectionsClass(Impl); } }
 		Classes.StructuralAnalysisComputationType.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.StructuralAnalysisComputationType.DstConnections { get { return new Classes.StructuralAnalysisComputationType.DstConnectionsClass(Impl); } }
 		Classes.FEAMetrics.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FEAMetrics.DstConnections { get { return new Classes.FEAMetrics.DstConnectionsClass(Impl); } }
 		/// <summary>
 		/// Only FEAComputation2Metric connections are listed. A destination connection of another
 		/// kind will not appear here until it is added to this expression.
 		/// </summary>
-		public override System.Collections.Generic.IEnumerable<Common.Interfaces.Connection> AllDstConnections { get { return ((Dravirio.HillCriteria)this).DstConnections.FEAComputation2MetricCollection.Cast<DRAVIRIO.GME.Common.Interfaces.Connection>(); } }
+		public override System.Collections.Generic.IEnumerable<Common.Interfaces.Connection> AllDstConnections { get { return ((CyPhy.HillCriteria)this).DstConnections.FEAComputation2MetricCollection.Cast<DRAVIRIO.GME.Common.Interfaces.Connection>(); } }
 
 		public class DstConnectionsClass
 		{
@@ -60,7 +60,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			/// The kind name string must match the metamodel connection kind exactly. A misspelling
 			/// yields no connections rather than an error.
 			/// </summary>
-			public virtual System.Collections.Generic.IEnumerable<Dravirio.FEAComputation2Metric> FEAComputation2MetricCollection { get { return DRAVIRIO.GME.Common.Utils.CastDstConnections<FEAComputation2Metric, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "FEAComputation2Metric"); } }
+			public virtual System.Collections.Generic.IEnumerable<CyPhy.FEAComputation2Metric> FEAComputation2MetricCollection { get { return DRAVIRIO.GME.Common.Utils.CastDstConnections<FEAComputation2Metric, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "FEAComputation2Metric"); } }
 		}
 
 		/// <summary>
@@ -81,7 +81,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		Classes.HillCriteria.AttributesClass Dravirio.HillCriteria.Attributes { get { return new Classes.HillCriteria.AttributesClass(Impl); } }
+		Classes.HillCriteria.AttributesClass CyPhy.HillCriteria.Attributes { get { return new Classes.HillCriteria.AttributesClass(Impl); } }
 		Classes.StructuralAnalysisComputationType.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.StructuralAnalysisComputationType.Attributes { get { return new Classes.StructuralAnalysisComputationType.AttributesClass(Impl); } }
 		Classes.FEAMetrics.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FEAMetrics.Attributes { get { return new Classes.FEAMetrics.AttributesClass(Impl); } }
 		/// <summary>
@@ -98,7 +98,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				Impl = impl;
 			}
 		}
-		Classes.HillCriteria.ReferencedByClass Dravirio.HillCriteria.ReferencedBy { get { return new Classes.HillCriteria.ReferencedByClass(Impl); } }
+		Classes.HillCriteria.ReferencedByClass CyPhy.HillCriteria.ReferencedBy { get { return new Classes.HillCriteria.ReferencedByClass(Impl); } }
 		Classes.StructuralAnalysisComputationType.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.StructuralAnalysisComputationType.ReferencedBy { get { return new Classes.StructuralAnalysisComputationType.ReferencedByClass(Impl); } }
 		Classes.FEAMetrics.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FEAMetrics.ReferencedBy { get { return new Classes.FEAMetrics.ReferencedByClass(Impl); } }
 		public class ReferencedByClass
@@ -116,7 +116,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// </summary>
 		public virtual System.Collections.Generic.IEnumerable<Common.Interfaces.FCO> AllMembersOfSet { get { return DRAVIRIO.GME.Common.Utils.CastMembersOfSet(Impl as global::GME.MGA.MgaFCO, new System.Collections.Generic.Dictionary<int, Type>()); } }
 
-		Classes.HillCriteria.MembersOfSetClass Dravirio.HillCriteria.MembersOfSet { get { return new Classes.HillCriteria.MembersOfSetClass(Impl); } }
+		Classes.HillCriteria.MembersOfSetClass CyPhy.HillCriteria.MembersOfSet { get { return new Classes.HillCriteria.MembersOfSetClass(Impl); } }
 		Classes.StructuralAnalysisComputationType.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.StructuralAnalysisComputationType.MembersOfSet { get { return new Classes.StructuralAnalysisComputationType.MembersOfSetClass(Impl); } }
 		Classes.FEAMetrics.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FEAMetrics.MembersOfSet { get { return new Classes.FEAMetrics.MembersOfSetClass(Impl); } }
 		public class MembersOfSetClass
@@ -132,7 +132,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// When the atom is not derived from an archetype, null is returned instead of a wrapper.
 		/// The archetype is wrapped as the same concrete class.
 		/// </summary>
-		Dravirio.HillCriteria Dravirio.HillCriteria.ArcheType { get { if ((Impl as global::GME.MGA.MgaFCO).ArcheType != null) return Utils.CreateObject<Classes.HillCriteria>((global::GME.MGA.IMgaObject)((Impl as global::GME.MGA.MgaFCO).ArcheType as global::GME.MGA.MgaObject)); return null; } }
+		CyPhy.HillCriteria CyPhy.HillCriteria.ArcheType { get { if ((Impl as global::GME.MGA.MgaFCO).ArcheType != null) return Utils.CreateObject<Classes.HillCriteria>((global::GME.MGA.IMgaObject)((Impl as global::GME.MGA.MgaFCO).ArcheType as global::GME.MGA.MgaObject)); return null; } }
 		/// <summary>
 		/// This returns the same archetype as the HillCriteria view, typed to the other interface.
 		/// </summary>
@@ -155,17 +155,17 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// Creates a new child under the given parent, using the enum member name as the role. With
 		/// only one member, the default is the only valid choice.
 		/// </summary>
-		public static Dravirio.HillCriteria Create(Dravirio.StructuralFEAComputation parent, DefaultRole roleStr = DefaultRole.HillCriteria)
+		public static CyPhy.HillCriteria Create(CyPhy.StructuralFEAComputation parent, DefaultRole roleStr = DefaultRole.HillCriteria)
 		{
-			return (Dravirio.HillCriteria) DRAVIRIO.GME.Common.Utils.CreateObject<Classes.HillCriteria>(parent, roleStr.ToString() );
+			return (CyPhy.HillCriteria) DRAVIRIO.GME.Common.Utils.CreateObject<Classes.HillCriteria>(parent, roleStr.ToString() );
 		}
 		/// <summary>
 		/// Wraps an existing MGA object. The result is cast to the interface, so the caller must
 		/// supply an object of this kind.
 		/// </summary>
-		public static Dravirio.HillCriteria Cast(global::GME.MGA.IMgaObject subject)
+		public static CyPhy.HillCriteria Cast(global::GME.MGA.IMgaObject subject)
 		{
-			return (Dravirio.HillCriteria) DRAVIRIO.GME.Common.Utils.CreateObject<Classes.HillCriteria>(subject);
+			return (CyPhy.HillCriteria) DRAVIRIO.GME.Common.Utils.CreateObject<Classes.HillCriteria>(subject);
 		}
 
 	}

@@ -9,7 +9,7 @@ using DRAVIRIO.GME.Common.Interfaces;
 using GME.MGA;
 using GME;
 
-using Meta = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
+using CyPhy = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 using Classes = DRAVIRIO.GME.Dsml.CyPhyML.Classes;
 
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
@@ -18,7 +18,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 	/// Typed wrapper over a material atom. Every member reads or writes through the wrapped Impl
 	/// object, so no state is held on this class.
 	/// </summary>
-	public class Material : DRAVIRIO.GME.Common.Classes.Atom, Meta.Material
+	public class Material : DRAVIRIO.GME.Common.Classes.Atom, CyPhy.Material
 	{
 		public enum DefaultRole {Material};
 
@@ -67,7 +67,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		#endregion
 
 
-		Meta.Material Meta.Material.ArcheType
+		CyPhy.Material CyPhy.Material.ArcheType
 		{
 			get
 			{
@@ -102,7 +102,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				this.Impl = impl;
 			}
 		}
-		Classes.Material.SrcConnectionsClass Meta.Material.SrcConnections
+		Classes.Material.SrcConnectionsClass CyPhy.Material.SrcConnections
 		{
 			get
 			{
@@ -125,7 +125,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				this.Impl = impl;
 			}
 		}
-		Classes.Material.DstConnectionsClass Meta.Material.DstConnections
+		Classes.Material.DstConnectionsClass CyPhy.Material.DstConnections
 		{
 			get
 			{
@@ -152,7 +152,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		Classes.Material.AttributesClass Meta.Material.Attributes
+		Classes.Material.AttributesClass CyPhy.Material.Attributes
 		{
 			get
 			{
@@ -193,20 +193,20 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		#region MaterialRef
 
-			public virtual IEnumerable<Meta.MaterialRef> MaterialRef
+			public virtual IEnumerable<CyPhy.MaterialRef> MaterialRef
 			{
 				get
 				{
 				// Uses the same single mapping as AllReferencedBy, then casts each result to the
 				// MaterialRef interface.
-				return DRAVIRIO.GME.Common.Utils.CastReferencedBy(Impl as MgaFCO, new Dictionary<int, Type>(){{57181, typeof(Classes.MaterialRef)}}).Cast<Meta.MaterialRef>();
+				return DRAVIRIO.GME.Common.Utils.CastReferencedBy(Impl as MgaFCO, new Dictionary<int, Type>(){{57181, typeof(Classes.MaterialRef)}}).Cast<CyPhy.MaterialRef>();
 				}
 			}
 
 		#endregion
 
 		}
-		Classes.Material.ReferencedByClass Meta.Material.ReferencedBy
+		Classes.Material.ReferencedByClass CyPhy.Material.ReferencedBy
 		{
 			get
 			{
@@ -252,7 +252,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				this.Impl = impl;
 			}
 		}
-		Classes.Material.MembersOfSetClass Meta.Material.MembersOfSet
+		Classes.Material.MembersOfSetClass CyPhy.Material.MembersOfSet
 		{
 			get
 			{
@@ -268,7 +268,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// Passes a null role. This overload creates the element in a MaterialsDefinition, which is
 		/// a folder, so no containment role is named.
 		/// </summary>
-		public static Meta.Material Create(Meta.MaterialsDefinition parent)
+		public static CyPhy.Material Create(CyPhy.MaterialsDefinition parent)
 		{
 			return DRAVIRIO.GME.Common.Utils.CreateObject<Classes.Material>(parent, (string)null);
 		}
@@ -276,7 +276,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// <summary>
 		/// Wraps an existing MGA object as a Material without checking its kind.
 		/// </summary>
-		public static Meta.Material Cast(IMgaObject subject)
+		public static CyPhy.Material Cast(IMgaObject subject)
 		{
 			return DRAVIRIO.GME.Common.Utils.CreateObject<Classes.Material>(subject);
 		}

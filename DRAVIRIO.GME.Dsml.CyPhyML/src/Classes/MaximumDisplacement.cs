@@ -5,7 +5,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 	using DRAVIRIO.GME.Common;
 	using DRAVIRIO.GME.Common.Interfaces;
 
-	using Dravirio = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
+	using CyPhy = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 	/// <summary>
 	/// Wrapper over one MGA atom that can be a MaximumDisplacement, a
 	/// StructuralAnalysisComputationType and a FEAMetrics. Every view shares the same Impl, so no
@@ -24,7 +24,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// The three explicit implementations all wrap the same Impl. Any of the three interface
 		/// views reaches the same underlying object.
 		/// </summary>
-		Classes.MaximumDisplacement.SrcConnectionsClass Dravirio.MaximumDisplacement.SrcConnections { get { return new Classes.MaximumDisplacement.SrcConnectionsClass(Impl); } }
+		Classes.MaximumDisplacement.SrcConnectionsClass CyPhy.MaximumDisplacement.SrcConnections { get { return new Classes.MaximumDisplacement.SrcConnectionsClass(Impl); } }
 		Classes.StructuralAnalysisComputationType.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.StructuralAnalysisComputationType.SrcConnections { get { return new Classes.StructuralAnalysisComputationType.SrcConnectionsClass(Impl); } }
 		Classes.FEAMetrics.SrcConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FEAMetrics.SrcConnections { get { return new Classes.FEAMetrics.SrcConnectionsClass(Impl); } }
 		/// <summary>
@@ -41,14 +41,14 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		Classes.MaximumDisplacement.DstConnectionsClass Dravirio.MaximumDisplacement.DstConnections { get { return new Classes.MaximumDisplacement.DstConnectionsClass(Impl); } }
+		Classes.MaximumDisplacement.DstConnectionsClass CyPhy.MaximumDisplacement.DstConnections { get { return new Classes.MaximumDisplacement.DstConnectionsClass(Impl); } }
 		Classes.StructuralAnalysisComputationType.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.StructuralAnalysisComputationType.DstConnections { get { return new Classes.StructuralAnalysisComputationType.DstConnectionsClass(Impl); } }
 		Classes.FEAMetrics.DstConnectionsClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FEAMetrics.DstConnections { get { return new Classes.FEAMetrics.DstConnectionsClass(Impl); } }
 		/// <summary>
 		/// Only FEAComputation2Metric connections are listed. A destination connection of another
 		/// kind will not appear here until it is added to this expression.
 		/// </summary>
-		public override System.Collections.Generic.IEnumerable<Common.Interfaces.Connection> AllDstConnections { get { return ((Dravirio.MaximumDisplacement)this).DstConnections.FEAComputation2MetricCollection.Cast<DRAVIRIO.GME.Common.Interfaces.Connection>(); } }
+		public override System.Collections.Generic.IEnumerable<Common.Interfaces.Connection> AllDstConnections { get { return ((CyPhy.MaximumDisplacement)this).DstConnections.FEAComputation2MetricCollection.Cast<DRAVIRIO.GME.Common.Interfaces.Connection>(); } }
 
 		public class DstConnectionsClass
 		{
@@ -61,7 +61,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			/// The kind name string must match the metamodel connection kind exactly. A misspelling
 			/// yields no connections rather than an error.
 			/// </summary>
-			public virtual System.Collections.Generic.IEnumerable<Dravirio.FEAComputation2Metric> FEAComputation2MetricCollection { get { return DRAVIRIO.GME.Common.Utils.CastDstConnections<FEAComputation2Metric, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "FEAComputation2Metric"); } }
+			public virtual System.Collections.Generic.IEnumerable<CyPhy.FEAComputation2Metric> FEAComputation2MetricCollection { get { return DRAVIRIO.GME.Common.Utils.CastDstConnections<FEAComputation2Metric, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "FEAComputation2Metric"); } }
 		}
 
 		/// <summary>
@@ -82,7 +82,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		Classes.MaximumDisplacement.AttributesClass Dravirio.MaximumDisplacement.Attributes { get { return new Classes.MaximumDisplacement.AttributesClass(Impl); } }
+		Classes.MaximumDisplacement.AttributesClass CyPhy.MaximumDisplacement.Attributes { get { return new Classes.MaximumDisplacement.AttributesClass(Impl); } }
 		Classes.StructuralAnalysisComputationType.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.StructuralAnalysisComputationType.Attributes { get { return new Classes.StructuralAnalysisComputationType.AttributesClass(Impl); } }
 		Classes.FEAMetrics.AttributesClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FEAMetrics.Attributes { get { return new Classes.FEAMetrics.AttributesClass(Impl); } }
 		/// <summary>
@@ -99,7 +99,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				Impl = impl;
 			}
 		}
-		Classes.MaximumDisplacement.ReferencedByClass Dravirio.MaximumDisplacement.ReferencedBy { get { return new Classes.MaximumDisplacement.ReferencedByClass(Impl); } }
+		Classes.MaximumDisplacement.ReferencedByClass CyPhy.MaximumDisplacement.ReferencedBy { get { return new Classes.MaximumDisplacement.ReferencedByClass(Impl); } }
 		Classes.StructuralAnalysisComputationType.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.StructuralAnalysisComputationType.ReferencedBy { get { return new Classes.StructuralAnalysisComputationType.ReferencedByClass(Impl); } }
 		Classes.FEAMetrics.ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FEAMetrics.ReferencedBy { get { return new Classes.FEAMetrics.ReferencedByClass(Impl); } }
 		public class ReferencedByClass
@@ -117,7 +117,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// </summary>
 		public virtual System.Collections.Generic.IEnumerable<Common.Interfaces.FCO> AllMembersOfSet { get { return DRAVIRIO.GME.Common.Utils.CastMembersOfSet(Impl as global::GME.MGA.MgaFCO, new System.Collections.Generic.Dictionary<int, Type>()); } }
 
-		Classes.MaximumDisplacement.MembersOfSetClass Dravirio.MaximumDisplacement.MembersOfSet { get { return new Classes.MaximumDisplacement.MembersOfSetClass(Impl); } }
+		Classes.MaximumDisplacement.MembersOfSetClass CyPhy.MaximumDisplacement.MembersOfSet { get { return new Classes.MaximumDisplacement.MembersOfSetClass(Impl); } }
 		Classes.StructuralAnalysisComputationType.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.StructuralAnalysisComputationType.MembersOfSet { get { return new Classes.StructuralAnalysisComputationType.MembersOfSetClass(Impl); } }
 		Classes.FEAMetrics.MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.FEAMetrics.MembersOfSet { get { return new Classes.FEAMetrics.MembersOfSetClass(Impl); } }
 		public class MembersOfSetClass
@@ -133,7 +133,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// When the atom is not derived from an archetype, null is returned instead of a wrapper.
 		/// The archetype is wrapped as the same concrete class.
 		/// </summary>
-		Dravirio.MaximumDisplacement Dravirio.MaximumDisplacement.ArcheType { get { if ((Impl as global::GME.MGA.MgaFCO).ArcheType != null) return Utils.CreateObject<Classes.MaximumDisplacement>((global::GME.MGA.IMgaObject)((Impl as global::GME.MGA.MgaFCO).ArcheType as global::GME.MGA.MgaObject)); return null; } }
+		CyPhy.MaximumDisplacement CyPhy.MaximumDisplacement.ArcheType { get { if ((Impl as global::GME.MGA.MgaFCO).ArcheType != null) return Utils.CreateObject<Classes.MaximumDisplacement>((global::GME.MGA.IMgaObject)((Impl as global::GME.MGA.MgaFCO).ArcheType as global::GME.MGA.MgaObject)); return null; } }
 		/// <summary>
 		/// This returns the same archetype as the MaximumDisplacement view, typed to the other
 		/// interface.
@@ -157,17 +157,17 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// Creates a new child under the given parent, using the enum member name as the role. With
 		/// only one member, the default is the only valid choice.
 		/// </summary>
-		public static Dravirio.MaximumDisplacement Create(Dravirio.StructuralFEAComputation parent, DefaultRole roleStr = DefaultRole.MaximumDisplacement)
+		public static CyPhy.MaximumDisplacement Create(CyPhy.StructuralFEAComputation parent, DefaultRole roleStr = DefaultRole.MaximumDisplacement)
 		{
-			return (Dravirio.MaximumDisplacement) DRAVIRIO.GME.Common.Utils.CreateObject<Classes.MaximumDisplacement>(parent, roleStr.ToString() );
+			return (CyPhy.MaximumDisplacement) DRAVIRIO.GME.Common.Utils.CreateObject<Classes.MaximumDisplacement>(parent, roleStr.ToString() );
 		}
 		/// <summary>
 		/// Wraps an existing MGA object. The result is cast to the interface, so the caller must
 		/// supply an object of this kind.
 		/// </summary>
-		public static Dravirio.MaximumDisplacement Cast(global::GME.MGA.IMgaObject subject)
+		public static CyPhy.MaximumDisplacement Cast(global::GME.MGA.IMgaObject subject)
 		{
-			return (Dravirio.MaximumDisplacement) DRAVIRIO.GME.Common.Utils.CreateObject<Classes.MaximumDisplacement>(subject);
+			return (CyPhy.MaximumDisplacement) DRAVIRIO.GME.Common.Utils.CreateObject<Classes.MaximumDisplacement>(subject);
 		}
 
 	}

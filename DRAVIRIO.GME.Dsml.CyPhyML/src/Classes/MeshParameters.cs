@@ -2,8 +2,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 {
    using System;
    using System.Collections.Generic;
-   using Interfaces = DRAVIRIO.GME.Common.Interfaces;
-   using Classes = DRAVIRIO.GME.Common.Classes;
+   using CommonInterfaces = DRAVIRIO.GME.Common.Interfaces;
+   using CommonClasses = DRAVIRIO.GME.Common.Classes;
    using DRAVIRIO.GME.Common;
    using DRAVIRIO.GME.Common.Interfaces;
    using DRAVIRIO.GME.Common.Classes;
@@ -16,7 +16,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
    /// Typed wrapper for mesh settings; the four float attributes are read and written straight on
    /// the underlying FCO.
    /// </summary>
-   public class MeshParameters : Classes.Atom, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MeshParameters
+   public class MeshParameters : CommonClasses.Atom, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MeshParameters
       {
       /// <summary>
       /// The role name is the enum member's name; renaming it changes the role looked up in the
@@ -54,11 +54,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       /// <summary>
       /// Takes part in no connections, so both connection lists are always empty.
       /// </summary>
-      public override IEnumerable<Interfaces.Connection> AllSrcConnections
+      public override IEnumerable<CommonInterfaces.Connection> AllSrcConnections
             {
          get
             {
-            return new Interfaces.Connection[0];
+            return new CommonInterfaces.Connection[0];
             }
          }
 
@@ -79,12 +79,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
          }
          
 
-      public override IEnumerable<Interfaces.Connection> AllDstConnections
+      public override IEnumerable<CommonInterfaces.Connection> AllDstConnections
             {
          get
             {
             
-            return new Interfaces.Connection[0];
+            return new CommonInterfaces.Connection[0];
             
             }
          }

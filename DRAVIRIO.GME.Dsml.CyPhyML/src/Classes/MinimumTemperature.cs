@@ -3,8 +3,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
    using System;
    using System.Collections.Generic;
    using System.Linq;
-   using Interfaces = DRAVIRIO.GME.Common.Interfaces;
-   using Classes = DRAVIRIO.GME.Common.Classes;
+   using CommonInterfaces = DRAVIRIO.GME.Common.Interfaces;
+   using CommonClasses = DRAVIRIO.GME.Common.Classes;
    using DRAVIRIO.GME.Common;
    using DRAVIRIO.GME.Common.Interfaces;
    using DRAVIRIO.GME.Common.Classes;
@@ -16,7 +16,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
    /// <summary>
    /// Typed wrapper over a GME atom; every view class below reads through the same Impl object.
    /// </summary>
-   public class MinimumTemperature : Classes.Atom, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MinimumTemperature
+   public class MinimumTemperature : CommonClasses.Atom, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MinimumTemperature
       {
       /// <summary>
       /// The role name is the enum member's name, so renaming a DefaultRole member changes the role
@@ -86,11 +86,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       /// <summary>
       /// Never a connection source in this language, so the result is always empty.
       /// </summary>
-      public override IEnumerable<Interfaces.Connection> AllSrcConnections
+      public override IEnumerable<CommonInterfaces.Connection> AllSrcConnections
             {
          get
             {
-            return new Interfaces.Connection[0];
+            return new CommonInterfaces.Connection[0];
             }
          }
 
@@ -122,12 +122,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       /// Only FEAComputation2Metric connections are gathered; other incoming kinds would be left
       /// out.
       /// </summary>
-      public override IEnumerable<Interfaces.Connection> AllDstConnections
+      public override IEnumerable<CommonInterfaces.Connection> AllDstConnections
             {
          get
             {
             
-            return ((DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MinimumTemperature)this).DstConnections.FEAComputation2MetricCollection.Cast<Interfaces.Connection>();
+            return ((DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.MinimumTemperature)this).DstConnections.FEAComputation2MetricCollection.Cast<CommonInterfaces.Connection>();
             
             }
          }

@@ -15,7 +15,7 @@ using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Common.Classes;
 using _Base = DRAVIRIO.GME.Common.Classes.Connection;
-using Core = DRAVIRIO.GME.Common;
+using Common = DRAVIRIO.GME.Common;
 
 using Attributes = DRAVIRIO.GME.Dsml.CyPhyML.Classes.NotCompatibleWith.AttributesClass;
 using Impl = GME.MGA.MgaFCO;
@@ -36,7 +36,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             get
             {
                 if (((Impl)Impl).ArcheType != null)
-                    return Core.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.NotCompatibleWith>(((Impl)Impl).ArcheType);
+                    return Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.NotCompatibleWith>(((Impl)Impl).ArcheType);
                 else
                     return null;
             }
@@ -119,7 +119,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
                     DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PortReference retval = null;
                     // The cast is filtered by the kind name "PortReference"; an end of another
                     // kind leaves retval null.
-                    retval = Core.Utils.CastSrcEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.PortReference, Impl>(Impl as Impl, "PortReference");
+                    retval = Common.Utils.CastSrcEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.PortReference, Impl>(Impl as Impl, "PortReference");
                     return retval;
 				}
 			}
@@ -156,7 +156,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				get
 				{
                     DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PortReference retval = null;
-                    retval = Core.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.PortReference, Impl>(Impl as Impl, "PortReference");
+                    retval = Common.Utils.CastDstEnd<DRAVIRIO.GME.Dsml.CyPhyML.Classes.PortReference, Impl>(Impl as Impl, "PortReference");
                     return retval;
 				}
 			}
@@ -189,7 +189,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			// Only a parent model whose meta reference is 59349 yields a container; a connection
 			// under a folder, or under any other model kind, reports null instead of a container.
 			if(parent2 is MgaObject && ((MgaObject)parent2).MetaBase.MetaRef == 59349){
-			return Core.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.TaxonomySheet>(parent2);
+			return Common.Utils.CreateObject<DRAVIRIO.GME.Dsml.CyPhyML.Classes.TaxonomySheet>(parent2);
 			}
 			return null;
 		  }
@@ -229,7 +229,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
           {
             // The empty map registers no referencing kinds, so no typed wrappers are mapped for
             // references to this connection.
-            return Core.Utils.CastReferencedBy((Impl)Impl, new Dictionary<int, Type> {});
+            return Common.Utils.CastReferencedBy((Impl)Impl, new Dictionary<int, Type> {});
           }
         }
         ReferencedByClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.NotCompatibleWith.ReferencedBy
@@ -253,7 +253,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
           get
           {
             // The empty map registers no set kinds for this connection.
-            return Core.Utils.CastMembersOfSet((Impl)Impl, new Dictionary<int, Type> {});
+            return Common.Utils.CastMembersOfSet((Impl)Impl, new Dictionary<int, Type> {});
           }
         }
         MembersOfSetClass DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.NotCompatibleWith.MembersOfSet
@@ -280,8 +280,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// changes the role looked up in the model; srcRef and dstRef stay null unless an end is
 		/// reached through a reference.
 		/// </summary>
-		public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.NotCompatibleWith Connect(DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PortReference src, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PortReference dst, Core.Interfaces.Reference srcRef = null, Core.Interfaces.Reference dstRef = null, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TaxonomySheet parent = null, DefaultRole role = DefaultRole.NotCompatibleWith)
-		{ return Core.Utils.MakeConnection<DRAVIRIO.GME.Dsml.CyPhyML.Classes.NotCompatibleWith>(src, dst, srcRef, dstRef,parent ,role.ToString()); }
+		public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.NotCompatibleWith Connect(DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PortReference src, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PortReference dst, Common.Interfaces.Reference srcRef = null, Common.Interfaces.Reference dstRef = null, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TaxonomySheet parent = null, DefaultRole role = DefaultRole.NotCompatibleWith)
+		{ return Common.Utils.MakeConnection<DRAVIRIO.GME.Dsml.CyPhyML.Classes.NotCompatibleWith>(src, dst, srcRef, dstRef,parent ,role.ToString()); }
 		/// <summary>
 		/// Wraps an existing model object without checking its kind beyond what CreateObject does.
 		/// </summary>

@@ -7,7 +7,7 @@ using GME.MGA.Meta;
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Common.Classes;
-using Dravirio = DRAVIRIO.GME.Common;
+using Common = DRAVIRIO.GME.Common;
 
 using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 
@@ -569,7 +569,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Number Cast( IMgaObject subject )
 		{
 			// Wraps an existing model object as Number; nothing is created in the model.
-			return Dravirio.Utils.CreateObject<Number>( subject );
+			return Common.Utils.CreateObject<Number>( subject );
 		}
 		virtual public IEnumerable<DRAVIRIO.GME.Common.Interfaces.FCO> AllMembersOfSet
 		{

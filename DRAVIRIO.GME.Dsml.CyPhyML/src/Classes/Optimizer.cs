@@ -4,9 +4,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 	using System.Collections.Generic;
 	using DRAVIRIO.GME.Common;
 	using DRAVIRIO.GME.Common.Interfaces;
-	using Dravirio = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
+	using CyPhy = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 	using MGA = global::GME.MGA;
-	public partial class Optimizer : Common.Classes.Model, Dravirio.Optimizer, Dravirio.MDAODriver, Dravirio.Driver
+	public partial class Optimizer : Common.Classes.Model, CyPhy.Optimizer, CyPhy.MDAODriver, CyPhy.Driver
 	{
 		public enum DefaultRole
 		{
@@ -26,7 +26,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		#region Interface
 
-		Dravirio.Optimizer Dravirio.Optimizer.ArcheType
+		CyPhy.Optimizer CyPhy.Optimizer.ArcheType
 		{
 			get
 			{
@@ -35,14 +35,14 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				return ((Impl as MGA.MgaFCO).ArcheType != null) ? Utils.CreateObject<Optimizer>(((Impl as MGA.MgaFCO).ArcheType as MGA.MgaObject)) : null;
 			}
 		}
-		Dravirio.MDAODriver Dravirio.MDAODriver.ArcheType
+		CyPhy.MDAODriver CyPhy.MDAODriver.ArcheType
 		{
 			get
 			{
 				return ((Impl as MGA.MgaFCO).ArcheType != null) ? Utils.CreateObject<Optimizer>(((Impl as MGA.MgaFCO).ArcheType as MGA.MgaObject)) : null;
 			}
 		}
-		Dravirio.Driver Dravirio.Driver.ArcheType
+		CyPhy.Driver CyPhy.Driver.ArcheType
 		{
 			get
 			{
@@ -58,7 +58,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		Optimizer.SrcConnectionsClass Dravirio.Optimizer.SrcConnections
+		Optimizer.SrcConnectionsClass CyPhy.Optimizer.SrcConnections
 		{
 			get
 			{
@@ -69,14 +69,14 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// Optimizer implements MDAODriver and Driver as well, so each interface gets its own
 		/// explicit accessor that builds that interface's nested wrapper over the same MGA object.
 		/// </summary>
-		MDAODriver.SrcConnectionsClass Dravirio.MDAODriver.SrcConnections
+		MDAODriver.SrcConnectionsClass CyPhy.MDAODriver.SrcConnections
 		{
 			get
 			{
 				return new MDAODriver.SrcConnectionsClass(this.Impl);
 			}
 		}
-		Driver.SrcConnectionsClass Dravirio.Driver.SrcConnections
+		Driver.SrcConnectionsClass CyPhy.Driver.SrcConnections
 		{
 			get
 			{
@@ -92,21 +92,21 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		Optimizer.DstConnectionsClass Dravirio.Optimizer.DstConnections
+		Optimizer.DstConnectionsClass CyPhy.Optimizer.DstConnections
 		{
 			get
 			{
 				return new Optimizer.DstConnectionsClass(this.Impl);
 			}
 		}
-		MDAODriver.DstConnectionsClass Dravirio.MDAODriver.DstConnections
+		MDAODriver.DstConnectionsClass CyPhy.MDAODriver.DstConnections
 		{
 			get
 			{
 				return new MDAODriver.DstConnectionsClass(this.Impl);
 			}
 		}
-		Driver.DstConnectionsClass Dravirio.Driver.DstConnections
+		Driver.DstConnectionsClass CyPhy.Driver.DstConnections
 		{
 			get
 			{
@@ -128,21 +128,21 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		Optimizer.AttributesClass Dravirio.Optimizer.Attributes
+		Optimizer.AttributesClass CyPhy.Optimizer.Attributes
 		{
 			get
 			{
 				return new Optimizer.AttributesClass(Impl);
 			}
 		}
-		MDAODriver.AttributesClass Dravirio.MDAODriver.Attributes
+		MDAODriver.AttributesClass CyPhy.MDAODriver.Attributes
 		{
 			get
 			{
 				return new MDAODriver.AttributesClass(Impl);
 			}
 		}
-		Driver.AttributesClass Dravirio.Driver.Attributes
+		Driver.AttributesClass CyPhy.Driver.Attributes
 		{
 			get
 			{
@@ -150,21 +150,21 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		Optimizer.ChildrenClass Dravirio.Optimizer.Children
+		Optimizer.ChildrenClass CyPhy.Optimizer.Children
 		{
 			get
 			{
 				return new Optimizer.ChildrenClass((this.Impl as MGA.MgaModel));
 			}
 		}
-		MDAODriver.ChildrenClass Dravirio.MDAODriver.Children
+		MDAODriver.ChildrenClass CyPhy.MDAODriver.Children
 		{
 			get
 			{
 				return new MDAODriver.ChildrenClass((this.Impl as MGA.MgaModel));
 			}
 		}
-		Driver.ChildrenClass Dravirio.Driver.Children
+		Driver.ChildrenClass CyPhy.Driver.Children
 		{
 			get
 			{
@@ -198,21 +198,21 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		Optimizer.ReferencedByClass Dravirio.Optimizer.ReferencedBy
+		Optimizer.ReferencedByClass CyPhy.Optimizer.ReferencedBy
 		{
 			get
 			{
 				return new Optimizer.ReferencedByClass(Impl);
 			}
 		}
-		MDAODriver.ReferencedByClass Dravirio.MDAODriver.ReferencedBy
+		MDAODriver.ReferencedByClass CyPhy.MDAODriver.ReferencedBy
 		{
 			get
 			{
 				return new MDAODriver.ReferencedByClass(Impl);
 			}
 		}
-		Driver.ReferencedByClass Dravirio.Driver.ReferencedBy
+		Driver.ReferencedByClass CyPhy.Driver.ReferencedBy
 		{
 			get
 			{
@@ -230,21 +230,21 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		Optimizer.MembersOfSetClass Dravirio.Optimizer.MembersOfSet
+		Optimizer.MembersOfSetClass CyPhy.Optimizer.MembersOfSet
 		{
 			get
 			{
 				return new Optimizer.MembersOfSetClass(Impl);
 			}
 		}
-		MDAODriver.MembersOfSetClass Dravirio.MDAODriver.MembersOfSet
+		MDAODriver.MembersOfSetClass CyPhy.MDAODriver.MembersOfSet
 		{
 			get
 			{
 				return new MDAODriver.MembersOfSetClass(Impl);
 			}
 		}
-		Driver.MembersOfSetClass Dravirio.Driver.MembersOfSet
+		Driver.MembersOfSetClass CyPhy.Driver.MembersOfSet
 		{
 			get
 			{
@@ -261,12 +261,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// change the role string passed to creation and it would no longer match the metamodel
 		/// role.
 		/// </summary>
-		public static Dravirio.Optimizer Create(Dravirio.ParametricExploration parent, DefaultRole roleStr = DefaultRole.Optimizer)
+		public static CyPhy.Optimizer Create(CyPhy.ParametricExploration parent, DefaultRole roleStr = DefaultRole.Optimizer)
 		{
 			return Utils.CreateObject<Optimizer>(parent, roleStr.ToString());
 		}
 
-		public static new Dravirio.Optimizer Cast(MGA.IMgaObject subject)
+		public static new CyPhy.Optimizer Cast(MGA.IMgaObject subject)
 		{
 			return Utils.CreateObject<Optimizer>(subject);
 		}
@@ -377,28 +377,28 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			/// Each collection filters the child objects by kind name and is empty when there are
 			/// no children of that kind.
 			/// </summary>
-			public System.Collections.Generic.IEnumerable<Dravirio.DesignVariable> DesignVariableCollection
+			public System.Collections.Generic.IEnumerable<CyPhy.DesignVariable> DesignVariableCollection
 			{
 				get
 				{
 					return Utils.CastMgaChildren<DesignVariable, MGA.MgaObjects>(this.Impl.ChildObjects, "DesignVariable");
 				}
 			}
-			public System.Collections.Generic.IEnumerable<Dravirio.Objective> ObjectiveCollection
+			public System.Collections.Generic.IEnumerable<CyPhy.Objective> ObjectiveCollection
 			{
 				get
 				{
 					return Utils.CastMgaChildren<Objective, MGA.MgaObjects>(this.Impl.ChildObjects, "Objective");
 				}
 			}
-			public System.Collections.Generic.IEnumerable<Dravirio.IntermediateVariable> IntermediateVariableCollection
+			public System.Collections.Generic.IEnumerable<CyPhy.IntermediateVariable> IntermediateVariableCollection
 			{
 				get
 				{
 					return Utils.CastMgaChildren<IntermediateVariable, MGA.MgaObjects>(this.Impl.ChildObjects, "IntermediateVariable");
 				}
 			}
-			public System.Collections.Generic.IEnumerable<Dravirio.OptimizerConstraint> OptimizerConstraintCollection
+			public System.Collections.Generic.IEnumerable<CyPhy.OptimizerConstraint> OptimizerConstraintCollection
 			{
 				get
 				{

@@ -6,7 +6,7 @@ using GME.MGA.Meta;
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Common.Classes;
-using Dravirio = DRAVIRIO.GME.Common;
+using Common = DRAVIRIO.GME.Common;
 
 using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 
@@ -286,7 +286,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			public static DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.OrderMap Cast( IMgaObject subject )
 		{
 			// Wraps an existing model object as OrderMap without creating anything in the model.
-			return Dravirio.Utils.CreateObject<OrderMap>( subject );
+			return Common.Utils.CreateObject<OrderMap>( subject );
 		}
 		public virtual IEnumerable<DRAVIRIO.GME.Common.Interfaces.FCO> AllMembersOfSet
 		{

@@ -4,7 +4,7 @@ using System.Linq;
 using DRAVIRIO.GME.Common;
 using DRAVIRIO.GME.Common.Interfaces;
 using DRAVIRIO.GME.Common.Classes;
-using Dravirio = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
+using CyPhy = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 using GME.MGA;
 using GME;
 
@@ -16,9 +16,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 /// <summary>
 /// Implements <see cref="DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ParametricExploration"/> interface.
 /// </summary>
-public class ParametricExploration : DRAVIRIO.GME.Common.Classes.Model, Dravirio.ParametricExploration
+public class ParametricExploration : DRAVIRIO.GME.Common.Classes.Model, CyPhy.ParametricExploration
 {
-	Dravirio.ParametricExploration Dravirio.ParametricExploration.ArcheType
+	CyPhy.ParametricExploration CyPhy.ParametricExploration.ArcheType
 	{
 		get
 		{
@@ -52,7 +52,7 @@ public class ParametricExploration : DRAVIRIO.GME.Common.Classes.Model, Dravirio
 		}
 	}
 
-	ParametricExploration.SrcConnectionsClass Dravirio.ParametricExploration.SrcConnections
+	ParametricExploration.SrcConnectionsClass CyPhy.ParametricExploration.SrcConnections
 	{
 		get
 		{
@@ -86,7 +86,7 @@ public class ParametricExploration : DRAVIRIO.GME.Common.Classes.Model, Dravirio
 		}
 	}
 
-	ParametricExploration.DstConnectionsClass Dravirio.ParametricExploration.DstConnections
+	ParametricExploration.DstConnectionsClass CyPhy.ParametricExploration.DstConnections
 	{
 		get
 		{
@@ -131,7 +131,7 @@ public class ParametricExploration : DRAVIRIO.GME.Common.Classes.Model, Dravirio
 		}
 	}
 
-	ParametricExploration.AttributesClass Dravirio.ParametricExploration.Attributes
+	ParametricExploration.AttributesClass CyPhy.ParametricExploration.Attributes
 	{
 		get
 		{
@@ -146,7 +146,7 @@ public class ParametricExploration : DRAVIRIO.GME.Common.Classes.Model, Dravirio
     /// <summary>
     /// When created in a folder, no role name is passed; null is sent as the role.
     /// </summary>
-    public static Dravirio.ParametricExploration Create(Dravirio.ParametricExplorationFolder parent)
+    public static CyPhy.ParametricExploration Create(CyPhy.ParametricExplorationFolder parent)
     {
         return Utils.CreateObject<ParametricExploration>(parent, null);
     }
@@ -155,7 +155,7 @@ public class ParametricExploration : DRAVIRIO.GME.Common.Classes.Model, Dravirio
     /// The role name is the enum member's name, so renaming a DefaultRole member changes the role
     /// string passed to CreateObject.
     /// </summary>
-    public static Dravirio.ParametricExploration Create(Dravirio.ParametricExploration parent, DefaultRole roleStr = DefaultRole.ParametricExploration)
+    public static CyPhy.ParametricExploration Create(CyPhy.ParametricExploration parent, DefaultRole roleStr = DefaultRole.ParametricExploration)
     {
         return Utils.CreateObject<ParametricExploration>(parent, roleStr.ToString());
     }
@@ -178,7 +178,7 @@ public class ParametricExploration : DRAVIRIO.GME.Common.Classes.Model, Dravirio
     /// <summary>
     /// The subject is wrapped as a ParametricExploration without any check of its kind here.
     /// </summary>
-    public static Dravirio.ParametricExploration Cast(IMgaObject subject)
+    public static CyPhy.ParametricExploration Cast(IMgaObject subject)
     {
         return Utils.CreateObject<ParametricExploration>(subject);
     }
@@ -208,7 +208,7 @@ public class ParametricExploration : DRAVIRIO.GME.Common.Classes.Model, Dravirio
 			this.Impl = impl;
 		}
 
-	public IEnumerable<Dravirio.ProblemOutput> ProblemOutputCollection
+	public IEnumerable<CyPhy.ProblemOutput> ProblemOutputCollection
 	{
 	  get
 	  {
@@ -217,7 +217,7 @@ public class ParametricExploration : DRAVIRIO.GME.Common.Classes.Model, Dravirio
         return Impl.ChildObjects.CastMgaChildren<ProblemOutput, MgaObjects>("ProblemOutput");
 	  }
 	}
-	public IEnumerable<Dravirio.ProblemInputOutputFlow> ProblemInputOutputFlowCollection
+	public IEnumerable<CyPhy.ProblemInputOutputFlow> ProblemInputOutputFlowCollection
 	{
 	  get
 	  {
@@ -226,90 +226,90 @@ public class ParametricExploration : DRAVIRIO.GME.Common.Classes.Model, Dravirio
         // its kind name, so one object appears only once here. Adding a new flow kind means adding
         // another Concat with its exact kind name.
         return	 Impl.ChildObjects.CastMgaChildren<ProblemInputOutputFlow, MgaObjects>("ProblemInputOutputFlow")
-                                         .Concat<Dravirio.ProblemInputOutputFlow>(Impl.ChildObjects.CastMgaChildren<ProblemOutputFlowSourceConnection, MgaObjects>("ProblemOutputFlowSourceConnection"))
-                                         .Concat<Dravirio.ProblemInputOutputFlow>(Impl.ChildObjects.CastMgaChildren<ProblemInputFlowTargetConnection, MgaObjects>("ProblemInputFlowTargetConnection"))
-                                         .Concat<Dravirio.ProblemInputOutputFlow>(Impl.ChildObjects.CastMgaChildren<ProblemOutputFlowTargetConnection, MgaObjects>("ProblemOutputFlowTargetConnection"))
-                                         .Concat<Dravirio.ProblemInputOutputFlow>(Impl.ChildObjects.CastMgaChildren<ProblemInputFlowSourceConnection, MgaObjects>("ProblemInputFlowSourceConnection"));
+                                         .Concat<CyPhy.ProblemInputOutputFlow>(Impl.ChildObjects.CastMgaChildren<ProblemOutputFlowSourceConnection, MgaObjects>("ProblemOutputFlowSourceConnection"))
+                                         .Concat<CyPhy.ProblemInputOutputFlow>(Impl.ChildObjects.CastMgaChildren<ProblemInputFlowTargetConnection, MgaObjects>("ProblemInputFlowTargetConnection"))
+                                         .Concat<CyPhy.ProblemInputOutputFlow>(Impl.ChildObjects.CastMgaChildren<ProblemOutputFlowTargetConnection, MgaObjects>("ProblemOutputFlowTargetConnection"))
+                                         .Concat<CyPhy.ProblemInputOutputFlow>(Impl.ChildObjects.CastMgaChildren<ProblemInputFlowSourceConnection, MgaObjects>("ProblemInputFlowSourceConnection"));
 	  }
 	}
-	public IEnumerable<Dravirio.ParametricExploration> ParametricExplorationCollection
+	public IEnumerable<CyPhy.ParametricExploration> ParametricExplorationCollection
 	{
 	  get
 	  {
         return Impl.ChildObjects.CastMgaChildren<ParametricExploration, MgaObjects>("ParametricExploration");
 	  }
 	}
-	public IEnumerable<Dravirio.ProblemInput> ProblemInputCollection
+	public IEnumerable<CyPhy.ProblemInput> ProblemInputCollection
 	{
 	  get
 	  {
         return Impl.ChildObjects.CastMgaChildren<ProblemInput, MgaObjects>("ProblemInput");
 	  }
 	}
-	public IEnumerable<Dravirio.PCCOutputMapping> PCCOutputMappingCollection
+	public IEnumerable<CyPhy.PCCOutputMapping> PCCOutputMappingCollection
 	{
 	  get
 	  {
         return Impl.ChildObjects.CastMgaChildren<PCCOutputMapping, MgaObjects>("PCCOutputMapping");
 	  }
 	}
-	public IEnumerable<Dravirio.DriveParameter> DriveParameterCollection
+	public IEnumerable<CyPhy.DriveParameter> DriveParameterCollection
 	{
 	  get
 	  {
         return Impl.ChildObjects.CastMgaChildren<DriveParameter, MgaObjects>("DriveParameter");
 	  }
 	}
-	public IEnumerable<Dravirio.TestBenchRef> TestBenchRefCollection
+	public IEnumerable<CyPhy.TestBenchRef> TestBenchRefCollection
 	{
 	  get
 	  {
         return Impl.ChildObjects.CastMgaChildren<TestBenchRef, MgaObjects>("TestBenchRef");
 	  }
 	}
-	public IEnumerable<Dravirio.DesignVariableConstraintMapping> DesignVariableConstraintMappingCollection
+	public IEnumerable<CyPhy.DesignVariableConstraintMapping> DesignVariableConstraintMappingCollection
 	{
 	  get
 	  {
         return Impl.ChildObjects.CastMgaChildren<DesignVariableConstraintMapping, MgaObjects>("DesignVariableConstraintMapping");
 	  }
 	}
-	public IEnumerable<Dravirio.ObjectiveMapping> ObjectiveMappingCollection
+	public IEnumerable<CyPhy.ObjectiveMapping> ObjectiveMappingCollection
 	{
 	  get
 	  {
         return Impl.ChildObjects.CastMgaChildren<ObjectiveMapping, MgaObjects>("ObjectiveMapping");
 	  }
 	}
-	public IEnumerable<Dravirio.MetricConstraint> MetricConstraintCollection
+	public IEnumerable<CyPhy.MetricConstraint> MetricConstraintCollection
 	{
 	  get
 	  {
         return Impl.ChildObjects.CastMgaChildren<MetricConstraint, MgaObjects>("MetricConstraint");
 	  }
 	}
-	public IEnumerable<Dravirio.FileResultFlow> FileResultFlowCollection
+	public IEnumerable<CyPhy.FileResultFlow> FileResultFlowCollection
 	{
 	  get
 	  {
         return Impl.ChildObjects.CastMgaChildren<FileResultFlow, MgaObjects>("FileResultFlow");
 	  }
 	}
-	public IEnumerable<Dravirio.ConstraintMapping> ConstraintMappingCollection
+	public IEnumerable<CyPhy.ConstraintMapping> ConstraintMappingCollection
 	{
 	  get
 	  {
         return Impl.ChildObjects.CastMgaChildren<ConstraintMapping, MgaObjects>("ConstraintMapping");
 	  }
 	}
-	public IEnumerable<Dravirio.Constants> ConstantsCollection
+	public IEnumerable<CyPhy.Constants> ConstantsCollection
 	{
 	  get
 	  {
         return Impl.ChildObjects.CastMgaChildren<Constants, MgaObjects>("Constants");
 	  }
 	}
-	public IEnumerable<Dravirio.Driver> DriverCollection
+	public IEnumerable<CyPhy.Driver> DriverCollection
 	{
 	  get
 	  {
@@ -317,34 +317,34 @@ public class ParametricExploration : DRAVIRIO.GME.Common.Classes.Model, Dravirio
         // Optimizer and PCCDriver. So an Optimizer is also returned by MDAODriverCollection and
         // OptimizerCollection. Callers that merge these collections will see duplicates.
         return	 Impl.ChildObjects.CastMgaChildren<Driver, MgaObjects>("Driver")
-                                         .Concat<Dravirio.Driver>(Impl.ChildObjects.CastMgaChildren<MDAODriver, MgaObjects>("MDAODriver"))
-                                         .Concat<Dravirio.Driver>(Impl.ChildObjects.CastMgaChildren<ParameterStudy, MgaObjects>("ParameterStudy"))
-                                         .Concat<Dravirio.Driver>(Impl.ChildObjects.CastMgaChildren<Optimizer, MgaObjects>("Optimizer"))
-                                         .Concat<Dravirio.Driver>(Impl.ChildObjects.CastMgaChildren<PCCDriver, MgaObjects>("PCCDriver"));
+                                         .Concat<CyPhy.Driver>(Impl.ChildObjects.CastMgaChildren<MDAODriver, MgaObjects>("MDAODriver"))
+                                         .Concat<CyPhy.Driver>(Impl.ChildObjects.CastMgaChildren<ParameterStudy, MgaObjects>("ParameterStudy"))
+                                         .Concat<CyPhy.Driver>(Impl.ChildObjects.CastMgaChildren<Optimizer, MgaObjects>("Optimizer"))
+                                         .Concat<CyPhy.Driver>(Impl.ChildObjects.CastMgaChildren<PCCDriver, MgaObjects>("PCCDriver"));
 	  }
 	}
-	public IEnumerable<Dravirio.MetricConstraintBinding> MetricConstraintBindingCollection
+	public IEnumerable<CyPhy.MetricConstraintBinding> MetricConstraintBindingCollection
 	{
 	  get
 	  {
         return Impl.ChildObjects.CastMgaChildren<MetricConstraintBinding, MgaObjects>("MetricConstraintBinding");
 	  }
 	}
-	public IEnumerable<Dravirio.ResultFlow> ResultFlowCollection
+	public IEnumerable<CyPhy.ResultFlow> ResultFlowCollection
 	{
 	  get
 	  {
         return Impl.ChildObjects.CastMgaChildren<ResultFlow, MgaObjects>("ResultFlow");
 	  }
 	}
-	public IEnumerable<Dravirio.IntermediateVariableMapping> IntermediateVariableMappingCollection
+	public IEnumerable<CyPhy.IntermediateVariableMapping> IntermediateVariableMappingCollection
 	{
 	  get
 	  {
         return Impl.ChildObjects.CastMgaChildren<IntermediateVariableMapping, MgaObjects>("IntermediateVariableMapping");
 	  }
 	}
-	public IEnumerable<Dravirio.ParametricTestBench> ParametricTestBenchCollection
+	public IEnumerable<CyPhy.ParametricTestBench> ParametricTestBenchCollection
 	{
 	  get
 	  {
@@ -352,101 +352,101 @@ public class ParametricExploration : DRAVIRIO.GME.Common.Classes.Model, Dravirio
         // ExcelWrapper, MATLABWrapper, AnalysisBlock and PythonWrapper. The wrapper kinds are
         // therefore also listed by their own collections below.
         return	 Impl.ChildObjects.CastMgaChildren<ParametricTestBench, MgaObjects>("ParametricTestBench")
-                                         .Concat<Dravirio.ParametricTestBench>(Impl.ChildObjects.CastMgaChildren<ExcelWrapper, MgaObjects>("ExcelWrapper"))
-                                         .Concat<Dravirio.ParametricTestBench>(Impl.ChildObjects.CastMgaChildren<MATLABWrapper, MgaObjects>("MATLABWrapper"))
-                                         .Concat<Dravirio.ParametricTestBench>(Impl.ChildObjects.CastMgaChildren<AnalysisBlock, MgaObjects>("AnalysisBlock"))
-                                         .Concat<Dravirio.ParametricTestBench>(Impl.ChildObjects.CastMgaChildren<PythonWrapper, MgaObjects>("PythonWrapper"));
+                                         .Concat<CyPhy.ParametricTestBench>(Impl.ChildObjects.CastMgaChildren<ExcelWrapper, MgaObjects>("ExcelWrapper"))
+                                         .Concat<CyPhy.ParametricTestBench>(Impl.ChildObjects.CastMgaChildren<MATLABWrapper, MgaObjects>("MATLABWrapper"))
+                                         .Concat<CyPhy.ParametricTestBench>(Impl.ChildObjects.CastMgaChildren<AnalysisBlock, MgaObjects>("AnalysisBlock"))
+                                         .Concat<CyPhy.ParametricTestBench>(Impl.ChildObjects.CastMgaChildren<PythonWrapper, MgaObjects>("PythonWrapper"));
 	  }
 	}
-	public IEnumerable<Dravirio.VariableSweep> VariableSweepCollection
+	public IEnumerable<CyPhy.VariableSweep> VariableSweepCollection
 	{
 	  get
 	  {
         return Impl.ChildObjects.CastMgaChildren<VariableSweep, MgaObjects>("VariableSweep");
 	  }
 	}
-	public IEnumerable<Dravirio.ProblemOutputFlowSourceConnection> ProblemOutputFlowSourceConnectionCollection
+	public IEnumerable<CyPhy.ProblemOutputFlowSourceConnection> ProblemOutputFlowSourceConnectionCollection
 	{
 	  get
 	  {
         return Impl.ChildObjects.CastMgaChildren<ProblemOutputFlowSourceConnection, MgaObjects>("ProblemOutputFlowSourceConnection");
 	  }
 	}
-	public IEnumerable<Dravirio.ProblemInputFlowTargetConnection> ProblemInputFlowTargetConnectionCollection
+	public IEnumerable<CyPhy.ProblemInputFlowTargetConnection> ProblemInputFlowTargetConnectionCollection
 	{
 	  get
 	  {
         return Impl.ChildObjects.CastMgaChildren<ProblemInputFlowTargetConnection, MgaObjects>("ProblemInputFlowTargetConnection");
 	  }
 	}
-	public IEnumerable<Dravirio.ProblemOutputFlowTargetConnection> ProblemOutputFlowTargetConnectionCollection
+	public IEnumerable<CyPhy.ProblemOutputFlowTargetConnection> ProblemOutputFlowTargetConnectionCollection
 	{
 	  get
 	  {
         return Impl.ChildObjects.CastMgaChildren<ProblemOutputFlowTargetConnection, MgaObjects>("ProblemOutputFlowTargetConnection");
 	  }
 	}
-	public IEnumerable<Dravirio.ProblemInputFlowSourceConnection> ProblemInputFlowSourceConnectionCollection
+	public IEnumerable<CyPhy.ProblemInputFlowSourceConnection> ProblemInputFlowSourceConnectionCollection
 	{
 	  get
 	  {
         return Impl.ChildObjects.CastMgaChildren<ProblemInputFlowSourceConnection, MgaObjects>("ProblemInputFlowSourceConnection");
 	  }
 	}
-	public IEnumerable<Dravirio.MDAODriver> MDAODriverCollection
+	public IEnumerable<CyPhy.MDAODriver> MDAODriverCollection
 	{
 	  get
 	  {
         // This includes ParameterStudy and Optimizer children along with plain MDAODriver ones, so
         // it overlaps both ParameterStudyCollection and OptimizerCollection.
         return	 Impl.ChildObjects.CastMgaChildren<MDAODriver, MgaObjects>("MDAODriver")
-                                         .Concat<Dravirio.MDAODriver>(Impl.ChildObjects.CastMgaChildren<ParameterStudy, MgaObjects>("ParameterStudy"))
-                                         .Concat<Dravirio.MDAODriver>(Impl.ChildObjects.CastMgaChildren<Optimizer, MgaObjects>("Optimizer"));
+                                         .Concat<CyPhy.MDAODriver>(Impl.ChildObjects.CastMgaChildren<ParameterStudy, MgaObjects>("ParameterStudy"))
+                                         .Concat<CyPhy.MDAODriver>(Impl.ChildObjects.CastMgaChildren<Optimizer, MgaObjects>("Optimizer"));
 	  }
 	}
-	public IEnumerable<Dravirio.ParameterStudy> ParameterStudyCollection
+	public IEnumerable<CyPhy.ParameterStudy> ParameterStudyCollection
 	{
 	  get
 	  {
         return Impl.ChildObjects.CastMgaChildren<ParameterStudy, MgaObjects>("ParameterStudy");
 	  }
 	}
-	public IEnumerable<Dravirio.Optimizer> OptimizerCollection
+	public IEnumerable<CyPhy.Optimizer> OptimizerCollection
 	{
 	  get
 	  {
         return Impl.ChildObjects.CastMgaChildren<Optimizer, MgaObjects>("Optimizer");
 	  }
 	}
-	public IEnumerable<Dravirio.PCCDriver> PCCDriverCollection
+	public IEnumerable<CyPhy.PCCDriver> PCCDriverCollection
 	{
 	  get
 	  {
         return Impl.ChildObjects.CastMgaChildren<PCCDriver, MgaObjects>("PCCDriver");
 	  }
 	}
-	public IEnumerable<Dravirio.ExcelWrapper> ExcelWrapperCollection
+	public IEnumerable<CyPhy.ExcelWrapper> ExcelWrapperCollection
 	{
 	  get
 	  {
         return Impl.ChildObjects.CastMgaChildren<ExcelWrapper, MgaObjects>("ExcelWrapper");
 	  }
 	}
-	public IEnumerable<Dravirio.MATLABWrapper> MATLABWrapperCollection
+	public IEnumerable<CyPhy.MATLABWrapper> MATLABWrapperCollection
 	{
 	  get
 	  {
         return Impl.ChildObjects.CastMgaChildren<MATLABWrapper, MgaObjects>("MATLABWrapper");
 	  }
 	}
-	public IEnumerable<Dravirio.AnalysisBlock> AnalysisBlockCollection
+	public IEnumerable<CyPhy.AnalysisBlock> AnalysisBlockCollection
 	{
 	  get
 	  {
         return Impl.ChildObjects.CastMgaChildren<AnalysisBlock, MgaObjects>("AnalysisBlock");
 	  }
 	}
-	public IEnumerable<Dravirio.PythonWrapper> PythonWrapperCollection
+	public IEnumerable<CyPhy.PythonWrapper> PythonWrapperCollection
 	{
 	  get
 	  {
@@ -502,7 +502,7 @@ public class ParametricExploration : DRAVIRIO.GME.Common.Classes.Model, Dravirio
 		}
 	}
 
-	ParametricExploration.ChildrenClass Dravirio.ParametricExploration.Children
+	ParametricExploration.ChildrenClass CyPhy.ParametricExploration.Children
 	{
 		get
 		{
@@ -546,7 +546,7 @@ public class ParametricExploration : DRAVIRIO.GME.Common.Classes.Model, Dravirio
 		}
 	}
 
-	ParametricExploration.ReferencedByClass Dravirio.ParametricExploration.ReferencedBy
+	ParametricExploration.ReferencedByClass CyPhy.ParametricExploration.ReferencedBy
 	{
 		get
 		{
@@ -587,7 +587,7 @@ public class ParametricExploration : DRAVIRIO.GME.Common.Classes.Model, Dravirio
 		}
 	}
 
-	ParametricExploration.MembersOfSetClass Dravirio.ParametricExploration.MembersOfSet
+	ParametricExploration.MembersOfSetClass CyPhy.ParametricExploration.MembersOfSet
 	{
 		get
 		{

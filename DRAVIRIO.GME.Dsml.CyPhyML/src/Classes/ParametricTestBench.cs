@@ -4,14 +4,14 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 	using System.Collections.Generic;
 	using DRAVIRIO.GME.Common;
 	using DRAVIRIO.GME.Common.Interfaces;
-	using Dravirio = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
+	using CyPhy = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 	using MGA = global::GME.MGA;
 
-	public partial class ParametricTestBench : Common.Classes.Model, Dravirio.ParametricTestBench
+	public partial class ParametricTestBench : Common.Classes.Model, CyPhy.ParametricTestBench
 	{
 		#region Interface
 
-		Dravirio.ParametricTestBench Dravirio.ParametricTestBench.ArcheType
+		CyPhy.ParametricTestBench CyPhy.ParametricTestBench.ArcheType
 		{
 			get
 			{
@@ -34,7 +34,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		ParametricTestBench.SrcConnectionsClass Dravirio.ParametricTestBench.SrcConnections
+		ParametricTestBench.SrcConnectionsClass CyPhy.ParametricTestBench.SrcConnections
 		{
 			get
 			{
@@ -50,7 +50,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		ParametricTestBench.DstConnectionsClass Dravirio.ParametricTestBench.DstConnections
+		ParametricTestBench.DstConnectionsClass CyPhy.ParametricTestBench.DstConnections
 		{
 			get
 			{
@@ -73,7 +73,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		ParametricTestBench.AttributesClass Dravirio.ParametricTestBench.Attributes
+		ParametricTestBench.AttributesClass CyPhy.ParametricTestBench.Attributes
 		{
 			get
 			{
@@ -81,7 +81,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		ParametricTestBench.ChildrenClass Dravirio.ParametricTestBench.Children
+		ParametricTestBench.ChildrenClass CyPhy.ParametricTestBench.Children
 		{
 			get
 			{
@@ -117,7 +117,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		ParametricTestBench.ReferencedByClass Dravirio.ParametricTestBench.ReferencedBy
+		ParametricTestBench.ReferencedByClass CyPhy.ParametricTestBench.ReferencedBy
 		{
 			get
 			{
@@ -135,7 +135,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		ParametricTestBench.MembersOfSetClass Dravirio.ParametricTestBench.MembersOfSet
+		ParametricTestBench.MembersOfSetClass CyPhy.ParametricTestBench.MembersOfSet
 		{
 			get
 			{
@@ -151,7 +151,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// Hides the base Cast with one that returns the typed interface, so callers get
 		/// ParametricTestBench members without a cast of their own.
 		/// </summary>
-		public static new Dravirio.ParametricTestBench Cast(MGA.IMgaObject subject)
+		public static new CyPhy.ParametricTestBench Cast(MGA.IMgaObject subject)
 		{
 			return Utils.CreateObject<ParametricTestBench>(subject);
 		}
@@ -209,7 +209,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				this.Impl = impl;
 			}
 
-			public System.Collections.Generic.IEnumerable<Dravirio.Metric> MetricCollection
+			public System.Collections.Generic.IEnumerable<CyPhy.Metric> MetricCollection
 			{
 				get
 				{
@@ -218,28 +218,28 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 					return Utils.CastMgaChildren<Metric, MGA.MgaObjects>(this.Impl.ChildObjects, "Metric");
 				}
 			}
-			public System.Collections.Generic.IEnumerable<Dravirio.Parameter> ParameterCollection
+			public System.Collections.Generic.IEnumerable<CyPhy.Parameter> ParameterCollection
 			{
 				get
 				{
 					return Utils.CastMgaChildren<Parameter, MGA.MgaObjects>(this.Impl.ChildObjects, "Parameter");
 				}
 			}
-			public System.Collections.Generic.IEnumerable<Dravirio.FileOutput> FileOutputCollection
+			public System.Collections.Generic.IEnumerable<CyPhy.FileOutput> FileOutputCollection
 			{
 				get
 				{
 					return Utils.CastMgaChildren<FileOutput, MGA.MgaObjects>(this.Impl.ChildObjects, "FileOutput");
 				}
 			}
-			public System.Collections.Generic.IEnumerable<Dravirio.CopyFiles> CopyFilesCollection
+			public System.Collections.Generic.IEnumerable<CyPhy.CopyFiles> CopyFilesCollection
 			{
 				get
 				{
 					return Utils.CastMgaChildren<CopyFiles, MGA.MgaObjects>(this.Impl.ChildObjects, "CopyFiles");
 				}
 			}
-			public System.Collections.Generic.IEnumerable<Dravirio.FileInput> FileInputCollection
+			public System.Collections.Generic.IEnumerable<CyPhy.FileInput> FileInputCollection
 			{
 				get
 				{

@@ -7,7 +7,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
   using CyPhyML = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
   using DRAVIRIO.GME.Dsml.CyPhyML.Classes;
   using DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
-  using uml = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
+  using CyPhy = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
   using ismeta = global::GME.MGA.Meta;
 
   public class PressureParam2Geometry : DRAVIRIO.GME.Common.Classes.Connection, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PressureParam2Geometry

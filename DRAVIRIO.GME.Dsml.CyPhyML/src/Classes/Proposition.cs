@@ -1,15 +1,15 @@
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 {
-    using Uml = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
+    using CyPhy = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 
 
     /// <summary>
     /// Typed wrapper over a GME atom that implements both Proposition and Condition_Type, so each
     /// shared member is exposed under both interfaces.
     /// </summary>
-    public class Proposition : DRAVIRIO.GME.Common.Classes.Atom, Uml.Proposition
+    public class Proposition : DRAVIRIO.GME.Common.Classes.Atom, CyPhy.Proposition
     {
-        Uml.Proposition Uml.Proposition.ArcheType
+        CyPhy.Proposition CyPhy.Proposition.ArcheType
         {
             get
             {
@@ -29,7 +29,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// The Condition_Type view of the archetype still wraps it as a Proposition, so callers get
         /// the same concrete type as the Proposition view.
         /// </summary>
-        Uml.Condition_Type Uml.Condition_Type.ArcheType
+        CyPhy.Condition_Type CyPhy.Condition_Type.ArcheType
         {
             get
             {
@@ -60,7 +60,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         }
 
 
-        Proposition.SrcConnectionsClass Uml.Proposition.SrcConnections => new Proposition.SrcConnectionsClass(Impl);
+        Proposition.SrcConnectionsClass CyPhy.Proposition.SrcConnections => new Proposition.SrcConnectionsClass(Impl);
         public class SrcConnectionsClass
         {
             private global::GME.MGA.IMgaObject Impl;
@@ -70,7 +70,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             }
         }
 
-        Condition_Type.SrcConnectionsClass Uml.Condition_Type.SrcConnections => new Condition_Type.SrcConnectionsClass(Impl);
+        Condition_Type.SrcConnectionsClass CyPhy.Condition_Type.SrcConnections => new Condition_Type.SrcConnectionsClass(Impl);
 
 
 
@@ -84,7 +84,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         }
 
 
-        Proposition.DstConnectionsClass Uml.Proposition.DstConnections => new Proposition.DstConnectionsClass(Impl);
+        Proposition.DstConnectionsClass CyPhy.Proposition.DstConnections => new Proposition.DstConnectionsClass(Impl);
         public class DstConnectionsClass
         {
             private global::GME.MGA.IMgaObject Impl;
@@ -94,7 +94,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             }
         }
 
-        Condition_Type.DstConnectionsClass Uml.Condition_Type.DstConnections => new Condition_Type.DstConnectionsClass(Impl);
+        Condition_Type.DstConnectionsClass CyPhy.Condition_Type.DstConnections => new Condition_Type.DstConnectionsClass(Impl);
 
 
 
@@ -125,8 +125,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         }
 
 
-        Proposition.AttributesClass Uml.Proposition.Attributes => new Proposition.AttributesClass(Impl);
-        Condition_Type.AttributesClass Uml.Condition_Type.Attributes => new Condition_Type.AttributesClass(Impl);
+        Proposition.AttributesClass CyPhy.Proposition.Attributes => new Proposition.AttributesClass(Impl);
+        Condition_Type.AttributesClass CyPhy.Condition_Type.Attributes => new Condition_Type.AttributesClass(Impl);
         public class AttributesClass
         {
             private global::GME.MGA.IMgaObject Impl;
@@ -189,7 +189,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         }
 
 
-        Proposition.ReferencedByClass Uml.Proposition.ReferencedBy => new Proposition.ReferencedByClass(Impl);
+        Proposition.ReferencedByClass CyPhy.Proposition.ReferencedBy => new Proposition.ReferencedByClass(Impl);
         public class ReferencedByClass
         {
             private global::GME.MGA.IMgaObject Impl;
@@ -199,7 +199,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             }
         }
 
-        Condition_Type.ReferencedByClass Uml.Condition_Type.ReferencedBy => new Condition_Type.ReferencedByClass(Impl);
+        Condition_Type.ReferencedByClass CyPhy.Condition_Type.ReferencedBy => new Condition_Type.ReferencedByClass(Impl);
 
 
 
@@ -213,7 +213,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         }
 
 
-        Proposition.MembersOfSetClass Uml.Proposition.MembersOfSet => new Proposition.MembersOfSetClass(Impl);
+        Proposition.MembersOfSetClass CyPhy.Proposition.MembersOfSet => new Proposition.MembersOfSetClass(Impl);
         public class MembersOfSetClass
         {
             private global::GME.MGA.IMgaObject Impl;
@@ -223,7 +223,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             }
         }
 
-        Condition_Type.MembersOfSetClass Uml.Condition_Type.MembersOfSet => new Condition_Type.MembersOfSetClass(Impl);
+        Condition_Type.MembersOfSetClass CyPhy.Condition_Type.MembersOfSet => new Condition_Type.MembersOfSetClass(Impl);
 
 
 
@@ -233,12 +233,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// Creates the atom inside the given requirement in the Proposition role; the enum name is
         /// passed as the role string, so renaming a member changes the role that is looked up.
         /// </summary>
-        public static Uml.Proposition Create(Uml.PatternBased_Requirement parent, DefaultRole roleStr = DefaultRole.Proposition)
+        public static CyPhy.Proposition Create(CyPhy.PatternBased_Requirement parent, DefaultRole roleStr = DefaultRole.Proposition)
         {
             return DRAVIRIO.GME.Common.Utils.CreateObject<Proposition>(parent, roleStr.ToString());
         }
 
-        public static Uml.Proposition Cast(global::GME.MGA.IMgaObject subject)
+        public static CyPhy.Proposition Cast(global::GME.MGA.IMgaObject subject)
         {
             return DRAVIRIO.GME.Common.Utils.CreateObject<Proposition>(subject);
         }

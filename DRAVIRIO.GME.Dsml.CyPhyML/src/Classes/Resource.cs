@@ -11,7 +11,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
   using DRAVIRIO.GME.Common.Interfaces;
   using DRAVIRIO.GME.Common.Classes;
 
-  using Mga = DRAVIRIO.GME.Dsml.CyPhyML.Classes;
+  using CyPhyClasses = DRAVIRIO.GME.Dsml.CyPhyML.Classes;
   using Ifce = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 
   /// <summary>
@@ -24,7 +24,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     /// Returns an interface that corresponds to the parent class or interface.
     /// It can be used to obtain the interface for derived and base types.
     /// </summary>
-    Ifce.Resource Ifce.Resource.ArcheType => (Impl as MgaFCO).ArcheType is IMgaObject archeType ? Utils.CreateObject<Mga.Resource>(archeType) : null;
+    Ifce.Resource Ifce.Resource.ArcheType => (Impl as MgaFCO).ArcheType is IMgaObject archeType ? Utils.CreateObject<CyPhyClasses.Resource>(archeType) : null;
 
     /// <summary>
     /// Returns connection objects that are using this object as src.
@@ -43,14 +43,14 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       /// Only connections of the kind "UsesResource" are listed, so AllSrcConnections never
       /// includes connections of other kinds.
       /// </summary>
-      public virtual IEnumerable<Ifce.UsesResource> UsesResourceCollection => Utils.CastSrcConnections<Mga.UsesResource, MgaFCO>(Impl as MgaFCO, "UsesResource");
+      public virtual IEnumerable<Ifce.UsesResource> UsesResourceCollection => Utils.CastSrcConnections<CyPhyClasses.UsesResource, MgaFCO>(Impl as MgaFCO, "UsesResource");
     }
 
     /// <summary>
     /// Provides access to attributes of connections connected to this
     //  object via the connection kind UsesResource.
     /// </summary>
-    Mga.Resource.SrcConnectionsClass Ifce.Resource.SrcConnections => new Mga.Resource.SrcConnectionsClass(Impl);
+    CyPhyClasses.Resource.SrcConnectionsClass Ifce.Resource.SrcConnections => new CyPhyClasses.Resource.SrcConnectionsClass(Impl);
 
     /// <summary>
     /// Returns connection objects that are using this object as dst.
@@ -69,14 +69,14 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       /// Like the source side, this lists only "UsesResource" connections, here with this object as
       /// destination.
       /// </summary>
-      public virtual IEnumerable<Ifce.UsesResource> UsesResourceCollection => Utils.CastDstConnections<Mga.UsesResource, MgaFCO>(Impl as MgaFCO, "UsesResource");
+      public virtual IEnumerable<Ifce.UsesResource> UsesResourceCollection => Utils.CastDstConnections<CyPhyClasses.UsesResource, MgaFCO>(Impl as MgaFCO, "UsesResource");
     }
 
     /// <summary>
     /// Provides access to attributes of connections connected to this
     //  object via the connection kind UsesResource.
     /// </summary>
-    Mga.Resource.DstConnectionsClass Ifce.Resource.DstConnections => new Mga.Resource.DstConnectionsClass(Impl);
+    CyPhyClasses.Resource.DstConnectionsClass Ifce.Resource.DstConnections => new CyPhyClasses.Resource.DstConnectionsClass(Impl);
     /// <summary>
     /// <para>Represents the possible roles of ResourceBase (min: 1, max: 1)..</para>
     /// </summary>
@@ -133,13 +133,13 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         // parent of any other kind, or an object that sits directly in a folder, falls through and
         // yields null.
         if(parentModel != null && parentModel.MetaBase.MetaRef == 58143) {
-          return Utils.CreateObject<Mga.ComponentAssembly>(parentModel);
+          return Utils.CreateObject<CyPhyClasses.ComponentAssembly>(parentModel);
         } else if(parentModel != null && parentModel.MetaBase.MetaRef == 59627) {
-          return Utils.CreateObject<Mga.TestComponent>(parentModel);
+          return Utils.CreateObject<CyPhyClasses.TestComponent>(parentModel);
         } else if(parentModel != null && parentModel.MetaBase.MetaRef == 57902) {
-          return Utils.CreateObject<Mga.Component>(parentModel);
+          return Utils.CreateObject<CyPhyClasses.Component>(parentModel);
         } else if(parentModel != null && parentModel.MetaBase.MetaRef == 58610) {
-          return Utils.CreateObject<Mga.DesignContainer>(parentModel);
+          return Utils.CreateObject<CyPhyClasses.DesignContainer>(parentModel);
         }
         return null;
       }
@@ -193,7 +193,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     /// Each access builds a new wrapper over the same Impl, so no attribute values are held between
     /// calls.
     /// </summary>
-    Mga.Resource.AttributesClass Ifce.Resource.Attributes => new Mga.Resource.AttributesClass(Impl);
+    CyPhyClasses.Resource.AttributesClass Ifce.Resource.Attributes => new CyPhyClasses.Resource.AttributesClass(Impl);
     /// <summary>
     /// Enumeration class to enumerate objects of the array collection of ReferencedBy (mgafcocoll).
     /// </summary>
@@ -214,7 +214,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     /// <summary>
     /// Each access returns a new wrapper over the same underlying object.
     /// </summary>
-    Mga.Resource.ReferencedByClass Ifce.Resource.ReferencedBy => new Mga.Resource.ReferencedByClass(Impl);
+    CyPhyClasses.Resource.ReferencedByClass Ifce.Resource.ReferencedBy => new CyPhyClasses.Resource.ReferencedByClass(Impl);
     /// <summary>
     /// Enumeration class to enumerate objects of the set collection of MembersOfSet (mgafcocoll).
     /// </summary>
@@ -235,7 +235,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     /// <summary>
     /// Each access returns a new wrapper over the same underlying object.
     /// </summary>
-    Mga.Resource.MembersOfSetClass Ifce.Resource.MembersOfSet => new Mga.Resource.MembersOfSetClass(Impl);
+    CyPhyClasses.Resource.MembersOfSetClass Ifce.Resource.MembersOfSet => new CyPhyClasses.Resource.MembersOfSetClass(Impl);
     /// <summary>
     /// Creates a new object of type Resource under the parent ComponentAssembly.
     /// </summary>
@@ -244,7 +244,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
         // The role name passed on is the enum member's name, "Resource", not its numeric value, so
         // the member names must match the role names in the paradigm.
-        return Utils.CreateObject<Mga.Resource>(parent, roleStr.ToString());
+        return Utils.CreateObject<CyPhyClasses.Resource>(parent, roleStr.ToString());
     }
     /// <summary>
     /// Creates a new object of type Resource under the parent TestComponent.
@@ -254,7 +254,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
         // Only the member name "Resource" reaches the call; the number assigned to the member is
         // not passed on.
-        return Utils.CreateObject<Mga.Resource>(parent, roleStr.ToString());
+        return Utils.CreateObject<CyPhyClasses.Resource>(parent, roleStr.ToString());
     }
     /// <summary>
     /// Creates a new object of type Resource under the parent Component.
@@ -264,7 +264,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
         // The name of the chosen role member is the role string used to create the child under a
         // Component.
-        return Utils.CreateObject<Mga.Resource>(parent, roleStr.ToString());
+        return Utils.CreateObject<CyPhyClasses.Resource>(parent, roleStr.ToString());
     }
     /// <summary>
     /// Creates a new object of type Resource under the parent DesignContainer.
@@ -274,14 +274,14 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     {
         // A DesignContainer parent uses DefaultRole rather than Roles.DesignContainer, yet both
         // give the same role name "Resource".
-        return Utils.CreateObject<Mga.Resource>(parent, roleStr.ToString());
+        return Utils.CreateObject<CyPhyClasses.Resource>(parent, roleStr.ToString());
     }
 
     public static new Ifce.Resource Cast(IMgaObject subject)
     {
         // This wraps any MGA object as a Resource without checking its kind, so the caller must
         // make sure it is one.
-        return Utils.CreateObject<Mga.Resource>(subject);
+        return Utils.CreateObject<CyPhyClasses.Resource>(subject);
     }
   }
 }

@@ -5,9 +5,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 	using System.Linq;
 	using DRAVIRIO.GME.Common;
 	using DRAVIRIO.GME.Common.Interfaces;
-	using Dravirio = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
+	using CyPhy = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 	using MGA = global::GME.MGA;
-	public partial class ResultFlow : Common.Classes.Connection, Dravirio.ResultFlow
+	public partial class ResultFlow : Common.Classes.Connection, CyPhy.ResultFlow
 	{
 		public enum DefaultRole
 		{
@@ -27,7 +27,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		#region Interface
 
-		Dravirio.ResultFlow Dravirio.ResultFlow.ArcheType
+		CyPhy.ResultFlow CyPhy.ResultFlow.ArcheType
 		{
 			get
 			{
@@ -43,7 +43,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		ResultFlow.SrcConnectionsClass Dravirio.ResultFlow.SrcConnections
+		ResultFlow.SrcConnectionsClass CyPhy.ResultFlow.SrcConnections
 		{
 			get
 			{
@@ -59,7 +59,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		ResultFlow.DstConnectionsClass Dravirio.ResultFlow.DstConnections
+		ResultFlow.DstConnectionsClass CyPhy.ResultFlow.DstConnections
 		{
 			get
 			{
@@ -73,11 +73,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				// Metric is the only allowed source kind, so the result is that end, or null when
 				// the source is not a Metric.
-				return (new FCO[] { (this as Dravirio.ResultFlow).SrcEnds.Metric }).FirstOrDefault(x => x != null);
+				return (new FCO[] { (this as CyPhy.ResultFlow).SrcEnds.Metric }).FirstOrDefault(x => x != null);
 			}
 		}
 
-		ResultFlow.SrcEndsClass Dravirio.ResultFlow.SrcEnds
+		ResultFlow.SrcEndsClass CyPhy.ResultFlow.SrcEnds
 		{
 			get
 			{
@@ -91,11 +91,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				// Parameter is the only allowed destination kind; null when the destination end is
 				// not a Parameter.
-				return (new FCO[] { (this as Dravirio.ResultFlow).DstEnds.Parameter }).FirstOrDefault(x => x != null);
+				return (new FCO[] { (this as CyPhy.ResultFlow).DstEnds.Parameter }).FirstOrDefault(x => x != null);
 			}
 		}
 
-		ResultFlow.DstEndsClass Dravirio.ResultFlow.DstEnds
+		ResultFlow.DstEndsClass CyPhy.ResultFlow.DstEnds
 		{
 			get
 			{
@@ -117,7 +117,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		ResultFlow.AttributesClass Dravirio.ResultFlow.Attributes
+		ResultFlow.AttributesClass CyPhy.ResultFlow.Attributes
 		{
 			get
 			{
@@ -135,7 +135,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		ResultFlow.ReferencedByClass Dravirio.ResultFlow.ReferencedBy
+		ResultFlow.ReferencedByClass CyPhy.ResultFlow.ReferencedBy
 		{
 			get
 			{
@@ -153,7 +153,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			}
 		}
 
-		ResultFlow.MembersOfSetClass Dravirio.ResultFlow.MembersOfSet
+		ResultFlow.MembersOfSetClass CyPhy.ResultFlow.MembersOfSet
 		{
 			get
 			{
@@ -169,16 +169,16 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// Carries a Metric result into a Parameter. srcRef and dstRef are optional; the role
 		/// string is the enum member's name, so renaming ResultFlow in DefaultRole would change it.
 		/// </summary>
-		public static Dravirio.ResultFlow Connect(Dravirio.Metric src, Dravirio.Parameter dst, 
+		public static CyPhy.ResultFlow Connect(CyPhy.Metric src, CyPhy.Parameter dst, 
 			Common.Interfaces.Reference srcRef = null, 
 			Common.Interfaces.Reference dstRef = null, 
-			Dravirio.ParametricExploration parent = null, 
+			CyPhy.ParametricExploration parent = null, 
 			DefaultRole role = DefaultRole.ResultFlow)
 		{
 			return Utils.MakeConnection<ResultFlow>(src, dst, srcRef, dstRef, parent, role.ToString());
 		}
 
-		public static new Dravirio.ResultFlow Cast(MGA.IMgaObject subject)
+		public static new CyPhy.ResultFlow Cast(MGA.IMgaObject subject)
 		{
 			return Utils.CreateObject<ResultFlow>(subject);
 		}
@@ -213,11 +213,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				this.Impl = impl;
 			}
-			public virtual Dravirio.Metric Metric 
+			public virtual CyPhy.Metric Metric 
 			{
 				get
 				{
-					Dravirio.Metric retVal = null;
+					CyPhy.Metric retVal = null;
 					// The end is converted only when it is of kind Metric; retVal stays typed to
 					// the interface so callers do not see the concrete class.
 					retVal = Utils.CastSrcEnd<Classes.Metric, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Metric");
@@ -233,11 +233,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{
 				this.Impl = impl;
 			}
-			public virtual Dravirio.Parameter Parameter 
+			public virtual CyPhy.Parameter Parameter 
 			{
 				get
 				{
-					Dravirio.Parameter retVal = null;
+					CyPhy.Parameter retVal = null;
 					// The destination is converted only when it is of kind Parameter, matching
 					// DstEnd above.
 					retVal = Utils.CastDstEnd<Classes.Parameter, MGA.MgaFCO>(this.Impl as MGA.MgaFCO, "Parameter");

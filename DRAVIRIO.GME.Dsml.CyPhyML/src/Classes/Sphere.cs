@@ -2,7 +2,7 @@
 
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 {
-  using Uml = global::GME.MGA.Meta;
+  using MgaMeta = global::GME.MGA.Meta;
   using System.Linq;
   using System.Collections.Generic;
   using System;

@@ -10,7 +10,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     using DRAVIRIO.GME.Common;
     using DRAVIRIO.GME.Common.Interfaces;
     using DRAVIRIO.GME.Common.Classes;
-    using uml = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
+    using CyPhy = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 
     public partial class Task : DRAVIRIO.GME.Common.Classes.Atom, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Task, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TaskBase
     {
@@ -229,17 +229,17 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// The role name comes from the enum's ToString, so the DefaultRole member name must match
         /// the role name in the Workflow's meta exactly.
         /// </summary>
-        public static uml.Task Create( DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Workflow parent, DRAVIRIO.GME.Dsml.CyPhyML.Classes.Task.DefaultRole roleStr = DefaultRole.Task )
+        public static CyPhy.Task Create( DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Workflow parent, DRAVIRIO.GME.Dsml.CyPhyML.Classes.Task.DefaultRole roleStr = DefaultRole.Task )
         {
             return DRAVIRIO.GME.Common.Utils.CreateObject<Task>( parent, roleStr.ToString() );
         }
         /// <summary>
         /// Folder children have no role, hence null.
         /// </summary>
-        public static uml.Task Create( DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TaskFolder parent ) => DRAVIRIO.GME.Common.Utils.CreateObject<Task>( parent, null );
+        public static CyPhy.Task Create( DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TaskFolder parent ) => DRAVIRIO.GME.Common.Utils.CreateObject<Task>( parent, null );
         #endregion
         #region Association Casting
-        public static uml.Task Cast( IMgaObject subject ) => DRAVIRIO.GME.Common.Utils.CreateObject<Task>( subject );
+        public static CyPhy.Task Cast( IMgaObject subject ) => DRAVIRIO.GME.Common.Utils.CreateObject<Task>( subject );
         #endregion
         #region DefaultRole
         public enum DefaultRole
