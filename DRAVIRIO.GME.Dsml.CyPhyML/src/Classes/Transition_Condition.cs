@@ -1,16 +1,16 @@
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 {
     using System.Linq;
-    using Uml = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
+    using CyPhy = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 
 
     /// <summary>
     /// Typed wrapper over a GME model that implements both Transition_Condition and Condition_Type;
     /// it lives only inside VTC_State.
     /// </summary>
-    public class Transition_Condition : DRAVIRIO.GME.Common.Classes.Model, Uml.Transition_Condition
+    public class Transition_Condition : DRAVIRIO.GME.Common.Classes.Model, CyPhy.Transition_Condition
     {
-        Uml.Transition_Condition Uml.Transition_Condition.ArcheType
+        CyPhy.Transition_Condition CyPhy.Transition_Condition.ArcheType
         {
             get
             {
@@ -29,7 +29,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// <summary>
         /// The Condition_Type view of the archetype still wraps it as a Transition_Condition.
         /// </summary>
-        Uml.Condition_Type Uml.Condition_Type.ArcheType
+        CyPhy.Condition_Type CyPhy.Condition_Type.ArcheType
         {
             get
             {
@@ -59,7 +59,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         }
 
 
-        Transition_Condition.SrcConnectionsClass Uml.Transition_Condition.SrcConnections => new Transition_Condition.SrcConnectionsClass(Impl);
+        Transition_Condition.SrcConnectionsClass CyPhy.Transition_Condition.SrcConnections => new Transition_Condition.SrcConnectionsClass(Impl);
         public class SrcConnectionsClass
         {
             private global::GME.MGA.IMgaObject Impl;
@@ -69,7 +69,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             }
         }
 
-        Condition_Type.SrcConnectionsClass Uml.Condition_Type.SrcConnections => new Condition_Type.SrcConnectionsClass(Impl);
+        Condition_Type.SrcConnectionsClass CyPhy.Condition_Type.SrcConnections => new Condition_Type.SrcConnectionsClass(Impl);
 
 
 
@@ -80,12 +80,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             {
                 // The destination set is exactly the incoming VTC_Transition connections, upcast
                 // to the common Connection interface.
-                return ((Uml.Transition_Condition)this).DstConnections.VTC_TransitionCollection.Cast<DRAVIRIO.GME.Common.Interfaces.Connection>();
+                return ((CyPhy.Transition_Condition)this).DstConnections.VTC_TransitionCollection.Cast<DRAVIRIO.GME.Common.Interfaces.Connection>();
             }
         }
 
 
-        Transition_Condition.DstConnectionsClass Uml.Transition_Condition.DstConnections => new Transition_Condition.DstConnectionsClass(Impl);
+        Transition_Condition.DstConnectionsClass CyPhy.Transition_Condition.DstConnections => new Transition_Condition.DstConnectionsClass(Impl);
         public class DstConnectionsClass
         {
             private global::GME.MGA.IMgaObject Impl;
@@ -100,7 +100,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             public virtual System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.VTC_Transition> VTC_TransitionCollection => DRAVIRIO.GME.Common.Utils.CastDstConnections<VTC_Transition, global::GME.MGA.MgaFCO>(Impl as global::GME.MGA.MgaFCO, "VTC_Transition");
         }
 
-        Condition_Type.DstConnectionsClass Uml.Condition_Type.DstConnections => new Condition_Type.DstConnectionsClass(Impl);
+        Condition_Type.DstConnectionsClass CyPhy.Condition_Type.DstConnections => new Condition_Type.DstConnectionsClass(Impl);
 
 
 
@@ -129,8 +129,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         }
 
 
-        Transition_Condition.AttributesClass Uml.Transition_Condition.Attributes => new Transition_Condition.AttributesClass(Impl);
-        Condition_Type.AttributesClass Uml.Condition_Type.Attributes => new Condition_Type.AttributesClass(Impl);
+        Transition_Condition.AttributesClass CyPhy.Transition_Condition.Attributes => new Transition_Condition.AttributesClass(Impl);
+        Condition_Type.AttributesClass CyPhy.Condition_Type.Attributes => new Condition_Type.AttributesClass(Impl);
         public class AttributesClass
         {
             private global::GME.MGA.IMgaObject Impl;
@@ -184,7 +184,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             }
         }
 
-        Transition_Condition.ChildrenClass Uml.Transition_Condition.Children => new Transition_Condition.ChildrenClass(Impl as global::GME.MGA.MgaModel);
+        Transition_Condition.ChildrenClass CyPhy.Transition_Condition.Children => new Transition_Condition.ChildrenClass(Impl as global::GME.MGA.MgaModel);
 
 
         public override System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Common.Interfaces.Base> AllChildren
@@ -223,7 +223,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         }
 
 
-        Transition_Condition.ReferencedByClass Uml.Transition_Condition.ReferencedBy => new Transition_Condition.ReferencedByClass(Impl);
+        Transition_Condition.ReferencedByClass CyPhy.Transition_Condition.ReferencedBy => new Transition_Condition.ReferencedByClass(Impl);
         public class ReferencedByClass
         {
             private global::GME.MGA.IMgaObject Impl;
@@ -233,7 +233,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             }
         }
 
-        Condition_Type.ReferencedByClass Uml.Condition_Type.ReferencedBy => new Condition_Type.ReferencedByClass(Impl);
+        Condition_Type.ReferencedByClass CyPhy.Condition_Type.ReferencedBy => new Condition_Type.ReferencedByClass(Impl);
 
 
 
@@ -247,7 +247,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         }
 
 
-        Transition_Condition.MembersOfSetClass Uml.Transition_Condition.MembersOfSet => new Transition_Condition.MembersOfSetClass(Impl);
+        Transition_Condition.MembersOfSetClass CyPhy.Transition_Condition.MembersOfSet => new Transition_Condition.MembersOfSetClass(Impl);
         public class MembersOfSetClass
         {
             private global::GME.MGA.IMgaObject Impl;
@@ -257,7 +257,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             }
         }
 
-        Condition_Type.MembersOfSetClass Uml.Condition_Type.MembersOfSet => new Condition_Type.MembersOfSetClass(Impl);
+        Condition_Type.MembersOfSetClass CyPhy.Condition_Type.MembersOfSet => new Condition_Type.MembersOfSetClass(Impl);
 
 
 
@@ -266,12 +266,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// <summary>
         /// Creates the condition inside the given VTC_State in the role named by the enum member.
         /// </summary>
-        public static Uml.Transition_Condition Create(Uml.VTC_State parent, DefaultRole roleStr = DefaultRole.Transition_Condition)
+        public static CyPhy.Transition_Condition Create(CyPhy.VTC_State parent, DefaultRole roleStr = DefaultRole.Transition_Condition)
         {
             return DRAVIRIO.GME.Common.Utils.CreateObject<Transition_Condition>(parent, roleStr.ToString());
         }
 
-        public static Uml.Transition_Condition Cast(global::GME.MGA.IMgaObject subject)
+        public static CyPhy.Transition_Condition Cast(global::GME.MGA.IMgaObject subject)
         {
             return DRAVIRIO.GME.Common.Utils.CreateObject<Transition_Condition>(subject);
         }

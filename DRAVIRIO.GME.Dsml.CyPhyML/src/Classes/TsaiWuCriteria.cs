@@ -3,8 +3,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
    using System;
    using System.Collections.Generic;
    using System.Linq;
-   using Interfaces = DRAVIRIO.GME.Common.Interfaces;
-   using Classes = DRAVIRIO.GME.Common.Classes;
+   using CommonInterfaces = DRAVIRIO.GME.Common.Interfaces;
+   using CommonClasses = DRAVIRIO.GME.Common.Classes;
    using DRAVIRIO.GME.Common;
    using DRAVIRIO.GME.Common.Interfaces;
    using DRAVIRIO.GME.Common.Classes;
@@ -17,7 +17,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
    /// Typed wrapper over a GME atom; it adds no state of its own and every view class below reads
    /// through the same Impl object.
    /// </summary>
-   public class TsaiWuCriteria : Classes.Atom, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TsaiWuCriteria
+   public class TsaiWuCriteria : CommonClasses.Atom, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TsaiWuCriteria
       {
       /// <summary>
       /// The role name passed to the factory is the enum member's name, so renaming a DefaultRole
@@ -92,11 +92,11 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       /// This atom is never the source of a connection in the language, so the result is always an
       /// empty array.
       /// </summary>
-      public override IEnumerable<Interfaces.Connection> AllSrcConnections
+      public override IEnumerable<CommonInterfaces.Connection> AllSrcConnections
             {
          get
             {
-            return new Interfaces.Connection[0];
+            return new CommonInterfaces.Connection[0];
             }
          }
 
@@ -131,12 +131,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
       /// Destinations come only from FEAComputation2Metric connections; a new incoming connection
       /// kind must be added here too or it will be missing from this list.
       /// </summary>
-      public override IEnumerable<Interfaces.Connection> AllDstConnections
+      public override IEnumerable<CommonInterfaces.Connection> AllDstConnections
             {
          get
             {
             
-            return ((DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TsaiWuCriteria)this).DstConnections.FEAComputation2MetricCollection.Cast<Interfaces.Connection>();
+            return ((DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TsaiWuCriteria)this).DstConnections.FEAComputation2MetricCollection.Cast<CommonInterfaces.Connection>();
             
             }
          }

@@ -1,16 +1,16 @@
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 {
     using System.Linq;
-    using Uml = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
+    using CyPhy = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 
 
     /// <summary>
     /// Typed wrapper over a GME model that groups signal ports and can sit inside four kinds of
     /// requirement model.
     /// </summary>
-    public class VTC_BusPortInterface : DRAVIRIO.GME.Common.Classes.Model, Uml.VTC_BusPortInterface
+    public class VTC_BusPortInterface : DRAVIRIO.GME.Common.Classes.Model, CyPhy.VTC_BusPortInterface
     {
-        Uml.VTC_BusPortInterface Uml.VTC_BusPortInterface.ArcheType
+        CyPhy.VTC_BusPortInterface CyPhy.VTC_BusPortInterface.ArcheType
         {
             get
             {
@@ -43,7 +43,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         }
 
 
-        VTC_BusPortInterface.SrcConnectionsClass Uml.VTC_BusPortInterface.SrcConnections => new VTC_BusPortInterface.SrcConnectionsClass(Impl);
+        VTC_BusPortInterface.SrcConnectionsClass CyPhy.VTC_BusPortInterface.SrcConnections => new VTC_BusPortInterface.SrcConnectionsClass(Impl);
         public class SrcConnectionsClass
         {
             private global::GME.MGA.IMgaObject Impl;
@@ -65,7 +65,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         }
 
 
-        VTC_BusPortInterface.DstConnectionsClass Uml.VTC_BusPortInterface.DstConnections => new VTC_BusPortInterface.DstConnectionsClass(Impl);
+        VTC_BusPortInterface.DstConnectionsClass CyPhy.VTC_BusPortInterface.DstConnections => new VTC_BusPortInterface.DstConnectionsClass(Impl);
         public class DstConnectionsClass
         {
             private global::GME.MGA.IMgaObject Impl;
@@ -112,7 +112,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         }
 
 
-        VTC_BusPortInterface.AttributesClass Uml.VTC_BusPortInterface.Attributes => new VTC_BusPortInterface.AttributesClass(Impl);
+        VTC_BusPortInterface.AttributesClass CyPhy.VTC_BusPortInterface.Attributes => new VTC_BusPortInterface.AttributesClass(Impl);
         public class AttributesClass
         {
             private global::GME.MGA.IMgaObject Impl;
@@ -127,7 +127,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// The raw object is cast to MgaModel, so the ChildrenClass built here has ImplModel set
         /// and ImplFolder left null.
         /// </summary>
-        VTC_BusPortInterface.ChildrenClass Uml.VTC_BusPortInterface.Children => new VTC_BusPortInterface.ChildrenClass(Impl as global::GME.MGA.MgaModel);
+        VTC_BusPortInterface.ChildrenClass CyPhy.VTC_BusPortInterface.Children => new VTC_BusPortInterface.ChildrenClass(Impl as global::GME.MGA.MgaModel);
 
 
         public override System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Common.Interfaces.Base> AllChildren
@@ -165,7 +165,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
             /// Gathers every child that is a VTC_SignalPort in kind order: the VTC_SignalPort kind
             /// first, then the references, then the signals.
             /// </summary>
-            public System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.VTC_SignalPort> VTC_SignalPortCollection => DRAVIRIO.GME.Common.Utils.CastMgaChildren<VTC_SignalPort, global::GME.MGA.MgaObjects>(Impl.ChildObjects, "VTC_SignalPort").Concat<Uml.VTC_SignalPort>(DRAVIRIO.GME.Common.Utils.CastMgaChildren<VTC_SignalPort_Ref, global::GME.MGA.MgaObjects>(Impl.ChildObjects, "VTC_SignalPort_Ref")).Concat<Uml.VTC_SignalPort>(DRAVIRIO.GME.Common.Utils.CastMgaChildren<VTC_Signal, global::GME.MGA.MgaObjects>(Impl.ChildObjects, "VTC_Signal"));
+            public System.Collections.Generic.IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.VTC_SignalPort> VTC_SignalPortCollection => DRAVIRIO.GME.Common.Utils.CastMgaChildren<VTC_SignalPort, global::GME.MGA.MgaObjects>(Impl.ChildObjects, "VTC_SignalPort").Concat<CyPhy.VTC_SignalPort>(DRAVIRIO.GME.Common.Utils.CastMgaChildren<VTC_SignalPort_Ref, global::GME.MGA.MgaObjects>(Impl.ChildObjects, "VTC_SignalPort_Ref")).Concat<CyPhy.VTC_SignalPort>(DRAVIRIO.GME.Common.Utils.CastMgaChildren<VTC_Signal, global::GME.MGA.MgaObjects>(Impl.ChildObjects, "VTC_Signal"));
             /// <summary>
             /// Returns only the reference children, so they form a subset of
             /// VTC_SignalPortCollection.
@@ -185,7 +185,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         }
 
 
-        VTC_BusPortInterface.ReferencedByClass Uml.VTC_BusPortInterface.ReferencedBy => new VTC_BusPortInterface.ReferencedByClass(Impl);
+        VTC_BusPortInterface.ReferencedByClass CyPhy.VTC_BusPortInterface.ReferencedBy => new VTC_BusPortInterface.ReferencedByClass(Impl);
         public class ReferencedByClass
         {
             private global::GME.MGA.IMgaObject Impl;
@@ -207,7 +207,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         }
 
 
-        VTC_BusPortInterface.MembersOfSetClass Uml.VTC_BusPortInterface.MembersOfSet => new VTC_BusPortInterface.MembersOfSetClass(Impl);
+        VTC_BusPortInterface.MembersOfSetClass CyPhy.VTC_BusPortInterface.MembersOfSet => new VTC_BusPortInterface.MembersOfSetClass(Impl);
         public class MembersOfSetClass
         {
             private global::GME.MGA.IMgaObject Impl;
@@ -225,22 +225,22 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// One overload exists per allowed parent kind; each creates the model in the parent's
         /// VTC_BusPortInterface role, named by the enum member as a string.
         /// </summary>
-        public static Uml.VTC_BusPortInterface Create(Uml.LTLSPEC_Requirement parent, DefaultRole roleStr = DefaultRole.VTC_BusPortInterface)
+        public static CyPhy.VTC_BusPortInterface Create(CyPhy.LTLSPEC_Requirement parent, DefaultRole roleStr = DefaultRole.VTC_BusPortInterface)
         {
             return DRAVIRIO.GME.Common.Utils.CreateObject<VTC_BusPortInterface>(parent, roleStr.ToString());
         }
 
-        public static Uml.VTC_BusPortInterface Create(Uml.PatternBased_Requirement parent, DefaultRole roleStr = DefaultRole.VTC_BusPortInterface)
+        public static CyPhy.VTC_BusPortInterface Create(CyPhy.PatternBased_Requirement parent, DefaultRole roleStr = DefaultRole.VTC_BusPortInterface)
         {
             return DRAVIRIO.GME.Common.Utils.CreateObject<VTC_BusPortInterface>(parent, roleStr.ToString());
         }
 
-        public static Uml.VTC_BusPortInterface Create(Uml.ProbabilisticCTL_Requirement parent, DefaultRole roleStr = DefaultRole.VTC_BusPortInterface)
+        public static CyPhy.VTC_BusPortInterface Create(CyPhy.ProbabilisticCTL_Requirement parent, DefaultRole roleStr = DefaultRole.VTC_BusPortInterface)
         {
             return DRAVIRIO.GME.Common.Utils.CreateObject<VTC_BusPortInterface>(parent, roleStr.ToString());
         }
 
-        public static Uml.VTC_BusPortInterface Create(Uml.PropertyTGBA_Requirement parent, DefaultRole roleStr = DefaultRole.VTC_BusPortInterface)
+        public static CyPhy.VTC_BusPortInterface Create(CyPhy.PropertyTGBA_Requirement parent, DefaultRole roleStr = DefaultRole.VTC_BusPortInterface)
         {
             return DRAVIRIO.GME.Common.Utils.CreateObject<VTC_BusPortInterface>(parent, roleStr.ToString());
         }
@@ -248,7 +248,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// <summary>
         /// Wraps an existing raw object as this type without creating anything in the model.
         /// </summary>
-        public static Uml.VTC_BusPortInterface Cast(global::GME.MGA.IMgaObject subject)
+        public static CyPhy.VTC_BusPortInterface Cast(global::GME.MGA.IMgaObject subject)
         {
             return DRAVIRIO.GME.Common.Utils.CreateObject<VTC_BusPortInterface>(subject);
         }

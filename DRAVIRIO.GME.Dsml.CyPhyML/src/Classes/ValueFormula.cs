@@ -3,23 +3,23 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 	using System;
 	using System.Linq;
 	using System.Collections.Generic;
-	using Dravirio = DRAVIRIO.GME.Common;
+	using Common = DRAVIRIO.GME.Common;
 	using Interfaces = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
-	using Common = DRAVIRIO.GME.Common.Interfaces;
-	using GME = global::GME.MGA;
+	using CommonInterfaces = DRAVIRIO.GME.Common.Interfaces;
+	using MGA = global::GME.MGA;
 	
 	/// <summary>
 	/// Represents the DSML kind ValueFormula.
 	/// </summary>
-	public class ValueFormula : Dravirio.Classes.FCO, Interfaces.ValueFormula
+	public class ValueFormula : Common.Classes.FCO, Interfaces.ValueFormula
 	{
 		#region ValueFormula Members
 
 		public class SrcConnectionsClass
 		{
-			private GME.IMgaObject Impl;
+			private MGA.IMgaObject Impl;
 
-			public SrcConnectionsClass(GME.IMgaObject impl) { Impl = impl; }
+			public SrcConnectionsClass(MGA.IMgaObject impl) { Impl = impl; }
 			
 			/// <summary>
 			/// Returns all incoming CADMetricPortMap connections (CADMetricPortMap.srcValueFormula == this).
@@ -29,7 +29,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				// Casting Impl to MgaFCO yields null if the wrapped object is not an FCO; the
 				// helper receives that null as-is. The string must match the connection kind name
 				// in the paradigm exactly, or the collection comes back empty.
-				get { return Dravirio.Utils.CastSrcConnections<CADMetricPortMap, GME.MgaFCO>(Impl as GME.MgaFCO, "CADMetricPortMap"); }
+				get { return Common.Utils.CastSrcConnections<CADMetricPortMap, MGA.MgaFCO>(Impl as MGA.MgaFCO, "CADMetricPortMap"); }
 			}
 
 			/// <summary>
@@ -37,7 +37,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			/// </summary>
 			public virtual IEnumerable<Interfaces.ValueFlow> ValueFlowCollection
 			{
-				get { return Dravirio.Utils.CastSrcConnections<ValueFlow, GME.MgaFCO>(Impl as GME.MgaFCO, "ValueFlow"); }
+				get { return Common.Utils.CastSrcConnections<ValueFlow, MGA.MgaFCO>(Impl as MGA.MgaFCO, "ValueFlow"); }
 			}
 		}
 
@@ -67,29 +67,29 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// <summary>
 		/// Returns all incoming connections (*.srcValueFormula == this).
 		/// </summary>
-		public override IEnumerable<Common.Connection> AllSrcConnections
+		public override IEnumerable<CommonInterfaces.Connection> AllSrcConnections
 		{
 			get { 
 				// Incoming connections are listed CADMetricPortMap first, then ValueFlow; each
 				// call builds fresh wrappers, so enumerating twice queries the model twice.
 				return 
-								((Interfaces.ValueFormula)(this)).SrcConnections.CADMetricPortMapCollection.Cast<Common.Connection>()
-									.Concat(((Interfaces.ValueFormula)(this)).SrcConnections.ValueFlowCollection.Cast<Common.Connection>());
+								((Interfaces.ValueFormula)(this)).SrcConnections.CADMetricPortMapCollection.Cast<CommonInterfaces.Connection>()
+									.Concat(((Interfaces.ValueFormula)(this)).SrcConnections.ValueFlowCollection.Cast<CommonInterfaces.Connection>());
 			}
 		}
 
 		public class DstConnectionsClass
 		{
-			private GME.IMgaObject Impl;
+			private MGA.IMgaObject Impl;
 
-			public DstConnectionsClass(GME.IMgaObject impl) { Impl = impl; }
+			public DstConnectionsClass(MGA.IMgaObject impl) { Impl = impl; }
 
 			/// <summary>
 			/// Returns all outgoing EDAModelParameterMap connections (EDAModelParameterMap.dstValueFormula == this).
 			/// </summary>
 			public virtual IEnumerable<Interfaces.EDAModelParameterMap> EDAModelParameterMapCollection
 			{
-				get { return Dravirio.Utils.CastDstConnections<EDAModelParameterMap, GME.MgaFCO>(Impl as GME.MgaFCO, "EDAModelParameterMap"); }
+				get { return Common.Utils.CastDstConnections<EDAModelParameterMap, MGA.MgaFCO>(Impl as MGA.MgaFCO, "EDAModelParameterMap"); }
 			}
 
 			/// <summary>
@@ -97,7 +97,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			/// </summary>
 			public virtual IEnumerable<Interfaces.SPICEModelParameterMap> SPICEModelParameterMapCollection
 			{
-				get { return Dravirio.Utils.CastDstConnections<SPICEModelParameterMap, GME.MgaFCO>(Impl as GME.MgaFCO, "SPICEModelParameterMap"); }
+				get { return Common.Utils.CastDstConnections<SPICEModelParameterMap, MGA.MgaFCO>(Impl as MGA.MgaFCO, "SPICEModelParameterMap"); }
 			}
 
 			/// <summary>
@@ -105,7 +105,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			/// </summary>
 			public virtual IEnumerable<Interfaces.SystemCParameterPortMap> SystemCParameterPortMapCollection
 			{
-				get { return Dravirio.Utils.CastDstConnections<SystemCParameterPortMap, GME.MgaFCO>(Impl as GME.MgaFCO, "SystemCParameterPortMap"); }
+				get { return Common.Utils.CastDstConnections<SystemCParameterPortMap, MGA.MgaFCO>(Impl as MGA.MgaFCO, "SystemCParameterPortMap"); }
 			}
 
 			/// <summary>
@@ -113,7 +113,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			/// </summary>
 			public virtual IEnumerable<Interfaces.CADParameterPortMap> CADParameterPortMapCollection
 			{
-				get { return Dravirio.Utils.CastDstConnections<CADParameterPortMap, GME.MgaFCO>(Impl as GME.MgaFCO, "CADParameterPortMap"); }
+				get { return Common.Utils.CastDstConnections<CADParameterPortMap, MGA.MgaFCO>(Impl as MGA.MgaFCO, "CADParameterPortMap"); }
 			}
 
 			/// <summary>
@@ -121,7 +121,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			/// </summary>
 			public virtual IEnumerable<Interfaces.GenericParameterPortMap> GenericParameterPortMapCollection
 			{
-				get { return Dravirio.Utils.CastDstConnections<GenericParameterPortMap, GME.MgaFCO>(Impl as GME.MgaFCO, "GenericParameterPortMap"); }
+				get { return Common.Utils.CastDstConnections<GenericParameterPortMap, MGA.MgaFCO>(Impl as MGA.MgaFCO, "GenericParameterPortMap"); }
 			}
 
 			/// <summary>
@@ -129,7 +129,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			/// </summary>
 			public virtual IEnumerable<Interfaces.SimulinkParameterPortMap> SimulinkParameterPortMapCollection
 			{
-				get { return Dravirio.Utils.CastDstConnections<SimulinkParameterPortMap, GME.MgaFCO>(Impl as GME.MgaFCO, "SimulinkParameterPortMap"); }
+				get { return Common.Utils.CastDstConnections<SimulinkParameterPortMap, MGA.MgaFCO>(Impl as MGA.MgaFCO, "SimulinkParameterPortMap"); }
 			}
 
 			/// <summary>
@@ -137,7 +137,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			/// </summary>
 			public virtual IEnumerable<Interfaces.ManufacturingParameterPortMap> ManufacturingParameterPortMapCollection
 			{
-				get { return Dravirio.Utils.CastDstConnections<ManufacturingParameterPortMap, GME.MgaFCO>(Impl as GME.MgaFCO, "ManufacturingParameterPortMap"); }
+				get { return Common.Utils.CastDstConnections<ManufacturingParameterPortMap, MGA.MgaFCO>(Impl as MGA.MgaFCO, "ManufacturingParameterPortMap"); }
 			}
 
 			/// <summary>
@@ -145,7 +145,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			/// </summary>
 			public virtual IEnumerable<Interfaces.CarParameterPortMap> CarParameterPortMapCollection
 			{
-				get { return Dravirio.Utils.CastDstConnections<CarParameterPortMap, GME.MgaFCO>(Impl as GME.MgaFCO, "CarParameterPortMap"); }
+				get { return Common.Utils.CastDstConnections<CarParameterPortMap, MGA.MgaFCO>(Impl as MGA.MgaFCO, "CarParameterPortMap"); }
 			}
 
 			/// <summary>
@@ -153,7 +153,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			/// </summary>
 			public virtual IEnumerable<Interfaces.ModelicaParameterPortMap> ModelicaParameterPortMapCollection
 			{
-				get { return Dravirio.Utils.CastDstConnections<ModelicaParameterPortMap, GME.MgaFCO>(Impl as GME.MgaFCO, "ModelicaParameterPortMap"); }
+				get { return Common.Utils.CastDstConnections<ModelicaParameterPortMap, MGA.MgaFCO>(Impl as MGA.MgaFCO, "ModelicaParameterPortMap"); }
 			}
 
 			/// <summary>
@@ -161,7 +161,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			/// </summary>
 			public virtual IEnumerable<Interfaces.ValueFlow> ValueFlowCollection
 			{
-				get { return Dravirio.Utils.CastDstConnections<ValueFlow, GME.MgaFCO>(Impl as GME.MgaFCO, "ValueFlow"); }
+				get { return Common.Utils.CastDstConnections<ValueFlow, MGA.MgaFCO>(Impl as MGA.MgaFCO, "ValueFlow"); }
 			}
 		}
 
@@ -183,78 +183,78 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 		/// <summary>
 		/// Returns all outgoing connections (this == *.dstValueFormula).
 		/// </summary>
-		public override IEnumerable<Common.Connection> AllDstConnections
+		public override IEnumerable<CommonInterfaces.Connection> AllDstConnections
 		{
 			get { 
 				// Outgoing connections follow this fixed kind order, ending with ValueFlow. Adding
 				// a new connection kind to DstConnectionsClass requires adding it here too, or it
 				// will be missing from AllDstConnections.
 				return 
-								((Interfaces.ValueFormula)(this)).DstConnections.EDAModelParameterMapCollection.Cast<Common.Connection>()
-									.Concat(((Interfaces.ValueFormula)(this)).DstConnections.SPICEModelParameterMapCollection.Cast<Common.Connection>())
-									.Concat(((Interfaces.ValueFormula)(this)).DstConnections.SystemCParameterPortMapCollection.Cast<Common.Connection>())
-									.Concat(((Interfaces.ValueFormula)(this)).DstConnections.CADParameterPortMapCollection.Cast<Common.Connection>())
-									.Concat(((Interfaces.ValueFormula)(this)).DstConnections.GenericParameterPortMapCollection.Cast<Common.Connection>())
-									.Concat(((Interfaces.ValueFormula)(this)).DstConnections.SimulinkParameterPortMapCollection.Cast<Common.Connection>())
-									.Concat(((Interfaces.ValueFormula)(this)).DstConnections.ManufacturingParameterPortMapCollection.Cast<Common.Connection>())
-									.Concat(((Interfaces.ValueFormula)(this)).DstConnections.CarParameterPortMapCollection.Cast<Common.Connection>())
-									.Concat(((Interfaces.ValueFormula)(this)).DstConnections.ModelicaParameterPortMapCollection.Cast<Common.Connection>())
-									.Concat(((Interfaces.ValueFormula)(this)).DstConnections.ValueFlowCollection.Cast<Common.Connection>());
+								((Interfaces.ValueFormula)(this)).DstConnections.EDAModelParameterMapCollection.Cast<CommonInterfaces.Connection>()
+									.Concat(((Interfaces.ValueFormula)(this)).DstConnections.SPICEModelParameterMapCollection.Cast<CommonInterfaces.Connection>())
+									.Concat(((Interfaces.ValueFormula)(this)).DstConnections.SystemCParameterPortMapCollection.Cast<CommonInterfaces.Connection>())
+									.Concat(((Interfaces.ValueFormula)(this)).DstConnections.CADParameterPortMapCollection.Cast<CommonInterfaces.Connection>())
+									.Concat(((Interfaces.ValueFormula)(this)).DstConnections.GenericParameterPortMapCollection.Cast<CommonInterfaces.Connection>())
+									.Concat(((Interfaces.ValueFormula)(this)).DstConnections.SimulinkParameterPortMapCollection.Cast<CommonInterfaces.Connection>())
+									.Concat(((Interfaces.ValueFormula)(this)).DstConnections.ManufacturingParameterPortMapCollection.Cast<CommonInterfaces.Connection>())
+									.Concat(((Interfaces.ValueFormula)(this)).DstConnections.CarParameterPortMapCollection.Cast<CommonInterfaces.Connection>())
+									.Concat(((Interfaces.ValueFormula)(this)).DstConnections.ModelicaParameterPortMapCollection.Cast<CommonInterfaces.Connection>())
+									.Concat(((Interfaces.ValueFormula)(this)).DstConnections.ValueFlowCollection.Cast<CommonInterfaces.Connection>());
 			}
 		}
 
-		public override Common.Container ParentContainer
+		public override CommonInterfaces.Container ParentContainer
 		{
 			get 
 			{ 
-				GME.MgaObject parentFCO = (Impl as GME.MgaFCO).ParentModel as GME.MgaObject;
+				MGA.MgaObject parentFCO = (Impl as MGA.MgaFCO).ParentModel as MGA.MgaObject;
 				// The numbers compared against MetaRef are meta IDs of the parent kinds; each
 				// branch maps one to its wrapper class. Order is irrelevant since at most one ID
 				// can match, but a parent whose kind is not listed here, or a formula with no
 				// parent model, falls through to null.
 				if (parentFCO != null && parentFCO.MetaBase.MetaRef == 59050)
 				{
-					return Dravirio.Utils.CreateObject<Classes.KinematicTestBench>((GME.MgaObject)parentFCO);
+					return Common.Utils.CreateObject<Classes.KinematicTestBench>((MGA.MgaObject)parentFCO);
 				}
 				else if (parentFCO != null && parentFCO.MetaBase.MetaRef == 57780)
 				{
-					return Dravirio.Utils.CreateObject<Classes.CFDTestBench>((GME.MgaObject)parentFCO);
+					return Common.Utils.CreateObject<Classes.CFDTestBench>((MGA.MgaObject)parentFCO);
 				}
 				else if (parentFCO != null && parentFCO.MetaBase.MetaRef == 57416)
 				{
-					return Dravirio.Utils.CreateObject<Classes.BlastTestBench>((GME.MgaObject)parentFCO);
+					return Common.Utils.CreateObject<Classes.BlastTestBench>((MGA.MgaObject)parentFCO);
 				}
 				else if (parentFCO != null && parentFCO.MetaBase.MetaRef == 57294)
 				{
-					return Dravirio.Utils.CreateObject<Classes.BallisticTestBench>((GME.MgaObject)parentFCO);
+					return Common.Utils.CreateObject<Classes.BallisticTestBench>((MGA.MgaObject)parentFCO);
 				}
 				else if (parentFCO != null && parentFCO.MetaBase.MetaRef == 59904)
 				{
-					return Dravirio.Utils.CreateObject<Classes.CarTestBench>((GME.MgaObject)parentFCO);
+					return Common.Utils.CreateObject<Classes.CarTestBench>((MGA.MgaObject)parentFCO);
 				}
 				else if (parentFCO != null && parentFCO.MetaBase.MetaRef == 57542)
 				{
-					return Dravirio.Utils.CreateObject<Classes.CADTestBench>((GME.MgaObject)parentFCO);
+					return Common.Utils.CreateObject<Classes.CADTestBench>((MGA.MgaObject)parentFCO);
 				}
 				else if (parentFCO != null && parentFCO.MetaBase.MetaRef == 59358)
 				{
-					return Dravirio.Utils.CreateObject<Classes.TestBench>((GME.MgaObject)parentFCO);
+					return Common.Utils.CreateObject<Classes.TestBench>((MGA.MgaObject)parentFCO);
 				}
 				else if (parentFCO != null && parentFCO.MetaBase.MetaRef == 58610)
 				{
-					return Dravirio.Utils.CreateObject<Classes.DesignContainer>((GME.MgaObject)parentFCO);
+					return Common.Utils.CreateObject<Classes.DesignContainer>((MGA.MgaObject)parentFCO);
 				}
 				else if (parentFCO != null && parentFCO.MetaBase.MetaRef == 58143)
 				{
-					return Dravirio.Utils.CreateObject<Classes.ComponentAssembly>((GME.MgaObject)parentFCO);
+					return Common.Utils.CreateObject<Classes.ComponentAssembly>((MGA.MgaObject)parentFCO);
 				}
 				else if (parentFCO != null && parentFCO.MetaBase.MetaRef == 59627)
 				{
-					return Dravirio.Utils.CreateObject<Classes.TestComponent>((GME.MgaObject)parentFCO);
+					return Common.Utils.CreateObject<Classes.TestComponent>((MGA.MgaObject)parentFCO);
 				}
 				else if (parentFCO != null && parentFCO.MetaBase.MetaRef == 57902)
 				{
-					return Dravirio.Utils.CreateObject<Classes.Component>((GME.MgaObject)parentFCO);
+					return Common.Utils.CreateObject<Classes.Component>((MGA.MgaObject)parentFCO);
 				}
 				
 				// Null means the formula sits directly in a folder or inside a model kind not
@@ -270,8 +270,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 				// A formula that is not an instance or subtype has no archetype, giving null. The
 				// archetype is always wrapped as a ValueFormula, since an archetype shares its
 				// instance's kind.
-				if (((GME.MgaFCO)base.Impl).ArcheType != null)
-					return Dravirio.Utils.CreateObject<ValueFormula>((GME.MgaObject)(((GME.MgaFCO)base.Impl).ArcheType)); 
+				if (((MGA.MgaFCO)base.Impl).ArcheType != null)
+					return Common.Utils.CreateObject<ValueFormula>((MGA.MgaObject)(((MGA.MgaFCO)base.Impl).ArcheType)); 
 				return null;
 			} 
 		}
@@ -282,8 +282,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			{ 
 				// Same rule as the ValueFormula view; the archetype is returned through the
 				// Feature interface.
-				if (((GME.MgaFCO)base.Impl).ArcheType != null)
-					return Dravirio.Utils.CreateObject<ValueFormula>((GME.MgaObject)(((GME.MgaFCO)base.Impl).ArcheType)); 
+				if (((MGA.MgaFCO)base.Impl).ArcheType != null)
+					return Common.Utils.CreateObject<ValueFormula>((MGA.MgaObject)(((MGA.MgaFCO)base.Impl).ArcheType)); 
 				return null;
 			} 
 		}
@@ -293,26 +293,26 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			get 
 			{ 
 				// Same rule again, exposed through the ValueFlowTarget interface.
-				if (((GME.MgaFCO)base.Impl).ArcheType != null)
-					return Dravirio.Utils.CreateObject<ValueFormula>((GME.MgaObject)(((GME.MgaFCO)base.Impl).ArcheType)); 
+				if (((MGA.MgaFCO)base.Impl).ArcheType != null)
+					return Common.Utils.CreateObject<ValueFormula>((MGA.MgaObject)(((MGA.MgaFCO)base.Impl).ArcheType)); 
 				return null;
 			} 
 		}
 
 		public class AttributesClass
 		{
-			private GME.IMgaObject Impl;
+			private MGA.IMgaObject Impl;
 
-			public AttributesClass(GME.IMgaObject impl) { Impl = impl; }
+			public AttributesClass(MGA.IMgaObject impl) { Impl = impl; }
 
 			public string ID
 			{
 				// Reads the string attribute named "ID" from the model; the name must match the
 				// paradigm's attribute name.
-				get { return ((GME.MgaFCO)(Impl)).get_StrAttrByName("ID"); }
+				get { return ((MGA.MgaFCO)(Impl)).get_StrAttrByName("ID"); }
 				// Writes straight into the model, so it must run inside an open GME transaction
 				// like other model edits.
-				set { ((GME.MgaFCO)(Impl)).set_StrAttrByName("ID", value); }
+				set { ((MGA.MgaFCO)(Impl)).set_StrAttrByName("ID", value); }
 			}
 		}
 
@@ -333,9 +333,9 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 
 		public class ReferencedByClass
 		{
-			private GME.IMgaObject Impl;
+			private MGA.IMgaObject Impl;
 
-			public ReferencedByClass(GME.IMgaObject impl) { Impl = impl; }
+			public ReferencedByClass(MGA.IMgaObject impl) { Impl = impl; }
 		}
 		
 		ReferencedByClass Interfaces.ValueFormula.ReferencedBy
@@ -353,18 +353,18 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			get { return new ValueFlowTarget.ReferencedByClass(Impl); }
 		}
 		
-		public virtual IEnumerable<Common.FCO> AllReferencedBy
+		public virtual IEnumerable<CommonInterfaces.FCO> AllReferencedBy
 		{
 			// The empty kind map means no referencing kinds are registered for this formula, so
 			// the helper has nothing to match against.
-			get { return Dravirio.Utils.CastReferencedBy(Impl as GME.MgaFCO, new Dictionary<int, Type>()); }
+			get { return Common.Utils.CastReferencedBy(Impl as MGA.MgaFCO, new Dictionary<int, Type>()); }
 		}
 		
 		public class MembersOfSetClass
 		{
-			private GME.IMgaObject Impl;
+			private MGA.IMgaObject Impl;
 
-			public MembersOfSetClass(GME.IMgaObject impl) { Impl = impl; }
+			public MembersOfSetClass(MGA.IMgaObject impl) { Impl = impl; }
 		}
 		
 		MembersOfSetClass Interfaces.ValueFormula.MembersOfSet
@@ -382,19 +382,19 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
 			get { return new ValueFlowTarget.MembersOfSetClass(Impl); }
 		}
 		
-		public virtual IEnumerable<Common.FCO> AllMembersOfSet
+		public virtual IEnumerable<CommonInterfaces.FCO> AllMembersOfSet
 		{
 			// The empty kind map likewise registers no set kinds that can contain this formula.
-			get { return Dravirio.Utils.CastMembersOfSet(Impl as GME.MgaFCO, new Dictionary<int, Type>()); }
+			get { return Common.Utils.CastMembersOfSet(Impl as MGA.MgaFCO, new Dictionary<int, Type>()); }
 		}
 		
 		/// <summary>
 		/// Wraps any MGA object as a ValueFormula without checking its kind; passing an object of
 		/// another kind gives a wrapper whose accessors read the wrong meta data.
 		/// </summary>
-		public new static Interfaces.ValueFormula Cast(GME.IMgaObject subject)
+		public new static Interfaces.ValueFormula Cast(MGA.IMgaObject subject)
 		{
-			return Dravirio.Utils.CreateObject<ValueFormula>(subject);
+			return Common.Utils.CreateObject<ValueFormula>(subject);
 		}
 
 		#endregion

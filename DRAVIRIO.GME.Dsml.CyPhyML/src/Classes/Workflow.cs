@@ -10,7 +10,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
     using DRAVIRIO.GME.Common;
     using DRAVIRIO.GME.Common.Interfaces;
     using DRAVIRIO.GME.Common.Classes;
-    using uml = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
+    using CyPhy = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
 
     public partial class Workflow : DRAVIRIO.GME.Common.Classes.Model, DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Workflow
 
@@ -210,14 +210,14 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes
         /// Creates the Workflow under a definition folder. The null role lets the kind decide
         /// placement, since folders hold children without roles.
         /// </summary>
-        public static uml.Workflow Create( DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.WorkflowDefinitionFolder parent ) => DRAVIRIO.GME.Common.Utils.CreateObject<Workflow>( parent, null );
+        public static CyPhy.Workflow Create( DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.WorkflowDefinitionFolder parent ) => DRAVIRIO.GME.Common.Utils.CreateObject<Workflow>( parent, null );
         #endregion
         #region Association Casting
         /// <summary>
         /// Wraps an existing MGA object as a Workflow. Nothing here checks its kind, so a mismatch
         /// is left to the shared utility.
         /// </summary>
-        public static uml.Workflow Cast( IMgaObject subject ) => DRAVIRIO.GME.Common.Utils.CreateObject<Workflow>( subject );
+        public static CyPhy.Workflow Cast( IMgaObject subject ) => DRAVIRIO.GME.Common.Utils.CreateObject<Workflow>( subject );
         #endregion
         #region DefaultRole
         public enum DefaultRole

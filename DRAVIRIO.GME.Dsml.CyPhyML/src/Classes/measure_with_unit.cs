@@ -8,8 +8,8 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
   using global::GME.MGA;
   using global::GME.MGA.Meta;
 
-  using Impl = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
-  using Dravirio = DRAVIRIO.GME.Common;
+  using CyPhy = DRAVIRIO.GME.Dsml.CyPhyML.Interfaces;
+  using Common = DRAVIRIO.GME.Common;
   using Classes = DRAVIRIO.GME.Dsml.CyPhyML.Classes;
 
   /// <summary>
@@ -17,13 +17,13 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
   /// TypeBase and ParamPropTarget, so every base-interface accessor is routed to that base's helper
   /// class using the same underlying object.
   /// </summary>
-  public class measure_with_unit : Dravirio.Classes.Model, Impl.measure_with_unit {
+  public class measure_with_unit : Common.Classes.Model, CyPhy.measure_with_unit {
 
     /// <summary>
     /// Returns the archetype object of this instance (null if there is no one).
     /// The archetype object is the referred FCO, if this instance is an inheritance-based instance, otherwise it is null.
     /// </summary>
-    Impl.measure_with_unit Impl.measure_with_unit.ArcheType
+    CyPhy.measure_with_unit CyPhy.measure_with_unit.ArcheType
     {
       get {
         {
@@ -31,7 +31,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
           // case null is returned rather than an empty wrapper.
           MgaObject obj = ((this.Impl as IMgaFCO).ArcheType as MgaObject);
           if(obj != null)
-            return Dravirio.Utils.CreateObject<Classes.measure_with_unit>(obj);
+            return Common.Utils.CreateObject<Classes.measure_with_unit>(obj);
         }
         return null;
       }
@@ -40,17 +40,17 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 
     #region Overrides
 
-    public override IEnumerable<Dravirio.Interfaces.Connection> AllSrcConnections
+    public override IEnumerable<Common.Interfaces.Connection> AllSrcConnections
     {
       get {
         // This kind has no connection roles, so an empty array stands in for source connections
         // instead of a query.
-        return new Dravirio.Interfaces.Connection[0];
+        return new Common.Interfaces.Connection[0];
       }
     }
 
 
-    SrcConnectionsClass Impl.measure_with_unit.SrcConnections
+    SrcConnectionsClass CyPhy.measure_with_unit.SrcConnections
     {
       get {
         return new SrcConnectionsClass(this.Impl);
@@ -62,17 +62,17 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
     private IMgaObject Impl;
     }
 
-    public override IEnumerable<Dravirio.Interfaces.Connection> AllDstConnections
+    public override IEnumerable<Common.Interfaces.Connection> AllDstConnections
     {
       get {
         // This kind has no connection roles, so an empty array stands in for destination
         // connections instead of a query.
-        return new Dravirio.Interfaces.Connection[0];
+        return new Common.Interfaces.Connection[0];
       }
     }
 
 
-    DstConnectionsClass Impl.measure_with_unit.DstConnections
+    DstConnectionsClass CyPhy.measure_with_unit.DstConnections
     {
       get {
         return new DstConnectionsClass(this.Impl);
@@ -84,7 +84,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
     private IMgaObject Impl;
     }
 
-    public override Dravirio.Interfaces.Container ParentContainer
+    public override Common.Interfaces.Container ParentContainer
     {
       get {
         var parent = ((this.Impl as IMgaFCO).ParentFolder as MgaObject);
@@ -92,13 +92,13 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
         // is 19428. Any other parent, or none, returns null, so callers must handle a null
         // container even for objects that exist in the model.
         if(	parent != null && parent.MetaBase.MetaRef == 19428 )
-        	return Dravirio.Utils.CreateObject<Classes.Measures>(parent);
+        	return Common.Utils.CreateObject<Classes.Measures>(parent);
 
         return null;
       }
     }
 
-    AttributesClass Impl.measure_with_unit.Attributes
+    AttributesClass CyPhy.measure_with_unit.Attributes
     {
       get {
         return new AttributesClass(this.Impl);
@@ -111,7 +111,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
     }
 
 
-    ChildrenClass Impl.measure_with_unit.Children
+    ChildrenClass CyPhy.measure_with_unit.Children
     {
       get {
         // The cast to MgaModel throws InvalidCastException if the underlying object is not a
@@ -135,24 +135,24 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
         get {
          // Only children whose kind name is "unit_component" are returned. An object with no such
          // children gives an empty sequence.
-         return Dravirio.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.unit_component, MgaObjects>(Impl.ChildObjects, "unit_component");
+         return Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.unit_component, MgaObjects>(Impl.ChildObjects, "unit_component");
         }
       }
 
       public IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.value_component> value_componentCollection {
         get {
-         return Dravirio.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.value_component, MgaObjects>(Impl.ChildObjects, "value_component");
+         return Common.Utils.CastMgaChildren<DRAVIRIO.GME.Dsml.CyPhyML.Classes.value_component, MgaObjects>(Impl.ChildObjects, "value_component");
         }
       }
 }
 
-    public override IEnumerable<Dravirio.Interfaces.Base> AllChildren
+    public override IEnumerable<Common.Interfaces.Base> AllChildren
     {
       get {
         // Children are wrapped by their meta reference, with 57252 mapped to unit_component and
         // 57253 to value_component. The keys have to match the metamodel's IDs; a child whose ID
         // is not in the map does not come back as either of these types.
-        return Dravirio.Utils.CastMgaChildren(Impl.ChildObjects, new Dictionary<int, Type>
+        return Common.Utils.CastMgaChildren(Impl.ChildObjects, new Dictionary<int, Type>
         {
             { 57252, typeof(Classes.unit_component) },
             { 57253, typeof(Classes.value_component) }
@@ -160,14 +160,14 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
       }
     }
 
-    public virtual IEnumerable<Dravirio.Interfaces.FCO> AllReferencedBy
+    public virtual IEnumerable<Common.Interfaces.FCO> AllReferencedBy
     {
       get
       {
         // This map has to list every referring kind that the typed getters in ReferencedByClass
         // cover, using the same IDs. Otherwise AllReferencedBy and the typed lists would disagree
         // about who refers to this measure.
-        return Dravirio.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
+        return Common.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
         {
             { 57220, typeof(Classes.Property) },
             { 57150, typeof(Classes.ComplexityMetric) },
@@ -191,7 +191,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
     }
 
 
-    ReferencedByClass Impl.measure_with_unit.ReferencedBy
+    ReferencedByClass CyPhy.measure_with_unit.ReferencedBy
     {
       get {
         return new ReferencedByClass(this.Impl);
@@ -211,7 +211,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
         // ComplexityMetric (57150) is included next to Property (57220), so complexity metrics
         // that refer to this measure also appear in the Property list. The Cast to the Property
         // interface relies on ComplexityMetric implementing it.
-        return Dravirio.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
+        return Common.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
         {
             { 57220, typeof(Classes.Property) },
             { 57150, typeof(Classes.ComplexityMetric) }
@@ -224,7 +224,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
         // Only ComplexityMetric is mapped here, so the CalculatedProperty list returns just
         // complexity metrics. The Cast to CalculatedProperty relies on ComplexityMetric
         // implementing that interface.
-        return Dravirio.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
+        return Common.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
         {
             { 57150, typeof(Classes.ComplexityMetric) }
       }).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CalculatedProperty>();
@@ -233,7 +233,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 
     public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ComplexityMetric> ComplexityMetric {
       get {
-        return Dravirio.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
+        return Common.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
         {
             { 57150, typeof(Classes.ComplexityMetric) }
       }).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ComplexityMetric>();
@@ -242,7 +242,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 
     public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Metric> Metric {
       get {
-        return Dravirio.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
+        return Common.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
         {
             { 57182, typeof(Classes.Metric) }
       }).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Metric>();
@@ -251,7 +251,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 
     public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Parameter> Parameter {
       get {
-        return Dravirio.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
+        return Common.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
         {
             { 57211, typeof(Classes.Parameter) }
       }).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Parameter>();
@@ -260,7 +260,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 
     public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ValueFlowTypeSpecification> ValueFlowTypeSpecification {
       get {
-        return Dravirio.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
+        return Common.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
         {
             { 57247, typeof(Classes.ValueFlowTypeSpecification) }
       }).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ValueFlowTypeSpecification>();
@@ -269,7 +269,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 
     public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Force> Force {
       get {
-        return Dravirio.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
+        return Common.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
         {
             { 57173, typeof(Classes.Force) }
       }).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Force>();
@@ -278,7 +278,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 
     public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.AccelerationLoad> AccelerationLoad {
       get {
-        return Dravirio.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
+        return Common.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
         {
             { 57135, typeof(Classes.AccelerationLoad) }
       }).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.AccelerationLoad>();
@@ -287,7 +287,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 
     public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PressureLoad> PressureLoad {
       get {
-        return Dravirio.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
+        return Common.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
         {
             { 57218, typeof(Classes.PressureLoad) }
       }).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.PressureLoad>();
@@ -296,7 +296,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 
     public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Translation> Translation {
       get {
-        return Dravirio.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
+        return Common.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
         {
             { 57238, typeof(Classes.Translation) }
       }).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Translation>();
@@ -305,7 +305,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 
     public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Rotation> Rotation {
       get {
-        return Dravirio.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
+        return Common.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
         {
             { 57228, typeof(Classes.Rotation) }
       }).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Rotation>();
@@ -314,7 +314,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 
     public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Moment> Moment {
       get {
-        return Dravirio.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
+        return Common.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
         {
             { 57187, typeof(Classes.Moment) }
       }).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.Moment>();
@@ -323,7 +323,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 
     public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CADParameter> CADParameter {
       get {
-        return Dravirio.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
+        return Common.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
         {
             { 57143, typeof(Classes.CADParameter) }
       }).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CADParameter>();
@@ -332,7 +332,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 
     public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ManufacturingModelParameter> ManufacturingModelParameter {
       get {
-        return Dravirio.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
+        return Common.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
         {
             { 57177, typeof(Classes.ManufacturingModelParameter) }
       }).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ManufacturingModelParameter>();
@@ -341,7 +341,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 
     public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CarParameter> CarParameter {
       get {
-        return Dravirio.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
+        return Common.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
         {
             { 59909, typeof(Classes.CarParameter) }
       }).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.CarParameter>();
@@ -350,7 +350,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 
     public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaParameter> ModelicaParameter {
       get {
-        return Dravirio.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
+        return Common.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
         {
             { 57184, typeof(Classes.ModelicaParameter) }
       }).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.ModelicaParameter>();
@@ -359,7 +359,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 
     public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TypedField> TypedField {
       get {
-        return Dravirio.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
+        return Common.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
         {
             { 57246, typeof(Classes.TypedField) }
       }).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TypedField>();
@@ -368,7 +368,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 
     public virtual IEnumerable<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TypeRef> TypeRef {
       get {
-        return Dravirio.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
+        return Common.Utils.CastReferencedBy( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
         {
             { 57245, typeof(Classes.TypeRef) }
       }).Cast<DRAVIRIO.GME.Dsml.CyPhyML.Interfaces.TypeRef>();
@@ -378,12 +378,12 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
 }
 
 
-    public virtual IEnumerable<Dravirio.Interfaces.FCO> AllMembersOfSet
+    public virtual IEnumerable<Common.Interfaces.FCO> AllMembersOfSet
     {
       get
       {
         // The type map is empty, so this returns no typed members whatever the set holds.
-        return Dravirio.Utils.CastMembersOfSet( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
+        return Common.Utils.CastMembersOfSet( Impl as IMgaFCO, new System.Collections.Generic.Dictionary<int, System.Type>
         {
        
       });
@@ -391,7 +391,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
     }
 
 
-    MembersOfSetClass Impl.measure_with_unit.MembersOfSet
+    MembersOfSetClass CyPhy.measure_with_unit.MembersOfSet
     {
       get {
         return new MembersOfSetClass(this.Impl);
@@ -420,61 +420,61 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
     /// <summary>
     /// Each helper wraps the same underlying object; only the typed accessors it offers differ.
     /// </summary>
-    Classes.TypeBase.ReferencedByClass Impl.TypeBase.ReferencedBy
+    Classes.TypeBase.ReferencedByClass CyPhy.TypeBase.ReferencedBy
     {
       get {
         return new Classes.TypeBase.ReferencedByClass(this.Impl);
       }
     }
-    Classes.TypeBase.AttributesClass Impl.TypeBase.Attributes
+    Classes.TypeBase.AttributesClass CyPhy.TypeBase.Attributes
     {
       get {
         return new Classes.TypeBase.AttributesClass(this.Impl);
       }
     }
-    Classes.TypeBase.SrcConnectionsClass Impl.TypeBase.SrcConnections
+    Classes.TypeBase.SrcConnectionsClass CyPhy.TypeBase.SrcConnections
     {
       get {
         return new Classes.TypeBase.SrcConnectionsClass(this.Impl);
       }
     }
-    Classes.TypeBase.DstConnectionsClass Impl.TypeBase.DstConnections
+    Classes.TypeBase.DstConnectionsClass CyPhy.TypeBase.DstConnections
     {
       get {
         return new Classes.TypeBase.DstConnectionsClass(this.Impl);
       }
     }
-    Classes.TypeBase.MembersOfSetClass Impl.TypeBase.MembersOfSet
+    Classes.TypeBase.MembersOfSetClass CyPhy.TypeBase.MembersOfSet
     {
       get {
         return new Classes.TypeBase.MembersOfSetClass(this.Impl);
       }
     }
-    Classes.ParamPropTarget.ReferencedByClass Impl.ParamPropTarget.ReferencedBy
+    Classes.ParamPropTarget.ReferencedByClass CyPhy.ParamPropTarget.ReferencedBy
     {
       get {
         return new Classes.ParamPropTarget.ReferencedByClass(this.Impl);
       }
     }
-    Classes.ParamPropTarget.AttributesClass Impl.ParamPropTarget.Attributes
+    Classes.ParamPropTarget.AttributesClass CyPhy.ParamPropTarget.Attributes
     {
       get {
         return new Classes.ParamPropTarget.AttributesClass(this.Impl);
       }
     }
-    Classes.ParamPropTarget.SrcConnectionsClass Impl.ParamPropTarget.SrcConnections
+    Classes.ParamPropTarget.SrcConnectionsClass CyPhy.ParamPropTarget.SrcConnections
     {
       get {
         return new Classes.ParamPropTarget.SrcConnectionsClass(this.Impl);
       }
     }
-    Classes.ParamPropTarget.DstConnectionsClass Impl.ParamPropTarget.DstConnections
+    Classes.ParamPropTarget.DstConnectionsClass CyPhy.ParamPropTarget.DstConnections
     {
       get {
         return new Classes.ParamPropTarget.DstConnectionsClass(this.Impl);
       }
     }
-    Classes.ParamPropTarget.MembersOfSetClass Impl.ParamPropTarget.MembersOfSet
+    Classes.ParamPropTarget.MembersOfSetClass CyPhy.ParamPropTarget.MembersOfSet
     {
       get {
         return new Classes.ParamPropTarget.MembersOfSetClass(this.Impl);
@@ -485,7 +485,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
     /// Returns the archetype object of this instance (null if there is no one).
     /// The archetype object is the referred FCO, if this instance is an inheritance-based instance, otherwise it is null.
     /// </summary>
-    Impl.TypeBase Impl.TypeBase.ArcheType
+    CyPhy.TypeBase CyPhy.TypeBase.ArcheType
     {
       get {
         {
@@ -493,7 +493,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
           // through the TypeBase interface.
           MgaObject obj = ((this.Impl as IMgaFCO).ArcheType as MgaObject);
           if(obj != null)
-            return Dravirio.Utils.CreateObject<Classes.measure_with_unit>(obj);
+            return Common.Utils.CreateObject<Classes.measure_with_unit>(obj);
         }
         return null;
       }
@@ -503,7 +503,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
     /// Returns the archetype object of this instance (null if there is no one).
     /// The archetype object is the referred FCO, if this instance is an inheritance-based instance, otherwise it is null.
     /// </summary>
-    Impl.ParamPropTarget Impl.ParamPropTarget.ArcheType
+    CyPhy.ParamPropTarget CyPhy.ParamPropTarget.ArcheType
     {
       get {
         {
@@ -511,7 +511,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
           // through the ParamPropTarget interface.
           MgaObject obj = ((this.Impl as IMgaFCO).ArcheType as MgaObject);
           if(obj != null)
-            return Dravirio.Utils.CreateObject<Classes.measure_with_unit>(obj);
+            return Common.Utils.CreateObject<Classes.measure_with_unit>(obj);
         }
         return null;
       }
@@ -523,17 +523,17 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Classes {
     /// The new object is created inside the given Measures folder. The null second argument leaves
     /// the role unspecified.
     /// </summary>
-    public static Impl.measure_with_unit Create(Impl.Measures parent)
+    public static CyPhy.measure_with_unit Create(CyPhy.Measures parent)
     {
-        return Dravirio.Utils.CreateObject<Classes.measure_with_unit>(parent, null);
+        return Common.Utils.CreateObject<Classes.measure_with_unit>(parent, null);
     }
 
     /// <summary>
     /// This wraps any MGA object as measure_with_unit; the kind is not checked here.
     /// </summary>
-    public static Impl.measure_with_unit Cast(IMgaObject subject)
+    public static CyPhy.measure_with_unit Cast(IMgaObject subject)
     {
-        return Dravirio.Utils.CreateObject<Classes.measure_with_unit>(subject);
+        return Common.Utils.CreateObject<Classes.measure_with_unit>(subject);
     }
     #endregion
 

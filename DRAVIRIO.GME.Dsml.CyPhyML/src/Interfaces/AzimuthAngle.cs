@@ -1,20 +1,20 @@
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
 {
-using Dravirio = DRAVIRIO.GME.Common.Interfaces;
+using CommonInterfaces = DRAVIRIO.GME.Common.Interfaces;
 using Classes = DRAVIRIO.GME.Dsml.CyPhyML.Classes;
 
   /// <summary>
   /// Typed view of a reference element that also takes part in ApproachAngles, so it can be handled
   /// through either interface.
   /// </summary>
-  public interface AzimuthAngle: Dravirio.Reference,
+  public interface AzimuthAngle: CommonInterfaces.Reference,
     ApproachAngles
   {
     /// <summary>
     /// Flat list of connections with this element as source, typed only as Dravirio.Connection;
     /// SrcConnections gives the same links grouped by kind.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.Connection> AllSrcConnections
+    System.Collections.Generic.IEnumerable<CommonInterfaces.Connection> AllSrcConnections
     {
         get;
     }
@@ -22,7 +22,7 @@ using Classes = DRAVIRIO.GME.Dsml.CyPhyML.Classes;
     {
         get;
     }
-    System.Collections.Generic.IEnumerable<Dravirio.Connection> AllDstConnections
+    System.Collections.Generic.IEnumerable<CommonInterfaces.Connection> AllDstConnections
     {
         get;
     }
@@ -49,7 +49,7 @@ using Classes = DRAVIRIO.GME.Dsml.CyPhyML.Classes;
     /// <summary>
     /// Gets the referred object.
     /// </summary>
-    Dravirio.FCO AllReferred
+    CommonInterfaces.FCO AllReferred
     {
         get;
     }
@@ -65,7 +65,7 @@ using Classes = DRAVIRIO.GME.Dsml.CyPhyML.Classes;
     /// <summary>
     /// Gets a flat list of objects referring to this object.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.FCO> AllReferencedBy
+    System.Collections.Generic.IEnumerable<CommonInterfaces.FCO> AllReferencedBy
     {
         get;
     }
@@ -81,7 +81,7 @@ using Classes = DRAVIRIO.GME.Dsml.CyPhyML.Classes;
     /// <summary>
     /// Flat list of sets that hold this element; MembersOfSet gives the typed view.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.FCO> AllMembersOfSet
+    System.Collections.Generic.IEnumerable<CommonInterfaces.FCO> AllMembersOfSet
     {
         get;
     }

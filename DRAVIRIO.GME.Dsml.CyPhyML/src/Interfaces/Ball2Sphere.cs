@@ -1,13 +1,13 @@
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
 {
-using Dravirio = DRAVIRIO.GME.Common.Interfaces;
+using CommonInterfaces = DRAVIRIO.GME.Common.Interfaces;
 using Classes = DRAVIRIO.GME.Dsml.CyPhyML.Classes;
 
   /// <summary>
   /// A connection kind that is both a Constraint2GeometryConnection and an FEAConnection, so code
   /// written against either base sees it.
   /// </summary>
-  public interface Ball2Sphere: Dravirio.Connection,
+  public interface Ball2Sphere: CommonInterfaces.Connection,
     Constraint2GeometryConnection,
     FEAConnection
   {
@@ -15,7 +15,7 @@ using Classes = DRAVIRIO.GME.Dsml.CyPhyML.Classes;
     /// Connections attached to this connection itself, with it as their source, not the element it
     /// starts from.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.Connection> AllSrcConnections
+    System.Collections.Generic.IEnumerable<CommonInterfaces.Connection> AllSrcConnections
     {
         get;
     }
@@ -23,7 +23,7 @@ using Classes = DRAVIRIO.GME.Dsml.CyPhyML.Classes;
     {
         get;
     }
-    System.Collections.Generic.IEnumerable<Dravirio.Connection> AllDstConnections
+    System.Collections.Generic.IEnumerable<CommonInterfaces.Connection> AllDstConnections
     {
         get;
     }
@@ -35,7 +35,7 @@ using Classes = DRAVIRIO.GME.Dsml.CyPhyML.Classes;
     /// <summary>
     /// Gets the source of the connection.
     /// </summary>
-    Dravirio.FCO SrcEnd
+    CommonInterfaces.FCO SrcEnd
     {
         get;
     }
@@ -47,7 +47,7 @@ using Classes = DRAVIRIO.GME.Dsml.CyPhyML.Classes;
     /// <summary>
     /// Gets the destination of the connection.
     /// </summary>
-    Dravirio.FCO DstEnd
+    CommonInterfaces.FCO DstEnd
     {
         get;
     }
@@ -74,7 +74,7 @@ using Classes = DRAVIRIO.GME.Dsml.CyPhyML.Classes;
     /// <summary>
     /// Gets a flat list of objects referring to this object.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.FCO> AllReferencedBy
+    System.Collections.Generic.IEnumerable<CommonInterfaces.FCO> AllReferencedBy
     {
         get;
     }
@@ -90,7 +90,7 @@ using Classes = DRAVIRIO.GME.Dsml.CyPhyML.Classes;
     /// <summary>
     /// Sets holding this connection as a member, as a flat untyped list.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.FCO> AllMembersOfSet
+    System.Collections.Generic.IEnumerable<CommonInterfaces.FCO> AllMembersOfSet
     {
         get;
     }

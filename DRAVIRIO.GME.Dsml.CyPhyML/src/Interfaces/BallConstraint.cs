@@ -1,4 +1,4 @@
-using Dravirio = DRAVIRIO.GME.Common.Interfaces;
+using CommonInterfaces = DRAVIRIO.GME.Common.Interfaces;
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
 {
 using Classes = Dsml.CyPhyML.Classes;
@@ -6,14 +6,14 @@ using Classes = Dsml.CyPhyML.Classes;
   /// <summary>
   /// Atom that counts both as an AnalysisConstraint and as one of the FEAElements.
   /// </summary>
-  public interface BallConstraint: Dravirio.Atom,
+  public interface BallConstraint: CommonInterfaces.Atom,
     AnalysisConstraint,
     FEAElements
   {
     /// <summary>
     /// Untyped flat list; SrcConnections groups the same links by connection kind.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.Connection> AllSrcConnections
+    System.Collections.Generic.IEnumerable<CommonInterfaces.Connection> AllSrcConnections
     {
         get;
     }
@@ -21,7 +21,7 @@ using Classes = Dsml.CyPhyML.Classes;
     {
         get;
     }
-    System.Collections.Generic.IEnumerable<Dravirio.Connection> AllDstConnections
+    System.Collections.Generic.IEnumerable<CommonInterfaces.Connection> AllDstConnections
     {
         get;
     }
@@ -48,7 +48,7 @@ using Classes = Dsml.CyPhyML.Classes;
     /// <summary>
     /// Gets a flat list of objects referring to this object.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.FCO> AllReferencedBy
+    System.Collections.Generic.IEnumerable<CommonInterfaces.FCO> AllReferencedBy
     {
         get;
     }
@@ -64,7 +64,7 @@ using Classes = Dsml.CyPhyML.Classes;
     /// <summary>
     /// Flat list of sets this atom belongs to; MembersOfSet is the typed form.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.FCO> AllMembersOfSet
+    System.Collections.Generic.IEnumerable<CommonInterfaces.FCO> AllMembersOfSet
     {
         get;
     }

@@ -1,4 +1,4 @@
-using Dravirio = DRAVIRIO.GME.Common.Interfaces;
+using CommonInterfaces = DRAVIRIO.GME.Common.Interfaces;
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
 {
 using Classes = Dsml.CyPhyML.Classes;
@@ -6,12 +6,12 @@ using Classes = Dsml.CyPhyML.Classes;
   /// <summary>
   /// Model element, so unlike atoms and connections it also exposes Children and AllChildren.
   /// </summary>
-  public interface BallisticComputation: Dravirio.Model
+  public interface BallisticComputation: CommonInterfaces.Model
   {
     /// <summary>
     /// Untyped list of outgoing connections; SrcConnections offers them by kind.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.Connection> AllSrcConnections
+    System.Collections.Generic.IEnumerable<CommonInterfaces.Connection> AllSrcConnections
     {
         get;
     }
@@ -19,7 +19,7 @@ using Classes = Dsml.CyPhyML.Classes;
     {
         get;
     }
-    System.Collections.Generic.IEnumerable<Dravirio.Connection> AllDstConnections
+    System.Collections.Generic.IEnumerable<CommonInterfaces.Connection> AllDstConnections
     {
         get;
     }
@@ -54,7 +54,7 @@ using Classes = Dsml.CyPhyML.Classes;
     /// <summary>
     /// Flat list of contained objects typed as Dravirio.Base; Children gives the same contents by kind.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.Base> AllChildren
+    System.Collections.Generic.IEnumerable<CommonInterfaces.Base> AllChildren
     {
         get;
     }
@@ -62,7 +62,7 @@ using Classes = Dsml.CyPhyML.Classes;
     /// <summary>
     /// Gets a flat list of objects referring to this object.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.FCO> AllReferencedBy
+    System.Collections.Generic.IEnumerable<CommonInterfaces.FCO> AllReferencedBy
     {
         get;
     }
@@ -78,7 +78,7 @@ using Classes = Dsml.CyPhyML.Classes;
     /// <summary>
     /// Sets containing this model, untyped; MembersOfSet is the typed view.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.FCO> AllMembersOfSet
+    System.Collections.Generic.IEnumerable<CommonInterfaces.FCO> AllMembersOfSet
     {
         get;
     }

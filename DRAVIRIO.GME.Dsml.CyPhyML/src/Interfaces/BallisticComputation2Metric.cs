@@ -1,4 +1,4 @@
-using Dravirio = DRAVIRIO.GME.Common.Interfaces;
+using CommonInterfaces = DRAVIRIO.GME.Common.Interfaces;
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
 {
 using Classes = Dsml.CyPhyML.Classes;
@@ -6,12 +6,12 @@ using Classes = Dsml.CyPhyML.Classes;
   /// <summary>
   /// Plain connection kind with no further base interface beyond Dravirio.Connection.
   /// </summary>
-  public interface BallisticComputation2Metric: Dravirio.Connection
+  public interface BallisticComputation2Metric: CommonInterfaces.Connection
   {
     /// <summary>
     /// Connections that start at this connection object itself, not at its SrcEnd.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.Connection> AllSrcConnections
+    System.Collections.Generic.IEnumerable<CommonInterfaces.Connection> AllSrcConnections
     {
         get;
     }
@@ -19,7 +19,7 @@ using Classes = Dsml.CyPhyML.Classes;
     {
         get;
     }
-    System.Collections.Generic.IEnumerable<Dravirio.Connection> AllDstConnections
+    System.Collections.Generic.IEnumerable<CommonInterfaces.Connection> AllDstConnections
     {
         get;
     }
@@ -31,7 +31,7 @@ using Classes = Dsml.CyPhyML.Classes;
     /// <summary>
     /// Gets the source of the connection.
     /// </summary>
-    Dravirio.FCO SrcEnd
+    CommonInterfaces.FCO SrcEnd
     {
         get;
     }
@@ -43,7 +43,7 @@ using Classes = Dsml.CyPhyML.Classes;
     /// <summary>
     /// Gets the destination of the connection.
     /// </summary>
-    Dravirio.FCO DstEnd
+    CommonInterfaces.FCO DstEnd
     {
         get;
     }
@@ -70,7 +70,7 @@ using Classes = Dsml.CyPhyML.Classes;
     /// <summary>
     /// Gets a flat list of objects referring to this object.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.FCO> AllReferencedBy
+    System.Collections.Generic.IEnumerable<CommonInterfaces.FCO> AllReferencedBy
     {
         get;
     }
@@ -86,7 +86,7 @@ using Classes = Dsml.CyPhyML.Classes;
     /// <summary>
     /// Flat list of sets holding this connection; MembersOfSet is the typed form.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.FCO> AllMembersOfSet
+    System.Collections.Generic.IEnumerable<CommonInterfaces.FCO> AllMembersOfSet
     {
         get;
     }

@@ -1,4 +1,4 @@
-using Dravirio = DRAVIRIO.GME.Common.Interfaces;
+using CommonInterfaces = DRAVIRIO.GME.Common.Interfaces;
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
 {
 using Classes = Dsml.CyPhyML.Classes;
@@ -6,14 +6,14 @@ using Classes = Dsml.CyPhyML.Classes;
   /// <summary>
   /// Model that is also a TestBenchType and a RqtFulfillContext, so it can be used through either.
   /// </summary>
-  public interface BallisticTestBench: Dravirio.Model,
+  public interface BallisticTestBench: CommonInterfaces.Model,
     TestBenchType,
     RqtFulfillContext
   {
     /// <summary>
     /// Untyped outgoing connections; SrcConnections groups them by kind.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.Connection> AllSrcConnections
+    System.Collections.Generic.IEnumerable<CommonInterfaces.Connection> AllSrcConnections
     {
         get;
     }
@@ -21,7 +21,7 @@ using Classes = Dsml.CyPhyML.Classes;
     {
         get;
     }
-    System.Collections.Generic.IEnumerable<Dravirio.Connection> AllDstConnections
+    System.Collections.Generic.IEnumerable<CommonInterfaces.Connection> AllDstConnections
     {
         get;
     }
@@ -56,7 +56,7 @@ using Classes = Dsml.CyPhyML.Classes;
     /// <summary>
     /// Flat contents typed as Dravirio.Base; Children offers them by kind.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.Base> AllChildren
+    System.Collections.Generic.IEnumerable<CommonInterfaces.Base> AllChildren
     {
         get;
     }
@@ -64,7 +64,7 @@ using Classes = Dsml.CyPhyML.Classes;
     /// <summary>
     /// Gets a flat list of objects referring to this object.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.FCO> AllReferencedBy
+    System.Collections.Generic.IEnumerable<CommonInterfaces.FCO> AllReferencedBy
     {
         get;
     }
@@ -80,7 +80,7 @@ using Classes = Dsml.CyPhyML.Classes;
     /// <summary>
     /// Sets containing this test bench, untyped; MembersOfSet is the typed view.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.FCO> AllMembersOfSet
+    System.Collections.Generic.IEnumerable<CommonInterfaces.FCO> AllMembersOfSet
     {
         get;
     }

@@ -1,4 +1,4 @@
-using Dravirio = DRAVIRIO.GME.Common.Interfaces;
+using CommonInterfaces = DRAVIRIO.GME.Common.Interfaces;
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
 {
 using Classes = Dsml.CyPhyML.Classes;
@@ -6,13 +6,13 @@ using Classes = Dsml.CyPhyML.Classes;
   /// <summary>
   /// Model that also serves as a DomainModelPort, so port handling code can take it.
   /// </summary>
-  public interface BondGraphPort: Dravirio.Model,
+  public interface BondGraphPort: CommonInterfaces.Model,
     DomainModelPort
   {
     /// <summary>
     /// Untyped outgoing connections; SrcConnections groups them by kind.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.Connection> AllSrcConnections
+    System.Collections.Generic.IEnumerable<CommonInterfaces.Connection> AllSrcConnections
     {
         get;
     }
@@ -20,7 +20,7 @@ using Classes = Dsml.CyPhyML.Classes;
     {
         get;
     }
-    System.Collections.Generic.IEnumerable<Dravirio.Connection> AllDstConnections
+    System.Collections.Generic.IEnumerable<CommonInterfaces.Connection> AllDstConnections
     {
         get;
     }
@@ -55,7 +55,7 @@ using Classes = Dsml.CyPhyML.Classes;
     /// <summary>
     /// Flat contents typed as Dravirio.Base; Children gives them by kind.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.Base> AllChildren
+    System.Collections.Generic.IEnumerable<CommonInterfaces.Base> AllChildren
     {
         get;
     }
@@ -63,7 +63,7 @@ using Classes = Dsml.CyPhyML.Classes;
     /// <summary>
     /// Gets a flat list of objects referring to this object.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.FCO> AllReferencedBy
+    System.Collections.Generic.IEnumerable<CommonInterfaces.FCO> AllReferencedBy
     {
         get;
     }
@@ -79,7 +79,7 @@ using Classes = Dsml.CyPhyML.Classes;
     /// <summary>
     /// Sets containing this port, untyped; MembersOfSet is the typed form.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.FCO> AllMembersOfSet
+    System.Collections.Generic.IEnumerable<CommonInterfaces.FCO> AllMembersOfSet
     {
         get;
     }

@@ -1,4 +1,4 @@
-using Dravirio = DRAVIRIO.GME.Common.Interfaces;
+using CommonInterfaces = DRAVIRIO.GME.Common.Interfaces;
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
 {
 using Classes = Dsml.CyPhyML.Classes;
@@ -7,14 +7,14 @@ using Classes = Dsml.CyPhyML.Classes;
   /// Atom usable both as a SimpleType and as a ParamPropTarget. The name is this modeling
   /// language's own and shadows System.Boolean inside this namespace.
   /// </summary>
-  public interface Boolean: Dravirio.Atom,
+  public interface Boolean: CommonInterfaces.Atom,
     SimpleType,
     ParamPropTarget
   {
     /// <summary>
     /// Untyped flat list; SrcConnections groups the same links by kind.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.Connection> AllSrcConnections
+    System.Collections.Generic.IEnumerable<CommonInterfaces.Connection> AllSrcConnections
     {
         get;
     }
@@ -22,7 +22,7 @@ using Classes = Dsml.CyPhyML.Classes;
     {
         get;
     }
-    System.Collections.Generic.IEnumerable<Dravirio.Connection> AllDstConnections
+    System.Collections.Generic.IEnumerable<CommonInterfaces.Connection> AllDstConnections
     {
         get;
     }
@@ -49,7 +49,7 @@ using Classes = Dsml.CyPhyML.Classes;
     /// <summary>
     /// Gets a flat list of objects referring to this object.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.FCO> AllReferencedBy
+    System.Collections.Generic.IEnumerable<CommonInterfaces.FCO> AllReferencedBy
     {
         get;
     }
@@ -65,7 +65,7 @@ using Classes = Dsml.CyPhyML.Classes;
     /// <summary>
     /// Sets holding this atom, untyped; MembersOfSet is the typed view.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.FCO> AllMembersOfSet
+    System.Collections.Generic.IEnumerable<CommonInterfaces.FCO> AllMembersOfSet
     {
         get;
     }

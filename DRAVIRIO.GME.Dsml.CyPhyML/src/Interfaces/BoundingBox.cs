@@ -1,4 +1,4 @@
-using Dravirio = DRAVIRIO.GME.Common.Interfaces;
+using CommonInterfaces = DRAVIRIO.GME.Common.Interfaces;
 namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
 {
 using Classes = Dsml.CyPhyML.Classes;
@@ -6,13 +6,13 @@ using Classes = Dsml.CyPhyML.Classes;
   /// <summary>
   /// Atom that counts as a CADComputationType.
   /// </summary>
-  public interface BoundingBox: Dravirio.Atom,
+  public interface BoundingBox: CommonInterfaces.Atom,
     CADComputationType
   {
     /// <summary>
     /// Untyped outgoing connections; SrcConnections has them by kind.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.Connection> AllSrcConnections
+    System.Collections.Generic.IEnumerable<CommonInterfaces.Connection> AllSrcConnections
     {
         get;
     }
@@ -20,7 +20,7 @@ using Classes = Dsml.CyPhyML.Classes;
     {
         get;
     }
-    System.Collections.Generic.IEnumerable<Dravirio.Connection> AllDstConnections
+    System.Collections.Generic.IEnumerable<CommonInterfaces.Connection> AllDstConnections
     {
         get;
     }
@@ -47,7 +47,7 @@ using Classes = Dsml.CyPhyML.Classes;
     /// <summary>
     /// Gets a flat list of objects referring to this object.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.FCO> AllReferencedBy
+    System.Collections.Generic.IEnumerable<CommonInterfaces.FCO> AllReferencedBy
     {
         get;
     }
@@ -63,7 +63,7 @@ using Classes = Dsml.CyPhyML.Classes;
     /// <summary>
     /// Flat list of sets containing this atom; MembersOfSet is the typed form.
     /// </summary>
-    System.Collections.Generic.IEnumerable<Dravirio.FCO> AllMembersOfSet
+    System.Collections.Generic.IEnumerable<CommonInterfaces.FCO> AllMembersOfSet
     {
         get;
     }
