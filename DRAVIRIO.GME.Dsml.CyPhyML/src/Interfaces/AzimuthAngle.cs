@@ -11,7 +11,7 @@ using Classes = DRAVIRIO.GME.Dsml.CyPhyML.Classes;
     ApproachAngles
   {
     /// <summary>
-    /// Flat list of connections with this element as source, typed only as Dravirio.Connection;
+    /// Flat list of connections with this element as source, typed only as CommonInterfaces.Connection;
     /// SrcConnections gives the same links grouped by kind.
     /// </summary>
     System.Collections.Generic.IEnumerable<CommonInterfaces.Connection> AllSrcConnections

@@ -52,7 +52,7 @@ using Classes = Dsml.CyPhyML.Classes;
     }
 
     /// <summary>
-    /// Flat list of contained objects typed as Dravirio.Base; Children gives the same contents by kind.
+    /// Flat list of contained objects typed as CommonInterfaces.Base; Children gives the same contents by kind.
     /// </summary>
     System.Collections.Generic.IEnumerable<CommonInterfaces.Base> AllChildren
     {

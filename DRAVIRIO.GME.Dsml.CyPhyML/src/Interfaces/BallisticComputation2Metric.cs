@@ -4,7 +4,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
 using Classes = Dsml.CyPhyML.Classes;
 
   /// <summary>
-  /// Plain connection kind with no further base interface beyond Dravirio.Connection.
+  /// Plain connection kind with no further base interface beyond CommonInterfaces.Connection.
   /// </summary>
   public interface BallisticComputation2Metric: CommonInterfaces.Connection
   {

@@ -4,7 +4,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
 using Classes = Dsml.CyPhyML.Classes;
 
   /// <summary>
-  /// Declared on Dravirio.FCO directly, not on Atom, Model, Reference or Connection.
+  /// Declared on CommonInterfaces.FCO directly, not on Atom, Model, Reference or Connection.
   /// </summary>
   public interface BallisticComputationType: CommonInterfaces.FCO
   {

@@ -54,7 +54,7 @@ using Classes = Dsml.CyPhyML.Classes;
     }
 
     /// <summary>
-    /// Flat contents typed as Dravirio.Base; Children offers them by kind.
+    /// Flat contents typed as CommonInterfaces.Base; Children offers them by kind.
     /// </summary>
     System.Collections.Generic.IEnumerable<CommonInterfaces.Base> AllChildren
     {

@@ -4,7 +4,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
 using Classes = Dsml.CyPhyML.Classes;
 
   /// <summary>
-  /// Atom with no base beyond Dravirio.Atom, so it has no children and no referred element.
+  /// Atom with no base beyond CommonInterfaces.Atom, so it has no children and no referred element.
   /// </summary>
   public interface BallisticThreat: CommonInterfaces.Atom
   {

@@ -4,7 +4,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
 using Classes = Dsml.CyPhyML.Classes;
 
   /// <summary>
-  /// Plain connection kind with no base interface beyond Dravirio.Connection.
+  /// Plain connection kind with no base interface beyond CommonInterfaces.Connection.
   /// </summary>
   public interface BlastComputation2Metric: CommonInterfaces.Connection
   {

@@ -4,7 +4,7 @@ namespace DRAVIRIO.GME.Dsml.CyPhyML.Interfaces
 using Classes = Dsml.CyPhyML.Classes;
 
   /// <summary>
-  /// Declared on Dravirio.FCO directly, not on a concrete object kind.
+  /// Declared on CommonInterfaces.FCO directly, not on a concrete object kind.
   /// </summary>
   public interface BlastComputationType: CommonInterfaces.FCO
   {

@@ -52,7 +52,7 @@ using Classes = Dsml.CyPhyML.Classes;
     }
 
     /// <summary>
-    /// Flat contents typed as Dravirio.Base; Children gives the same by kind.
+    /// Flat contents typed as CommonInterfaces.Base; Children gives the same by kind.
     /// </summary>
     System.Collections.Generic.IEnumerable<CommonInterfaces.Base> AllChildren
     {

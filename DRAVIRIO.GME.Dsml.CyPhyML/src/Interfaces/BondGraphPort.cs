@@ -53,7 +53,7 @@ using Classes = Dsml.CyPhyML.Classes;
     }
 
     /// <summary>
-    /// Flat contents typed as Dravirio.Base; Children gives them by kind.
+    /// Flat contents typed as CommonInterfaces.Base; Children gives them by kind.
     /// </summary>
     System.Collections.Generic.IEnumerable<CommonInterfaces.Base> AllChildren
     {
